@@ -1,0 +1,31 @@
+using System.Globalization;
+using Enterprise.Common.Aspects;
+using Enterprise.Common.Serialization;
+using Enterprise.Pelnelix.Interfaces.DataServer;
+
+namespace Enterprise.Common.Dlp
+{
+  /// <summary>
+  /// Идентификатор инцидента СЗИ.
+  /// </summary>
+  public struct DlpIncidentId
+  {
+    private readonly int _value;
+
+    public DlpIncidentId(int value):this()
+    {
+      _value = value;
+    }
+    
+    /// <summary>
+    /// Возвращает строковое представление этого идентификатора.
+    /// </summary>
+    /// <returns>
+    /// Строковое представление этого идентификатора.
+    /// </returns>
+    public override string ToString()
+    {
+      return _value.ToString(CultureInfo.InvariantCulture);
+    }
+  }
+}

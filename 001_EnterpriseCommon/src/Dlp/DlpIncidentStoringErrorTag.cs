@@ -1,0 +1,12 @@
+namespace Enterprise.Common.Dlp
+{
+  /// <summary>
+  /// Тег ошибки сохранения инцидента.
+  /// </summary>
+  public sealed class DlpIncidentStoringErrorTag
+  {
+    public DlpIncidentStoringErrorTag()
+    {
+    }
+  }
+}

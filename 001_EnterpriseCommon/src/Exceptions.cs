@@ -1,0 +1,2 @@
+using Enterprise.Common.Resources.Strings;
+using Enterprise.Common.Diagnostics;

@@ -1,0 +1,7 @@
+namespace Enterprise.Common
+{
+    public interface IAssemblyResolver
+    {
+        void PushResolvePathToFront(string resolvePath);
+    }
+}

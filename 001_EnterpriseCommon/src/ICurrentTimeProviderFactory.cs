@@ -1,0 +1,10 @@
+using System;
+using System.ServiceModel;
+
+namespace Enterprise.Common
+{
+    public interface ICurrentTimeProviderFactory
+    {
+        ICurrentTimeProvider CreateCurrentTimeProvider(TimeZoneInfo localTimeZoneInfo);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common
+{
+    public interface IObjectProvider<out T>
+    {
+        T GetObject();
+    }
+}

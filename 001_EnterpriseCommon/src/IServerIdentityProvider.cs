@@ -1,0 +1,7 @@
+namespace Enterprise.Common
+{
+    public interface IServerIdentityProvider
+    {
+        string ServerIdentifier { get; }
+    }
+}

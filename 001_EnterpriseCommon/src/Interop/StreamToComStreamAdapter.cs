@@ -1,0 +1,153 @@
+namespace Enterprise.Common.Interop
+{
+    using System;
+    using System.IO;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    using Enterprise.Common.Aspects;
+
+    [NullIsOkForMembers]
+    public sealed class StreamToComStreamAdapter : System.Runtime.InteropServices.ComTypes.IStream
+    {
+        private readonly System.IO.Stream _stream;
+
+        public StreamToComStreamAdapter(System.IO.Stream stream)
+        {
+            if (stream == null)
+            {
+                throw new System.Runtime.InteropServices.COMException("stream", -2147483643); // не стал заводить отдельный класс для этого исключения. Константу можно найти здесь: https://msdn.microsoft.com/ru-ru/library/system.runtime.interopservices._exception.hresult(v=vs.110).aspx
+            }
+
+            this._stream = stream;
+        }
+
+        void IStream.Read(byte[] buffer, int count, System.IntPtr bytesReadPtr)
+        {
+            var fixedCount = Math.Min((int)count, int.MaxValue);
+            var bytesRead = this._stream.Read(buffer, 0, fixedCount);
+
+            if (bytesReadPtr != System.IntPtr.Zero)
+            {
+                Marshal.WriteInt32(bytesReadPtr, bytesRead);
+            }
+        }
+
+        void IStream.Write(byte[] buffer, int count, System.IntPtr bytesWrittenPtr)
+        {
+            var fixedCount = Math.Min((int)count, int.MaxValue);
+            this._stream.Write(buffer, 0, fixedCount);
+
+            if (bytesWrittenPtr != System.IntPtr.Zero)
+            {
+                Marshal.WriteInt32(bytesWrittenPtr, fixedCount);
+            }
+        }
+
+        void IStream.Seek(long offset, int origin, System.IntPtr newPositionPtr)
+        {
+            if (!this._stream.CanSeek)
+            {
+                throw new InvalidOperationException();
+            }
+
+            var seekOrigin = (SeekOrigin)origin;
+            var newPosition = this._stream.Seek(offset, seekOrigin);
+
+            if (newPositionPtr != System.IntPtr.Zero)
+            {
+                Marshal.WriteInt64(newPositionPtr, newPosition);
+            }
+        }
+
+        void IStream.CopyTo(System.Runtime.InteropServices.ComTypes.IStream stream, long count, System.IntPtr bytesReadPtr, System.IntPtr bytesWrittenPtr)
+        {
+            AdvancedGuard.CheckValuesNotNull(stream);
+
+            var buffer = new byte[count];
+            int count2;
+
+            long intVal = 0;
+            long intVal2 = 0;
+
+            do
+            {
+                count2 = this._stream.Read(buffer, 0, (int)count);
+
+                if (bytesReadPtr != System.IntPtr.Zero)
+                {
+                    intVal += count2;
+                    Marshal.WriteInt64(bytesReadPtr, intVal);
+                }
+
+                if (bytesWrittenPtr != System.IntPtr.Zero)
+                {
+                    Marshal.WriteInt64(bytesWrittenPtr,0);
+                }
+
+                stream.Write(buffer, count2, bytesWrittenPtr);
+
+                if (bytesWrittenPtr != System.IntPtr.Zero)
+                {
+                    intVal2 += Marshal.ReadInt64(bytesWrittenPtr);
+                    Marshal.WriteInt64(bytesWrittenPtr, intVal2);
+                }
+            }
+            while (count2 > 0);
+        }
+
+        void IStream.SetSize(long value)
+        {
+            this._stream.SetLength(value);
+        }
+
+        void IStream.Commit(int commitFlags)
+        {
+            throw new NotSupportedException();
+        }
+
+        void IStream.Revert()
+        {
+            throw new NotSupportedException();
+        }
+
+        void IStream.LockRegion(long offset, long count, int lockType)
+        {
+            throw new NotSupportedException();
+        }
+
+        void IStream.UnlockRegion(long offset, long count, int lockType)
+        {
+            throw new NotSupportedException();
+        }
+
+        void IStream.Stat(out System.Runtime.InteropServices.ComTypes.STATSTG statstg, int statFlag)
+        {
+            statstg = new System.Runtime.InteropServices.ComTypes.STATSTG
+            {
+                cbSize = this._stream.Length,
+                clsid = this._stream.GetType().GUID
+            };
+
+            if (this._stream.CanRead && !this._stream.CanWrite)
+            {
+                statstg.grfMode = 0x00000000;
+            }
+
+            if (this._stream.CanRead && this._stream.CanWrite)
+            {
+                statstg.grfMode = 0x00000003;
+            }
+
+            if (!this._stream.CanRead && this._stream.CanWrite)
+            {
+                statstg.grfMode = 0x00000001;
+            }
+        }
+
+        void IStream.Clone(out System.Runtime.InteropServices.ComTypes.IStream stream)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

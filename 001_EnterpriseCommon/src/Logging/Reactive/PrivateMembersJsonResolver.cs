@@ -1,0 +1,25 @@
+using System.Reflection;
+using Enterprise.Newtonsoft.Json;
+using Enterprise.Newtonsoft.Json.Serialization;
+
+namespace Enterprise.Common.Logging.Reactive
+{
+	public class PrivateMembersJsonResolver : DefaultContractResolver
+	{
+		protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
+		{
+			var prop = (JsonProperty)base.CreateProperty(member, memberSerialization);
+
+			if (prop.Writable)
+			{
+				return prop;
+			}
+
+			var property = member as PropertyInfo;
+			var hasPrivateSetter = (property != null) && property.GetSetMethod(true) != null;
+			prop.Writable = hasPrivateSetter;
+
+			return prop;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Mailing
+{
+    public interface IMailMessageFormatter
+    {
+        string Format(IEmailMessage message);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common.ReactiveTests
+{
+    public interface IShutdownable
+    {
+        void Shutdown();
+    }
+}

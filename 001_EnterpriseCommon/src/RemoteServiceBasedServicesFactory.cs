@@ -1,0 +1,31 @@
+using Enterprise.Common.Logging.ExecutionContext;
+using Enterprise.Common.Services;
+using Enterprise.Common.Services.Wcf;
+using Enterprise.Common.Threading;
+
+namespace Enterprise.Common
+{
+    public static class RemoteServiceBasedServicesFactory
+    {
+        public static RemoteServiceBasedCurrentTimeProvider CreateRemoteTimeProvider(IWcfServiceEndpointDescriber endpointDescriber)
+        {
+            var serviceProvider = new LocalServiceProvider(endpointDescriber);
+
+            var remoteTimeProvider = new RemoteServiceBasedCurrentTimeProvider(serviceProvider.GetService<IServiceTimeProvider>());
+
+            return remoteTimeProvider;
+        }
+
+        public static ExecutionContextAwareDelayedJobExecutorWrapper CreateRemoteContextDelayedExecuter(IDelayedJobExecuter jobExecuter,
+                                                                                                        IWcfServiceEndpointDescriber endpointDescriber)
+        {
+            var serviceProvider = new LocalServiceProvider(endpointDescriber);
+
+            var delayedJobExecutorWrapper = new ExecutionContextAwareDelayedJobExecutorWrapper(jobExecuter,
+                                                                                               serviceProvider.GetService<IExecutionContextGetter>(),
+                                                                                               new ExecutionContextManager());
+
+            return delayedJobExecutorWrapper;
+        }
+    }
+}

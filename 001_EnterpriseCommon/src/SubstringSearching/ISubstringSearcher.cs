@@ -1,0 +1,9 @@
+using System.IO;
+
+namespace Enterprise.Common.SubstringSearching
+{
+    public interface ISubstringSearcher
+    {
+        SubstringSearchResult SearchSubstrings(TextReader text, CountdownTimer countdownTimer);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Enterprise.Common.Time
+{
+    public sealed class ScheduleDrivenJobsSupervisorStub : IScheduleDrivenJobsSupervisor
+    {
+        public void DoEverythingThatIsDueByNow()
+        {
+        }
+    }
+}

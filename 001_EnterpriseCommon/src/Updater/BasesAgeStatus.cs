@@ -1,0 +1,9 @@
+namespace Enterprise.Common.Updater
+{
+  public enum BasesAgeStatus
+  {
+    UpdateError,
+    UpToDate,
+    Outdated
+  }
+}

@@ -1,0 +1,5 @@
+using Enterprise.Common.Configuration;
+
+namespace Enterprise.Common.Updater
+{
+}

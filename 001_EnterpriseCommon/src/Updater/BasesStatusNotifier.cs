@@ -1,0 +1,7 @@
+using Enterprise.Common.Configuration;
+using Enterprise.Common.Logging;
+using Enterprise.Common.Text;
+
+namespace Enterprise.Common.Updater
+{
+}

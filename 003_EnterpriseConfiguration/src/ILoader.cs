@@ -1,0 +1,10 @@
+namespace Enterprise.Configuration
+{
+    public interface ILoader
+    {
+        /// <summary>
+        /// Loads persisted state.
+        /// </summary>
+        void Load();
+    }
+}

@@ -1,0 +1,21 @@
+namespace Enterprise.Configuration.Logging
+{
+    using Enterprise.Common.Logging;
+
+    /// <summary>
+    /// Members without an EventSeverity attribute take whatever default the logging layer applies.
+    /// </summary>
+    public enum ConfigurationEventType
+    {
+        SubsetIsCorrupted,
+        SubsetWasUpdated,
+        /// <summary>
+        /// The attribute applies only to SubsetsWereReloaded, the member directly below it.
+        /// </summary>
+        [EventSeverity(EventSeverity.SevereError)]
+        SubsetsWereReloaded,
+        [EventSeverity(EventSeverity.Error)]
+        ErrorOnSubsetReading,
+        ErrorOnSubsetChangedEventHandling
+    }
+}

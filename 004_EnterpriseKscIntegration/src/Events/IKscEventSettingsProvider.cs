@@ -1,0 +1,9 @@
+using Enterprise.Ksc.Integration.Interfaces;
+
+namespace Enterprise.Ksc.Integration.Events
+{
+    public interface IKscEventSettingsProvider
+    {
+        KscEventSettings[] GetEventSettings();
+    }
+}

@@ -1,0 +1,24 @@
+using System.ServiceModel;
+
+namespace Enterprise.Ksc.Integration.HsdpStatuses
+{
+    public enum ApplicationSecurityState
+    {
+        Critical,
+        Warning,
+        Ok
+    }
+
+    public enum ProblemSecurityState
+    {
+        Critical,
+        Warning
+    }
+
+    [ServiceContract]
+    public interface IKscHsdpProvider
+    {
+        [OperationContract]
+        ApplicationStatus GetApplicationProblems();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Enterprise.Ksc.Integration
+{
+    public interface IInformationRefresher
+    {
+        void RefreshApplicationRunningState();
+
+        void NotifyAboutApplicationChanges();
+    }
+}

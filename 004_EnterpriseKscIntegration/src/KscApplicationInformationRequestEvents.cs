@@ -1,0 +1,10 @@
+namespace Enterprise.Ksc.Integration
+{
+    public enum KscApplicationInformationRequestEvents
+    {
+        PropertiesRequested,
+        LicenseInfoRequested,
+        StatusRequested,
+        ComponentsStatusRequested
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Ksc.Integration
+{
+    public enum KscEventsStorage
+    {
+        KscEventAdded
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Ksc.Integration.Statistics
+{
+    public interface IPluginStatisticsAggregator
+    {
+        VerdictDescription[] AggregateSerializedStatistics(string[] serializedStatisticsFromHosts);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Statistics.Dlp
+{
+    public interface IDlpProcessingStatisticsWriter
+    {
+        void WriteStatistics(DlpProcessingEventForStatistics processingEvent);
+    }
+}

@@ -1,0 +1,29 @@
+using Enterprise.Common;
+using Enterprise.Configuration.Subsets.Dlp.Reports;
+
+namespace Enterprise.Statistics.Reports.Dlp
+{
+    public interface IReportSelectedCategoriesProvider<in TReportModel> where TReportModel : DlpReportModel
+    {
+        string[] GetSelectedCategoriesNames(TReportModel reportModel);
+    }
+
+    public abstract class DlpReportSelectedCategoriesProvider<TReportModel> : IReportSelectedCategoriesProvider<TReportModel> where TReportModel : DlpReportModel
+    {
+        public string[] GetSelectedCategoriesNames(TReportModel reportModel)
+        {
+            switch (reportModel.CategoriesAndPoliciesFiltrationMode)
+            {
+                case CategoriesAndPoliciesFiltrationMode.ShowAllCategoriesAndPolicies:
+                    return new[] {GetMessageForAllCategoriesAndPoliciesFiltrationMode()};
+                case CategoriesAndPoliciesFiltrationMode.ShowSelectedCategoriesAndPolicies:
+                    return GetCategoriesAndPoliciesSpecificModeDescription(reportModel);
+                default:
+                    throw new InvalidEnumValueException(reportModel.CategoriesAndPoliciesFiltrationMode);
+            }
+
+        }
+        protected abstract string GetMessageForAllCategoriesAndPoliciesFiltrationMode();
+        protected abstract string[] GetCategoriesAndPoliciesSpecificModeDescription(TReportModel reportModel);
+    }
+}

@@ -1,0 +1,35 @@
+using Enterprise.Common;
+using Enterprise.Common.Localizing;
+using Enterprise.Configuration.Subsets.Dlp.Reports;
+using Enterprise.ErrorIds;
+using Enterprise.Resources.Strings.ErrorIds;
+
+namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
+{
+    public sealed class PoliciesStatisticsReportSelectedCategoriesProvider : IReportSelectedCategoriesProvider<PoliciesStatisticsReportModel>
+    {
+        private readonly IResourceProvider _resourceProvider;
+
+        public PoliciesStatisticsReportSelectedCategoriesProvider(IResourceProvider resourceProvider)
+        {
+            _resourceProvider = resourceProvider;
+        }
+
+        #region Implementation of IReportSelectedCategoriesProvider<PoliciesStatisticsReportModel>
+
+        public string[] GetSelectedCategoriesNames(PoliciesStatisticsReportModel reportModel)
+        {
+            switch (reportModel.CategoriesAndPoliciesFiltrationMode)
+            {
+                case CategoriesAndPoliciesFiltrationMode.AllCategories:
+                    return new[] { _resourceProvider.GetString_DlpReport_AllCategories() };
+                case CategoriesAndPoliciesFiltrationMode.SelectedCategories:
+                    return reportModel.SelectedCategoriesNames;
+                default:
+                    throw new InvalidEnumValueException(reportModel.CategoriesAndPoliciesFiltrationMode);
+            }
+        }
+
+        #endregion
+    }
+}

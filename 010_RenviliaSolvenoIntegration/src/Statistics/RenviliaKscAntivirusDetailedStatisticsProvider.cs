@@ -1,0 +1,28 @@
+using BusinessRules.Scanning;
+using Enterprise.Configuration;
+using Enterprise.Ksc.Integration.Statistics;
+using Enterprise.Statistics.Reports.Model;
+using Enterprise.Statistics.Schema;
+using Renvilia.Solveno.Integration.Interfaces.Statistics;
+using Statistics.Automation;
+using Statistics.Reports.Model;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Renvilia.Solveno.Integration.Statistics
+{
+	public class RenviliaKscAntivirusDetailedStatisticsProvider : RenviliaKscStatisticsProviderBase<RenviliaAntivirusDetailedStatistics>, IRenviliaKscAntivirusDetailedStatisticsProvider
+	{
+		private readonly StatisticsMapper<RenviliaAntivirusDetailedStatisticsVerdict, BusinessRulesAntivirusVerdict, global::Statistics.Reports.Model.ScanResultReportStatisticsDataItem> _antivirusStatisticsMapper;
+
+		[SuppressMessage("ReSharper", "StyleCop.SA1626")]
+		protected override RenviliaAntivirusDetailedStatistics ConvertToTargetStatistics(GenericReportStatisticsData<ScanResultReportStatisticsDataItem> statisticsData)
+		{
+			//0	infected			обнаружен вирус
+			//1	encrypted			зашифрованный объект
+			//2	filtered			обнаружен и отфильтрован
+			//3	error				объект не проверен из-за ошибки
+			RenviliaAntivirusDetailedStatistics result = new RenviliaAntivirusDetailedStatistics(_antivirusStatisticsMapper.MapToKscStatistics(statisticsData));
+			return result;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace Statistics.Reports.Dlp
+{
+    using Statistics.Properties;
+
+    using Enterprise.Common.Localizing;
+    using Enterprise.Statistics.Properties;
+    using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
+
+    using Resources.Brand.Invariant;
+
+    public sealed class ProductSpecificReportTemplatesProvider : IProductSpecificReportTemplatesProvider
+    {
+        #region Implementation of IProductSpecificReportTemplatesProvider
+
+        public string GetPolicyIncidentListTemplate(IResourceProvider resourceProvider)
+        {
+            return ResourcesBrandInvariantResourceProviderHelper.GetString_PolicyIncidentListTemplate(resourceProvider);
+        }
+
+        public string GetIncidentPropertiesTemplateName(IResourceProvider resourceProvider)
+        {
+            return ResourcesBrandInvariantResourceProviderHelper.GetString_IncidentPropertiesTemplate(resourceProvider);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,10 @@
+namespace Statistics.Reports.Logging
+{
+	/// <summary>
+	/// Event codes for report logging.
+	/// </summary>
+	public enum ReportEvents
+	{
+		ReportGenerated = 0
+	}
+}
