@@ -21,6 +21,11 @@ namespace Enterprise.Common.Localizing
 			return resourceProvider.GetResource(resourceName) as string;
 		}
 		
+		public static T GetResource<T>(this IResourceProvider resourceProvider, string resourceName)
+		{
+			return (T)resourceProvider.GetResource(resourceName);
+		}
+
 		public static Icon GetIcon(this IResourceProvider resourceProvider, string resourceName)
 		{
 			// Returns null for a resource that is not an Icon.

@@ -506,6 +506,12 @@ namespace EnterpriseResources.Properties {
             }
         }
         
+        public static string Updater_AbortedByServiceShutdown {
+            get {
+                return ResourceManager.GetString("Updater_AbortedByServiceShutdown", resourceCulture);
+            }
+        }
+        
         public static string Updater_BasesCheckFailed {
             get {
                 return ResourceManager.GetString("Updater_BasesCheckFailed", resourceCulture);
@@ -713,6 +719,12 @@ namespace EnterpriseResources.Properties {
         public static string Updater_TaskFinished {
             get {
                 return ResourceManager.GetString("Updater_TaskFinished", resourceCulture);
+            }
+        }
+        
+        public static string Updater_UnexpectedStatus {
+            get {
+                return ResourceManager.GetString("Updater_UnexpectedStatus", resourceCulture);
             }
         }
         

@@ -6,7 +6,7 @@ namespace Statistics.Reports.Dlp
     using Enterprise.Statistics.Properties;
     using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
 
-    using Resources.Brand.Invariant;
+    using BrandResources.Invariant;
 
     public sealed class ProductSpecificReportTemplatesProvider : IProductSpecificReportTemplatesProvider
     {

@@ -1,5 +1,5 @@
 using System;
-using generated = Enterprise.Resources.Strings.Properties.generated;
+using generated = EnterpriseResources.Properties;
 
 namespace Enterprise.Common.Localizing
 {

@@ -1,7 +1,7 @@
 using Enterprise.Common.Localizing;
 using Enterprise.Resources.Brand.Invariant;
-using BrandResources = Enterprise.Resources.Brand.Invariant.Properties.Resources;
-using StringsResources = Enterprise.Resources.Strings.Properties.generated.Resources;
+using BrandStringsResources = Enterprise.Resources.Brand.Invariant.Properties.Resources;
+using StringsResources = EnterpriseResources.Properties.Resources;
 
 namespace Enterprise.Resources.Strings
 {
@@ -20,7 +20,7 @@ namespace Enterprise.Resources.Strings
             : base(new IResourceProviderFactory[]
             {
                 new LocalizableResourceProviderFactory(StringsResources.ResourceManager.BaseName, typeof(StringsResources).Assembly),
-                new LocalizableResourceProviderFactory(BrandResources.ResourceManager.BaseName, typeof(BrandResources).Assembly),
+                new LocalizableResourceProviderFactory(BrandStringsResources.ResourceManager.BaseName, typeof(BrandStringsResources).Assembly),
                 new EnterpriseInvariantResourceProviderFactory(),
             })
         {

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Resources.Brand.Invariant;
+using BrandResources.Invariant;
 
 namespace Enterprise.Common.Localizing
 {
