@@ -47,12 +47,12 @@ namespace Renvilia.Solveno.Integration.Plugin
 
         public string GetProductName()
         {
-            return ResourcesBrandInvariantResourceProviderHelper.GetString_SolvenoPluginName(ResourceProvider());
+            return ResourcesBrandInvariantResourceProviderHelper.GetString_KscPluginName(ResourceProvider());
         }
 
         public string GetProductVersion()
         {
-            return ResourcesBrandInvariantResourceProviderHelper.GetString_SolvenoPluginVersion(ResourceProvider());
+            return ResourcesBrandInvariantResourceProviderHelper.GetString_KscPluginVersion(ResourceProvider());
         }
 
         public override VerdictsLegend GetAggregatedStatisticsDescriptions(string[] serializedStatisticsFromHosts, string dashboardId)

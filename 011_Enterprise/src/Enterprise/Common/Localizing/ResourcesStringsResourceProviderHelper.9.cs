@@ -480,69 +480,69 @@ namespace Enterprise.Common.Localizing
 		}
 
 		/// <summary>
-		/// The verdict name getters below are plain lookups. Key casing differs between "Solveno_"
-		/// and "SOLVENO_" prefixes and must be kept exactly as written.
+		/// The verdict name getters below are plain lookups. Key casing differs between "Ksc_"
+		/// and "KSC_" prefixes and must be kept exactly as written.
 		/// </summary>
-		public static string GetString_Solveno_AntispamStatisticsVerdict_Blacklisted( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_Blacklisted( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_Blacklisted" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_Blacklisted" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_Clean( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_Clean( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_Clean" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_Clean" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_Formal( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_Formal( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_Formal" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_Formal" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_MassMail( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_MassMail( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_MassMail" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_MassMail" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_Phishing( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_Phishing( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_Phishing" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_Phishing" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_ProbableSpam( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_ProbableSpam( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_ProbableSpam" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_ProbableSpam" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_Spam( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_Spam( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_Spam" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_Spam" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_Trusted( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_Trusted( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_Trusted" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_Trusted" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AntispamStatisticsVerdict_Unchecked( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AntispamStatisticsVerdict_Unchecked( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AntispamStatisticsVerdict_Unchecked" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AntispamStatisticsVerdict_Unchecked" );
 			return result;
 		}
 
@@ -551,10 +551,10 @@ namespace Enterprise.Common.Localizing
 		/// caller. For example, passing "48" yields the stored text with "48" in place of
 		/// "##hours##".
 		/// </summary>
-		public static string GetString_SOLVENO_AsBasesOutdated( this IResourceProvider resourceProvider, string hours )
+		public static string GetString_KSC_AsBasesOutdated( this IResourceProvider resourceProvider, string hours )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "SOLVENO_AsBasesOutdated" );
+			string result = ( string )resourceProvider.GetResource( "KSC_AsBasesOutdated" );
 			// A null hours removes the placeholder. The surrounding wording is left with nothing
 			// where the number was.
 			result = result.Replace( "##hours##", hours );
@@ -562,37 +562,37 @@ namespace Enterprise.Common.Localizing
 		}
 
 		/// <summary>
-		/// Unlike GetString_SOLVENO_AsBasesOutdated, this variant takes no hours argument. Any
+		/// Unlike GetString_KSC_AsBasesOutdated, this variant takes no hours argument. Any
 		/// "##hours##" in its stored text would appear literally.
 		/// </summary>
-		public static string GetString_SOLVENO_AsBasesOutdatedForPlugin( this IResourceProvider resourceProvider )
+		public static string GetString_KSC_AsBasesOutdatedForPlugin( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "SOLVENO_AsBasesOutdatedForPlugin" );
+			string result = ( string )resourceProvider.GetResource( "KSC_AsBasesOutdatedForPlugin" );
 			return result;
 		}
 
-		public static string GetString_SOLVENO_AsDisabled( this IResourceProvider resourceProvider )
+		public static string GetString_KSC_AsDisabled( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "SOLVENO_AsDisabled" );
+			string result = ( string )resourceProvider.GetResource( "KSC_AsDisabled" );
 			return result;
 		}
 
 		/// <summary>
 		/// Header text for the antispam verdict list, returned as stored.
 		/// </summary>
-		public static string GetString_Solveno_AsStatisticsVerdictsHeader( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AsStatisticsVerdictsHeader( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AsStatisticsVerdictsHeader" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AsStatisticsVerdictsHeader" );
 			return result;
 		}
 
-		public static string GetString_SOLVENO_AsWorkWithError( this IResourceProvider resourceProvider )
+		public static string GetString_KSC_AsWorkWithError( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "SOLVENO_AsWorkWithError" );
+			string result = ( string )resourceProvider.GetResource( "KSC_AsWorkWithError" );
 			return result;
 		}
 
@@ -600,114 +600,114 @@ namespace Enterprise.Common.Localizing
 		/// The detailed and summary antivirus verdict sets use separate keys even where the verdict
 		/// names match. Each has to be localized on its own.
 		/// </summary>
-		public static string GetString_Solveno_AvDetailedStatisticsVerdict_DetectedByAttachmentFiltering( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvDetailedStatisticsVerdict_DetectedByAttachmentFiltering( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvDetailedStatisticsVerdict_DetectedByAttachmentFiltering" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvDetailedStatisticsVerdict_DetectedByAttachmentFiltering" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvDetailedStatisticsVerdict_InfectedOrSuspicious( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvDetailedStatisticsVerdict_InfectedOrSuspicious( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvDetailedStatisticsVerdict_InfectedOrSuspicious" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvDetailedStatisticsVerdict_InfectedOrSuspicious" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvDetailedStatisticsVerdict_NotScannedByError( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvDetailedStatisticsVerdict_NotScannedByError( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvDetailedStatisticsVerdict_NotScannedByError" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvDetailedStatisticsVerdict_NotScannedByError" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvDetailedStatisticsVerdict_PasswordProtected( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvDetailedStatisticsVerdict_PasswordProtected( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvDetailedStatisticsVerdict_PasswordProtected" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvDetailedStatisticsVerdict_PasswordProtected" );
 			return result;
 		}
 
 		/// <summary>
 		/// The detailed header is a separate key from the summary header below.
 		/// </summary>
-		public static string GetString_Solveno_AvDetailedStatisticsVerdictsHeader( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvDetailedStatisticsVerdictsHeader( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvDetailedStatisticsVerdictsHeader" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvDetailedStatisticsVerdictsHeader" );
 			return result;
 		}
 
-		public static string GetString_SOLVENO_AvOnHubDisabled( this IResourceProvider resourceProvider )
+		public static string GetString_KSC_AvOnHubDisabled( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "SOLVENO_AvOnHubDisabled" );
+			string result = ( string )resourceProvider.GetResource( "KSC_AvOnHubDisabled" );
 			return result;
 		}
 
-		public static string GetString_SOLVENO_AvOnMailboxDisabled( this IResourceProvider resourceProvider )
+		public static string GetString_KSC_AvOnMailboxDisabled( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "SOLVENO_AvOnMailboxDisabled" );
+			string result = ( string )resourceProvider.GetResource( "KSC_AvOnMailboxDisabled" );
 			return result;
 		}
 
 		/// <summary>
 		/// The summary set adds Clean and Corrupted, which the detailed set does not define here.
 		/// </summary>
-		public static string GetString_Solveno_AvSummaryStatisticsVerdict_Clean( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvSummaryStatisticsVerdict_Clean( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvSummaryStatisticsVerdict_Clean" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvSummaryStatisticsVerdict_Clean" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvSummaryStatisticsVerdict_Corrupted( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvSummaryStatisticsVerdict_Corrupted( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvSummaryStatisticsVerdict_Corrupted" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvSummaryStatisticsVerdict_Corrupted" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvSummaryStatisticsVerdict_DetectedByAttachmentFiltering( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvSummaryStatisticsVerdict_DetectedByAttachmentFiltering( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvSummaryStatisticsVerdict_DetectedByAttachmentFiltering" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvSummaryStatisticsVerdict_DetectedByAttachmentFiltering" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvSummaryStatisticsVerdict_InfectedOrSuspicious( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvSummaryStatisticsVerdict_InfectedOrSuspicious( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvSummaryStatisticsVerdict_InfectedOrSuspicious" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvSummaryStatisticsVerdict_InfectedOrSuspicious" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvSummaryStatisticsVerdict_NotScannedByError( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvSummaryStatisticsVerdict_NotScannedByError( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvSummaryStatisticsVerdict_NotScannedByError" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvSummaryStatisticsVerdict_NotScannedByError" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvSummaryStatisticsVerdict_PasswordProtected( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvSummaryStatisticsVerdict_PasswordProtected( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvSummaryStatisticsVerdict_PasswordProtected" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvSummaryStatisticsVerdict_PasswordProtected" );
 			return result;
 		}
 
-		public static string GetString_Solveno_AvSummaryStatisticsVerdictsHeader( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_AvSummaryStatisticsVerdictsHeader( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_AvSummaryStatisticsVerdictsHeader" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_AvSummaryStatisticsVerdictsHeader" );
 			return result;
 		}
 
-		public static string GetString_SOLVENO_AvWithError( this IResourceProvider resourceProvider )
+		public static string GetString_KSC_AvWithError( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "SOLVENO_AvWithError" );
+			string result = ( string )resourceProvider.GetResource( "KSC_AvWithError" );
 			return result;
 		}
 
@@ -715,45 +715,45 @@ namespace Enterprise.Common.Localizing
 		/// Event display names come in On and Off pairs. Each is a separate key with no
 		/// placeholders.
 		/// </summary>
-		public static string GetString_Solveno_Event_AntispamSwitchedOff_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AntispamSwitchedOff_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AntispamSwitchedOff_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AntispamSwitchedOff_DisplayName" );
 			return result;
 		}
 
-		public static string GetString_Solveno_Event_AntispamSwitchedOn_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AntispamSwitchedOn_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AntispamSwitchedOn_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AntispamSwitchedOn_DisplayName" );
 			return result;
 		}
 
-		public static string GetString_Solveno_Event_AntivirusForMailboxSwitchedOff_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AntivirusForMailboxSwitchedOff_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AntivirusForMailboxSwitchedOff_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AntivirusForMailboxSwitchedOff_DisplayName" );
 			return result;
 		}
 
-		public static string GetString_Solveno_Event_AntivirusForMailboxSwitchedOn_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AntivirusForMailboxSwitchedOn_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AntivirusForMailboxSwitchedOn_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AntivirusForMailboxSwitchedOn_DisplayName" );
 			return result;
 		}
 
-		public static string GetString_Solveno_Event_AntivirusForTransportSwitchedOff_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AntivirusForTransportSwitchedOff_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AntivirusForTransportSwitchedOff_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AntivirusForTransportSwitchedOff_DisplayName" );
 			return result;
 		}
 
-		public static string GetString_Solveno_Event_AntivirusForTransportSwitchedOn_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AntivirusForTransportSwitchedOn_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AntivirusForTransportSwitchedOn_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AntivirusForTransportSwitchedOn_DisplayName" );
 			return result;
 		}
 
@@ -761,17 +761,17 @@ namespace Enterprise.Common.Localizing
 		/// The updated and update-restored events have distinct keys and are looked up
 		/// independently.
 		/// </summary>
-		public static string GetString_Solveno_Event_AsBasesUpdated_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AsBasesUpdated_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AsBasesUpdated_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AsBasesUpdated_DisplayName" );
 			return result;
 		}
 
-		public static string GetString_Solveno_Event_AsBasesUpdateRestored_DisplayName( this IResourceProvider resourceProvider )
+		public static string GetString_Ksc_Event_AsBasesUpdateRestored_DisplayName( this IResourceProvider resourceProvider )
 		{
 			if( resourceProvider == null ) throw new ArgumentNullException( "resourceProviders!" );
-			string result = ( string )resourceProvider.GetResource( "Solveno_Event_AsBasesUpdateRestored_DisplayName" );
+			string result = ( string )resourceProvider.GetResource( "Ksc_Event_AsBasesUpdateRestored_DisplayName" );
 			return result;
 		}
 	};
