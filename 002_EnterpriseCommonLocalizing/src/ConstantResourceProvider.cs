@@ -2,6 +2,7 @@ namespace Enterprise.Common.Localizing
 {
     using System;
     using System.Collections.Generic;
+    using Enterprise.Common.ExtensionAlgorithms;
 
     public sealed class ConstantResourceProvider : IResourceProvider
     {
@@ -27,27 +28,6 @@ namespace Enterprise.Common.Localizing
             return _hasResourceMemoizer.GetValue(
                 resourceName,
                 name => _wrapped.HasResource(name));
-        }
-
-        private class ConcurrentMemoizer<TKey, TValue>
-        {
-            private Dictionary<TKey, TValue> _dictionary = new Dictionary<TKey, TValue>();
-
-            public TValue GetValue(TKey key, Func<TKey, TValue> valueCreator)
-            {
-                var dictionary = _dictionary;
-
-                if (dictionary.ContainsKey(key))
-                {
-                    return dictionary[key];
-                }
-
-                var newDictionary = new Dictionary<TKey, TValue>(dictionary) { { key, valueCreator(key) } };
-
-                _dictionary = newDictionary;
-
-                return newDictionary[key];
-            }
         }
     }
 }

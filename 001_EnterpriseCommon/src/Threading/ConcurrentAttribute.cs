@@ -9,5 +9,6 @@ namespace Enterprise.Common.Threading
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
     public sealed class ConcurrentAttribute : Attribute
     {
+        public string Justification { get; set; }
     }
 }

@@ -1,0 +1,16 @@
+namespace Enterprise.Common
+{
+    /// <summary>
+    /// Empty handlers, used as defaults for events and callbacks.
+    /// </summary>
+    public static class Actions
+    {
+        public static void DoNothing()
+        {
+        }
+
+        public static void DoNothing<T>(T argument)
+        {
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Threading;
+
+namespace Enterprise.Common
+{
+    public static class StringExtensions
+    {
+        /// <summary>
+        /// True for a string with at least one non-white-space character.
+        /// </summary>
+        public static bool IsNotBlank(this string value)
+        {
+            return !string.IsNullOrWhiteSpace(value);
+        }
+    }
+
+    public static class TimeSpanExtensions
+    {
+        /// <summary>
+        /// The infinite timeout of timers and waits.
+        /// </summary>
+        public static readonly TimeSpan InfinityDelay = Timeout.InfiniteTimeSpan;
+    }
+
+    public static class DateTimeExtensions
+    {
+        /// <summary>
+        /// The "never runs" time of the schedules.
+        /// </summary>
+        public static readonly DateTime Never = DateTime.MaxValue;
+
+        public static DateTime SpecifyKind(this DateTime dateTime, DateTimeKind kind)
+        {
+            return DateTime.SpecifyKind(dateTime, kind);
+        }
+
+        public static bool IsLocalOrNeverRunTime(this DateTime dateTime)
+        {
+            return dateTime.Kind == DateTimeKind.Local || dateTime.Ticks == Never.Ticks;
+        }
+    }
+
+    public static class DisposableExtensions
+    {
+        public static void DisposeIfDisposable(this object value)
+        {
+            (value as IDisposable)?.Dispose();
+        }
+
+        public static void DisposeIfNotNull(this IDisposable value)
+        {
+            value?.Dispose();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Concurrent;
+
+namespace Enterprise.Common.ExtensionAlgorithms
+{
+	/// <summary>
+	/// Remembers the value computed for each key; safe for concurrent use (under a race the
+	/// creator may run more than once for a key, one result is kept).
+	/// </summary>
+	public sealed class ConcurrentMemoizer<TKey, TValue>
+	{
+		private readonly ConcurrentDictionary<TKey, TValue> _values = new ConcurrentDictionary<TKey, TValue>();
+
+		public TValue GetValue(TKey key, Func<TKey, TValue> valueCreator)
+		{
+			return _values.GetOrAdd(key, valueCreator);
+		}
+	}
+}

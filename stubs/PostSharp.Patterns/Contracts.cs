@@ -1,0 +1,27 @@
+// Stand-in for PostSharp.Patterns.Contracts (PostSharp Patterns library, not served here): the
+// contract attributes the code puts on parameters, fields and return values. Markers only; no
+// aspect weaving runs in this build.
+using System;
+
+namespace PostSharp.Patterns.Contracts
+{
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue)]
+    public sealed class NotNullAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue)]
+    public sealed class NotEmptyAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue)]
+    public sealed class RequiredAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue)]
+    public sealed class ItemNotNullAttribute : Attribute
+    {
+    }
+}
