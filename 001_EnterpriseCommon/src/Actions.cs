@@ -12,5 +12,9 @@ namespace Enterprise.Common
         public static void DoNothing<T>(T argument)
         {
         }
+
+        public static void DoNothing<T1, T2>(T1 argument1, T2 argument2)
+        {
+        }
     }
 }

@@ -24,6 +24,23 @@ namespace Enterprise.Common
 
         public IList<Exception> InnerExceptions { get; }
 
+        /// <summary>
+        /// The same exceptions with nested aggregates replaced by their inner exceptions.
+        /// </summary>
+        public AggregateException Flatten()
+        {
+            return new AggregateException(Message, InnerExceptions.SelectMany(FlattenOne).ToArray());
+        }
+
+        private static IEnumerable<Exception> FlattenOne(Exception exception)
+        {
+            if (exception is AggregateException aggregate)
+                return aggregate.InnerExceptions.SelectMany(FlattenOne);
+            if (exception is System.AggregateException systemAggregate)
+                return systemAggregate.Flatten().InnerExceptions;
+            return new[] { exception };
+        }
+
         public override string ToString()
         {
             return base.ToString() + string.Concat(InnerExceptions?.Select(exception => Environment.NewLine + "---> " + exception) ?? new string[0]);
