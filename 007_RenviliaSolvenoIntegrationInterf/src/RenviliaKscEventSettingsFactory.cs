@@ -13,8 +13,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.SecurityIncidents,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaDangerousObjectDetected,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.DangerousObjectDetected,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_DangerousObjectDetected_DisplayName(ResourceProvider)
 				);
@@ -24,8 +24,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.DangerousAttachmentDetected,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaDangerousAttachmentDetected,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.DangerousAttachmentDetected,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_DangerousAttachmentDetected_DisplayName(ResourceProvider)
 				);
@@ -35,8 +35,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.OutboundMailDetected,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaOutboundMailDetected,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.OutboundMailDetected,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_OutboundMailDetected_DisplayName(ResourceProvider)
 				);
@@ -46,7 +46,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.LicensingExpired,
+					KscEventType.RenviliaLicensingExpiration,
 					KscEventSeverity.Warning,
 					RenviliaKscCustomEventType.LicensingExpiration,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_LicensingExpiration_DisplayName(ResourceProvider)
@@ -57,7 +57,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.LicensingErrors,
+					KscEventType.RenviliaLicenseTicketUpdateFailed,
 					KscEventSeverity.Warning,
 					RenviliaKscCustomEventType.LicenseTicketUpdateFailed,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_Licensing_TicketUpdateFailed_DisplayName(ResourceProvider)
@@ -68,7 +68,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.LicenseTicketExpired,
+					KscEventType.RenviliaLicenseTicketExpiration,
 					KscEventSeverity.Critical,
 					RenviliaKscCustomEventType.LicenseTicketExpiration,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_Licensing_LicenseTicketExpiration_DisplayName(ResourceProvider)
@@ -79,8 +79,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.LicenseIsChanged,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaLicenseChanged,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.LicenseChanged,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_LicenseChanged_DisplayName(ResourceProvider)
 				);
@@ -90,8 +90,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.UserChangedLicense,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaUserChangedLicense,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.UserChangedLicense,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_UserChangedLicense_DisplayName(ResourceProvider)
 				);
@@ -101,7 +101,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiSpamBasesOutdatedLength,
+					KscEventType.RenviliaAsBasesOutdated,
 					KscEventSeverity.Warning,
 					RenviliaKscCustomEventType.AsBasesOutdated,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_BasesOutdated_DisplayName(ResourceProvider)
@@ -112,8 +112,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiSpamBasesUpdateRestored,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAsBasesUpdateRestored,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AsBasesUpdateRestored,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AsBasesUpdateRestored_DisplayName(ResourceProvider)
 				);
@@ -123,8 +123,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiVirusBasesUpdateRestored,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAvBasesUpdateRestored,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AvBasesUpdateRestored,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AvBasesUpdateRestored_DisplayName(ResourceProvider)
 				);
@@ -134,8 +134,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiVirusBasesIsUpdated,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAvBasesUpdated,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AvBasesUpdated,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AvBasesUpdated_DisplayName(ResourceProvider)
 				);
@@ -145,8 +145,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiSpamBasesIsUpdated,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAsBasesUpdated,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AsBasesUpdated,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AsBasesUpdated_DisplayName(ResourceProvider)
 				);
@@ -156,7 +156,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.ComponentFailure,
+					KscEventType.RenviliaSqlError,
 					KscEventSeverity.Critical,
 					RenviliaKscCustomEventType.SqlError,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_SqlError_DisplayName(ResourceProvider)
@@ -167,8 +167,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.ComponentFailureRestored,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaSqlAccessRestored,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.SqlAccessRestored,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_SqlAccessRestored_DisplayName(ResourceProvider)
 				);
@@ -178,7 +178,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiSpamProtectionIsDisabled,
+					KscEventType.RenviliaAntispamSwitchedOff,
 					KscEventSeverity.Warning,
 					RenviliaKscCustomEventType.AntispamSwitchedOff,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AntispamSwitchedOff_DisplayName(ResourceProvider)
@@ -189,7 +189,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiVirusProtectionForMailIsDisabled,
+					KscEventType.RenviliaAntivirusForMailboxSwitchedOff,
 					KscEventSeverity.Warning,
 					RenviliaKscCustomEventType.AntivirusForMailboxSwitchedOff,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AntivirusForMailboxSwitchedOff_DisplayName(ResourceProvider)
@@ -200,7 +200,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiVirusProtectionForSmtpIsDisabled,
+					KscEventType.RenviliaAntivirusForTransportSwitchedOff,
 					KscEventSeverity.Warning,
 					RenviliaKscCustomEventType.AntivirusForTransportSwitchedOff,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AntivirusForTransportSwitchedOff_DisplayName(ResourceProvider)
@@ -211,7 +211,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AttachmentsFilteringIsDisabled,
+					KscEventType.RenviliaAttachmentFilteringSwitchedOff,
 					KscEventSeverity.Warning,
 					RenviliaKscCustomEventType.AttachmentFilteringSwitchedOff,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AttachmentFilteringSwitchedOff_DisplayName(ResourceProvider)
@@ -222,8 +222,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiSpamProtectionIsEnabled,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAntispamSwitchedOn,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AntispamSwitchedOn,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AntispamSwitchedOn_DisplayName(ResourceProvider)
 				);
@@ -233,8 +233,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiVirusProtectionForMailIsEnabled,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAntivirusForMailboxSwitchedOn,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AntivirusForMailboxSwitchedOn,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AntivirusForMailboxSwitchedOn_DisplayName(ResourceProvider)
 				);
@@ -244,8 +244,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiVirusProtectionForSmtpIsEnabled,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAntivirusForTransportSwitchedOn,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AntivirusForTransportSwitchedOn,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AntivirusForTransportSwitchedOn_DisplayName(ResourceProvider)
 				);
@@ -255,8 +255,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AttachmentsFilteringIsEnabled,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaAttachmentFilteringSwitchedOn,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.AttachmentFilteringSwitchedOn,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_AttachmentFilteringSwitchedOn_DisplayName(ResourceProvider)
 				);
@@ -266,8 +266,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.ComputerSetChanged,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaSubsetChanged,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.SubsetChanged,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_SubsetChanged_DisplayName(ResourceProvider)
 				);
@@ -277,8 +277,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.UserHasTriedToRunScanTask,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaUserTriedToRunScanningTask,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.UserTriedToRunScanningTask,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_UserTriedToRunScanningTask_DisplayName(ResourceProvider)
 				);
@@ -288,8 +288,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.UserTriedToAbortScanTask,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaUserTriedToAbortScanningTask,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.UserTriedToAbortScanningTask,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_UserTriedToAbortScanningTask_DisplayName(ResourceProvider)
 				);
@@ -299,8 +299,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.ScanTaskIsStarted,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaScanningTaskIsStarted,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ScanningTaskIsStarted,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ScanningTaskIsStarted_DisplayName(ResourceProvider)
 				);
@@ -310,8 +310,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.ScanTaskIsStopped,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaScanningTaskIsStopped,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ScanningTaskIsStopped,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ScanningTaskIsStopped_DisplayName(ResourceProvider)
 				);
@@ -321,8 +321,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateNotStoredEventSettings
 				(
-					KscEventType.BackupObjectDeleted,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaObjectDeletedFromBackup,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ObjectDeletedFromBackup,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ObjectDeletedFromBackup_DisplayName(ResourceProvider)
 				);
@@ -332,8 +332,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateNotStoredEventSettings
 				(
-					KscEventType.BackupObjectSentForAnalysis,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaObjectSentForAnalysis,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ObjectSentForAnalysis,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ObjectSentForAnalysis_DisplayName(ResourceProvider)
 				);
@@ -343,8 +343,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateNotStoredEventSettings
 				(
-					KscEventType.BackupObjectRestored,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaObjectSentToRecipients,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ObjectSentToRecipients,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ObjectSentToRecipients_DisplayName(ResourceProvider)
 				);
@@ -354,8 +354,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateNotStoredEventSettings
 				(
-					KscEventType.BackupObjectSentToCustomAddresses,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaObjectSentToCustomAddresses,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ObjectSentToCustomAddresses,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ObjectSentToCustomAddresses_DisplayName(ResourceProvider)
 				);
@@ -365,8 +365,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateNotStoredEventSettings
 				(
-					KscEventType.BackupObjectClaimedAsNotSpam,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaObjectClaimedAsNotSpamSentForAnalysis,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ObjectClaimedAsNotSpamSentForAnalysis,
 					ResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ObjectClaimedAsNotSpamSentForAnalysis_DisplayName(ResourceProvider)
 				);
@@ -376,8 +376,8 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateNotStoredEventSettings
 				(
-					KscEventType.BackupObjectSavingToDiskRequested,
-					KscEventSeverity.Error,
+					KscEventType.RenviliaObjectSavingToDiskRequested,
+					KscEventSeverity.Info,
 					RenviliaKscCustomEventType.ObjectSavingToDiskRequested,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_Ksc_Event_ObjectSavingToDiskRequested_DisplayName(ResourceProvider)
 				);
@@ -387,7 +387,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.AntiVirusBasesUpdateFailed,
+					KscEventType.RenviliaBasesUpdateError,
 					KscEventSeverity.Critical,
 					RenviliaKscCustomEventType.BasesUpdateError,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_KSC_Event_BasesUpdateError(ResourceProvider)
@@ -398,7 +398,7 @@ namespace Renvilia.Solveno.Integration.Interfaces
 		{
 			return KscEventSettings.CreateStoredEventSettings
 				(
-					KscEventType.ProtectionIsNotInstalled,
+					KscEventType.RenviliaFallbackModeIsEnabled,
 					KscEventSeverity.Critical,
 					RenviliaKscCustomEventType.FallbackModeIsEnabled,
 					EnterpriseResourcesStringsResourceProviderHelper.GetString_KSC_Event_FallbackModeIsEnabled(ResourceProvider)

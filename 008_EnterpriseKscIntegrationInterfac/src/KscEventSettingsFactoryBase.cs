@@ -55,6 +55,16 @@ namespace Enterprise.Ksc.Integration.Interfaces
 
 
 		/// <summary>
+		/// Creates 'DLP incident data archiving requested' event settings
+		/// </summary>
+		[NotNull]
+		public KscEventSettings CreateDlpIncidentDataArchivingRequestedEventSettings()
+		{
+			return KscEventSettings.CreateStoredEventSettings(KscEventType.DlpIncidentDataArchivingRequested, KscEventSeverity.Info,
+				"DlpIncidentDataArchivingRequested", ResourceProvider.GetString_Ksc_Event_DlpIncidentDataArchivingRequested_DisplayName());
+		}
+
+		/// <summary>
 		/// Creates licensing changed event settings
 		/// </summary>
 		public abstract KscEventSettings CreateLicenseChangedEventSettings();

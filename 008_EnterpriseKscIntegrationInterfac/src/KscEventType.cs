@@ -6,6 +6,7 @@ namespace Enterprise.Ksc.Integration.Interfaces
         Error = 0xF,
         InternalError = 0x10,
         BasesExpired = 0x11,
+        DlpIncidentDataArchivingRequested = 16013, // the product's own event id for it (DlpConstants)
 
         // Renvilia generic events
         RenviliaDangerousObjectDetected = 0x9000, // 36864

@@ -1,15 +1,14 @@
-using Enterprise.Solveno.Integration.Events;
+using Enterprise.Ksc.Integration.Events;
 using Renvilia.Solveno.Integration.Interfaces;
-using RenviliaSolvenoEventSettingsFactory = Renvilia.Solveno.Integration.Interfaces.RenviliaSolvenoEventSettingsFactory;
 
 namespace Renvilia.Solveno.Integration.Events
 {
     /// <summary>
     /// Предоставляет возможность фоновой регистрации событий SOLVENO.
     /// </summary>
-    public sealed class RenviliaProductSpecificSolvenoEventsNotifier : ProductSpecificSolvenoEventsNotifierBase<RenviliaSolvenoEventSettingsFactory>, IRenviliaProductSpecificSolvenoEventsNotifier
+    public sealed class RenviliaProductSpecificSolvenoEventsNotifier : ProductSpecificKscEventsNotifierBase<RenviliaKscEventSettingsFactory>, IRenviliaProductSpecificKscEventsNotifier
     {
-        public RenviliaProductSpecificSolvenoEventsNotifier(ISolvenoEventsNotifier eventsNotifier, RenviliaSolvenoEventSettingsFactory solvenoEventSettingsFactory) : base(eventsNotifier, solvenoEventSettingsFactory)
+        public RenviliaProductSpecificSolvenoEventsNotifier(IKscEventsNotifier eventsNotifier, RenviliaKscEventSettingsFactory solvenoEventSettingsFactory) : base(eventsNotifier, solvenoEventSettingsFactory)
         {
         }
     }

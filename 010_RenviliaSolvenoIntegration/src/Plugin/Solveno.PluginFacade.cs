@@ -1,15 +1,14 @@
 using System;
 
 using Enterprise.Common.LiteContainer;
-using Enterprise.Solveno.Integration.Plugin;
-using Enterprise.Solveno.Integration.Statistics;
+using Enterprise.Ksc.Integration.Plugin;
+using Enterprise.Ksc.Integration.Statistics;
 using Renvilia.Solveno.Integration.Statistics;
 
 using Enterprise.Common.Localizing;
-using Enterprise.Solveno.Integration.Events;
+using Enterprise.Ksc.Integration.Events;
 
 using Renvilia.Solveno.Integration.Interfaces;
-using RenviliaSolvenoEventSettingsFactory = Renvilia.Solveno.Integration.Interfaces.RenviliaSolvenoEventSettingsFactory;
 
 using Resources.Strings;
 
@@ -63,25 +62,25 @@ namespace Renvilia.Solveno.Integration.Plugin
                     return
                         new VerdictsLegend(
                             _renviliaPluginContainer.AntivirusStatisticsAggregator().AggregateSerializedStatistics(serializedStatisticsFromHosts), 
-                            ResourcesStringsResourceProviderHelper.GetString_Solveno_AvSummaryStatisticsVerdictsHeader(ResourceProvider()));
+                            ResourcesStringsResourceProviderHelper.GetString_Ksc_AvSummaryStatisticsVerdictsHeader(ResourceProvider()));
                         
                 case RenviliaDashboardIds.AvDetailedStatistics:
                     return 
                         new VerdictsLegend(
                             _renviliaPluginContainer.AntivirusDetailedStatisticsAggregator().AggregateSerializedStatistics(serializedStatisticsFromHosts),
-                            ResourcesStringsResourceProviderHelper.GetString_Solveno_AvDetailedStatisticsVerdictsHeader(ResourceProvider()));
+                            ResourcesStringsResourceProviderHelper.GetString_Ksc_AvDetailedStatisticsVerdictsHeader(ResourceProvider()));
                         
                 case RenviliaDashboardIds.AsSummaryStatistics:
                     return 
                         new VerdictsLegend(
                             _renviliaPluginContainer.AntispamStatisticsAggregator().AggregateSerializedStatistics(serializedStatisticsFromHosts),
-                            ResourcesStringsResourceProviderHelper.GetString_Solveno_AsStatisticsVerdictsHeader(ResourceProvider()));
+                            ResourcesStringsResourceProviderHelper.GetString_Ksc_AsStatisticsVerdictsHeader(ResourceProvider()));
                         
                 case RenviliaDashboardIds.AsDetailedStatistics:
                     return 
                         new VerdictsLegend(
                             _renviliaPluginContainer.AntispamDetailedStatisticsAggregator().AggregateSerializedStatistics(serializedStatisticsFromHosts),
-                            ResourcesStringsResourceProviderHelper.GetString_Solveno_AsStatisticsVerdictsHeader(ResourceProvider()));
+                            ResourcesStringsResourceProviderHelper.GetString_Ksc_AsStatisticsVerdictsHeader(ResourceProvider()));
                         
                 default:
                     throw new ArgumentOutOfRangeException(dashboardId);
@@ -93,9 +92,9 @@ namespace Renvilia.Solveno.Integration.Plugin
             return new StringResourcesProviderFactory();
         }
 
-        private static ISolvenoEventSettingsProvider CreateEventSettingsProvider(IResourceProvider resourceProvider)
+        private static IKscEventSettingsProvider CreateEventSettingsProvider(IResourceProvider resourceProvider)
         {
-            return new SolvenoEventSettingsProvider(new RenviliaSolvenoEventSettingsFactory(resourceProvider));
+            return new KscEventSettingsProvider(new RenviliaKscEventSettingsFactory(resourceProvider));
         }
     }
 }

@@ -1,6 +1,5 @@
 using Enterprise.Common;
 using Enterprise.Common.Localizing;
-using Enterprise.Common.Localizing.Dictionary;
 using Enterprise.Ksc.Integration.Statistics;
 using Renvilia.Solveno.Integration.Interfaces.Statistics;
 
@@ -43,7 +42,7 @@ namespace Renvilia.Solveno.Integration.Statistics
 					return new VerdictDescription(KscColors.Orange,
 						_resourceProvider.GetString_Ksc_AntispamStatisticsVerdict_Phishing(), amountPerPeriods);
 
-				case RenviliaAntispamDetailedStatisticsVerdict.Unchecked:
+				case RenviliaAntispamDetailedStatisticsVerdict.NotScannedByError:
 					return new VerdictDescription(KscColors.Gray, _resourceProvider.GetString_Ksc_AntispamStatisticsVerdict_Unchecked(),
 						amountPerPeriods);
 				default:

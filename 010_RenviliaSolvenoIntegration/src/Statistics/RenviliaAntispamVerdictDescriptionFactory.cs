@@ -34,7 +34,7 @@ namespace Renvilia.Solveno.Integration.Statistics
 					return new VerdictDescription(KscColors.Brown, _resourceProvider.GetString_Ksc_AntispamStatisticsVerdict_MassMail(), amountPerPeriods);
 				case RenviliaAntispamSummaryStatisticsVerdict.Phishing:
 					return new VerdictDescription(KscColors.Orange, _resourceProvider.GetString_Ksc_AntispamStatisticsVerdict_Phishing(), amountPerPeriods);
-				case RenviliaAntispamSummaryStatisticsVerdict.Unchecked:
+				case RenviliaAntispamSummaryStatisticsVerdict.NotScannedByError:
 					return new VerdictDescription(KscColors.Gray, _resourceProvider.GetString_Ksc_AntispamStatisticsVerdict_Unchecked(), amountPerPeriods);
 				default:
 					throw new InvalidEnumValueException(verdict);
