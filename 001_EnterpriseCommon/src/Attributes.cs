@@ -26,4 +26,13 @@ namespace Enterprise.Common
     public sealed class EnterpriseExceptionSafeAttribute : Attribute
     {
     }
+
+    /// <summary>
+    /// Marks a type or member that logs its calls itself, so automatic logging leaves it out.
+    /// Marker only.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+    public sealed class ExplicitlyLoggedAttribute : Attribute
+    {
+    }
 }

@@ -12,7 +12,7 @@ namespace Enterprise.Configuration.Logging
         /// <summary>
         /// The attribute applies only to SubsetsWereReloaded, the member directly below it.
         /// </summary>
-        [EventSeverity(EventSeverity.SevereError)]
+        [EventSeverity(EventSeverity.Critical)]
         SubsetsWereReloaded,
         [EventSeverity(EventSeverity.Error)]
         ErrorOnSubsetReading,

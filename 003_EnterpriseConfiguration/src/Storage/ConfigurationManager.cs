@@ -122,7 +122,7 @@ namespace Enterprise.Configuration.Storage
         /// </summary>
         private EventSeverity GetSubsetChangedLogEventSeverity(Type subsetInterfaceType)
         {
-            return _loggingExclusions.Contains(subsetInterfaceType) ? EventSeverity.Verbose : EventSeverity.Info;
+            return _loggingExclusions.Contains(subsetInterfaceType) ? EventSeverity.Verbose : EventSeverity.Information;
         }
 
         private string ConstructSubsetChangedLogMessage(object subset)

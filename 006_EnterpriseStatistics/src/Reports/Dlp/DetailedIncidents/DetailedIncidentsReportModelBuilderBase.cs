@@ -190,7 +190,7 @@ namespace Enterprise.Statistics.Reports.Dlp.DetailedIncidents
 
 		private static string GetCategoryName(DlpIncidentBase dlpIncident, IEnumerable<Configuration.Subsets.Dlp.IDlpCategory> existingCategories)
 		{
-			return existingCategories.SelectDefaultableSingleElement(category => category.Id == dlpIncident.CategoryId,
+			return existingCategories.SelectOptionalSingleElement(category => category.Id == dlpIncident.CategoryId,
 				category => category.Name, () => dlpIncident.CategoryName);
 		}
 
@@ -201,7 +201,7 @@ namespace Enterprise.Statistics.Reports.Dlp.DetailedIncidents
 
 		private static string GetPolicyName(DlpIncidentBase dlpIncident, IEnumerable<Configuration.Subsets.Dlp.IDlpPolicy> existingPolicies)
 		{
-			return existingPolicies.SelectDefaultableSingleElement(policy => policy.Id == dlpIncident.PolicyId,
+			return existingPolicies.SelectOptionalSingleElement(policy => policy.Id == dlpIncident.PolicyId,
 				policy => policy.Name, () => dlpIncident.PolicyName);
 		}
 
