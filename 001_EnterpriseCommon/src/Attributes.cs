@@ -6,7 +6,7 @@ namespace Enterprise.Common
     /// Marks a method whose return value is never null. Marker only: no aspect weaving runs in
     /// this build.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public sealed class MethodReturnIsNotNullAttribute : Attribute
     {
     }

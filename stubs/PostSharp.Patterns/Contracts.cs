@@ -5,7 +5,7 @@ using System;
 
 namespace PostSharp.Patterns.Contracts
 {
-    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue)]
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue | AttributeTargets.Method)]
     public sealed class NotNullAttribute : Attribute
     {
     }

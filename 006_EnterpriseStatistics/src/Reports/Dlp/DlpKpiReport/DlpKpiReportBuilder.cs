@@ -15,12 +15,12 @@ namespace Enterprise.Statistics.Reports.Dlp.DlpKpiReport
     {
         private readonly DlpKpiReportEntityValueProviderParams _providerParams;
 
-        public DlpKpiReportBuilder([HasArgumentConditions(NotNull)] DlpKpiReportEntityValueProviderParams providerParams)
+        public DlpKpiReportBuilder([HasArgumentConditions(ArgumentConditions.NotNull)] DlpKpiReportEntityValueProviderParams providerParams)
         {
             _providerParams = providerParams;
         }
 
-        public Report Build(string reportName, [HasArgumentConditions(NotNull)] DlpKpiReportModel reportModel)
+        public Report Build(string reportName, [HasArgumentConditions(ArgumentConditions.NotNull)] DlpKpiReportModel reportModel)
         {
             string reportContent = _providerParams.TemplateTransformer.Transform(
                 _providerParams.ResourceProvider.GetString_DlpKpiReportTemplate(),
@@ -143,8 +143,8 @@ namespace Enterprise.Statistics.Reports.Dlp.DlpKpiReport
         private sealed class CategoryStatisticsProvider: EntityValueProvider
         {
             public CategoryStatisticsProvider(
-                [HasArgumentConditions(NotNull)] CategoryStatisticsModel categoryModel,
-                [HasArgumentConditions(NotNull)] DlpKpiReportEntityValueProviderParams providerParams)
+                [HasArgumentConditions(ArgumentConditions.NotNull)] CategoryStatisticsModel categoryModel,
+                [HasArgumentConditions(ArgumentConditions.NotNull)] DlpKpiReportEntityValueProviderParams providerParams)
                 : base(GetCategoryStatistics(categoryModel, providerParams))
             {
             }

@@ -12,10 +12,10 @@ namespace Enterprise.Statistics.Reports.Dlp.DlpKpiReport
         private readonly DlpKpiReportBuilder _reportBuilder;
 
         public DlpKpiReportCreator(
-            [HasArgumentConditions(NotNull)] IDlpKpiReportModelBuilder reportModelBuilder,
-            [HasArgumentConditions(NotNull)] DlpKpiReportBuilder reportBuilder,
-            [HasArgumentConditions(NotNull)] IReactiveEventPublisher<ReportLoggingEvents> reactiveEventPublisher,
-            [HasArgumentConditions(NotNull)] DlpReportCreatorArguments dlpReportCreatorArguments)
+            [HasArgumentConditions(ArgumentConditions.NotNull)] IDlpKpiReportModelBuilder reportModelBuilder,
+            [HasArgumentConditions(ArgumentConditions.NotNull)] DlpKpiReportBuilder reportBuilder,
+            [HasArgumentConditions(ArgumentConditions.NotNull)] IReactiveEventPublisher<ReportLoggingEvents> reactiveEventPublisher,
+            [HasArgumentConditions(ArgumentConditions.NotNull)] DlpReportCreatorArguments dlpReportCreatorArguments)
             : base(dlpReportCreatorArguments, reactiveEventPublisher)
         {
             _reportModelBuilder = reportModelBuilder;

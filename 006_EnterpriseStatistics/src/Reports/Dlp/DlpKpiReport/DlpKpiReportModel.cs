@@ -13,7 +13,7 @@ namespace Enterprise.Statistics.Reports.Dlp.DlpKpiReport
             DateTimeOffset localCreationDate,
             ReportPeriod period,
             CategoryStatisticsModel[] categoriesStatistics,
-            [HasArgumentConditions(NotNull)] DlpProcessingStatisticsForDlpKpiReport processingStatistics)
+            [HasArgumentConditions(ArgumentConditions.NotNull)] DlpProcessingStatisticsForDlpKpiReport processingStatistics)
             : base(localCreationDate, period)
         {
             CategoriesStatistics = categoriesStatistics;
