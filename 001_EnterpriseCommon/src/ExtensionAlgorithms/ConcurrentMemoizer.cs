@@ -15,5 +15,10 @@ namespace Enterprise.Common.ExtensionAlgorithms
 		{
 			return _values.GetOrAdd(key, valueCreator);
 		}
+
+		public TValue GetValue(TKey key, Func<TValue> valueCreator)
+		{
+			return _values.GetOrAdd(key, _ => valueCreator());
+		}
 	}
 }

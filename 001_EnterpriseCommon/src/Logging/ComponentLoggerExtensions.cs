@@ -14,6 +14,11 @@ namespace Enterprise.Common.Logging
 			logger.Write(EventSeverity.Information, message);
 		}
 
+		public static void WriteInformation(this IComponentLogger logger, Exception exception)
+		{
+			logger.Write(EventSeverity.Information, exception.ToString());
+		}
+
 		public static void WriteWarning(this IComponentLogger logger, string message)
 		{
 			logger.Write(EventSeverity.Warning, message);
