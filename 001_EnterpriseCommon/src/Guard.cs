@@ -58,19 +58,19 @@ namespace Enterprise.Common
                 throw new ArgumentException("String is empty.", parameterName);
         }
 
-        public static T GetNotNull<T>(T value, string parameterName) where T : class
+        public static T GetNotNull<T>(this T value, string parameterName) where T : class
         {
             CheckNotNull(value, parameterName);
             return value;
         }
 
-        public static T GetNotNull<T, TException>(T value, Func<TException> createException) where T : class where TException : Exception
+        public static T GetNotNull<T, TException>(this T value, Func<TException> createException) where T : class where TException : Exception
         {
             CheckNotNull(value, createException);
             return value;
         }
 
-        public static string GetNotEmpty(string value, string parameterName)
+        public static string GetNotEmpty(this string value, string parameterName)
         {
             CheckNotEmpty(value, parameterName);
             return value;

@@ -15,10 +15,17 @@ namespace Enterprise.Common.ExtensionAlgorithms
 		{
 			return _values.GetOrAdd(key, valueCreator);
 		}
+	}
 
-		public TValue GetValue(TKey key, Func<TValue> valueCreator)
+	public static class ConcurrentMemoizerExtensions
+	{
+		/// <summary>
+		/// GetValue with a creator that does not need the key. An extension, so that an anonymous
+		/// method without a parameter list binds to the instance GetValue.
+		/// </summary>
+		public static TValue GetValue<TKey, TValue>(this ConcurrentMemoizer<TKey, TValue> memoizer, TKey key, Func<TValue> valueCreator)
 		{
-			return _values.GetOrAdd(key, _ => valueCreator());
+			return memoizer.GetValue(key, _ => valueCreator());
 		}
 	}
 }
