@@ -35,21 +35,9 @@ namespace Enterprise.Common.Logging
 	}
 
 	/// <summary>
-	/// Severity, category and event id of an event-log record.
+	/// Parameters of an event-log record, set up with the logger.
 	/// </summary>
 	public sealed class EventLogParameters
 	{
-		public EventLogParameters(EventSeverity severity, string category, int eventId)
-		{
-			Severity = severity;
-			Category = category;
-			EventId = eventId;
-		}
-
-		public EventSeverity Severity { get; }
-
-		public string Category { get; }
-
-		public int EventId { get; }
 	}
 }
