@@ -6,7 +6,7 @@ namespace Enterprise.Common
     /// Marks a method whose return value is never null. Marker only: no aspect weaving runs in
     /// this build.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public sealed class MethodReturnIsNotNullAttribute : Attribute
     {
     }
@@ -24,6 +24,15 @@ namespace Enterprise.Common
     /// </summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public sealed class EnterpriseExceptionSafeAttribute : Attribute
+    {
+    }
+
+    /// <summary>
+    /// Marks a type or member that logs its calls itself, so automatic logging leaves it out.
+    /// Marker only.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+    public sealed class ExplicitlyLoggedAttribute : Attribute
     {
     }
 }
