@@ -20,6 +20,14 @@ namespace Enterprise.Common
         /// The infinite timeout of timers and waits.
         /// </summary>
         public static readonly TimeSpan InfinityDelay = Timeout.InfiniteTimeSpan;
+
+        /// <summary>
+        /// A delay a timer accepts: zero up to 4294967294 ms, or InfinityDelay.
+        /// </summary>
+        public static bool IsValidDelay(this TimeSpan delay)
+        {
+            return delay == InfinityDelay || (delay >= TimeSpan.Zero && delay.TotalMilliseconds <= uint.MaxValue - 1);
+        }
     }
 
     public static class DateTimeExtensions

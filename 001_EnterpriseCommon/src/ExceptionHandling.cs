@@ -33,7 +33,7 @@ namespace Enterprise.Common
     /// counts as an OutOfMemoryException because it derives from it, apart from the case handled
     /// first.
     /// </summary>
-    public static bool IsCriticalException(Exception exception)
+    public static bool IsCriticalException(this Exception exception)
     {
       // An InsufficientMemoryException wrapping a SocketException is reported as non-critical, so
       // the guarded and retry wrappers handle it like any other failure.
@@ -155,7 +155,7 @@ namespace Enterprise.Common
       return IsItSelfOrContainsException(exception, parameterException => parameterException.GetType() == exceptionType);
     }
 
-    public static bool IsItSelfOrContainsException(Exception exception, Func<Exception, bool> isSpecificException)
+    public static bool IsItSelfOrContainsException(this Exception exception, Func<Exception, bool> isSpecificException)
     {
       return SelectExceptions(exception, isSpecificException).Any();
     }
@@ -291,7 +291,7 @@ namespace Enterprise.Common
     }
 
     public static void CriticalExceptionSafeHandle(
-      Action code,
+      this Action code,
       Action<Exception> onExceptionOccured)
     {
       CriticalExceptionSafeHandle(code, onExceptionOccured, Actions.DoNothing);
@@ -504,7 +504,7 @@ namespace Enterprise.Common
     /// it. That predicate stays null, so critical exceptions are the only permanent ones.
     /// </summary>
     public static Task TryExecuteAsync(
-      Func<Task> func,
+      this Func<Task> func,
       Func<Exception, int, Task> onExceptionAsync,
       int tryCount = 5)
     {
@@ -523,7 +523,7 @@ namespace Enterprise.Common
     /// CalculateDelayOnException.
     /// </summary>
     public static async Task<TResult> TryExecuteAsync<TResult>(
-      Func<Task<TResult>> func,
+      this Func<Task<TResult>> func,
       Func<Exception, int, Task> onExceptionAsync,
       Func<Exception, bool> isPermanentException = null,
       int tryCount = 5)
@@ -603,7 +603,7 @@ namespace Enterprise.Common
     /// <summary>
     /// nextIteration is the 1-based retry number passed to the onException callbacks.
     /// </summary>
-    public static TimeSpan CalculateDelayOnException(int nextIteration, TimeSpan defaultDelay)
+    public static TimeSpan CalculateDelayOnException(this int nextIteration, TimeSpan defaultDelay)
     {
       Guard.CheckPositive(nextIteration, nameof(nextIteration));
       var delayIteration = nextIteration - 1;

@@ -21,7 +21,7 @@ namespace Enterprise.Common.Scheduling
         /// The one slot is held for the whole run of the action; shutting the semaphore down makes
         /// later ExecuteAction calls return early.
         /// </summary>
-        private readonly IAdvancedSemaphore _executionSemaphore = new AdvancedSemaphore(resourceLimit: 1);
+        private readonly IAdvancedSemaphore _executionSemaphore = new AdvancedSemaphore(initialAndMaximumSemaphoreCounterValue: 1);
 
         public DelayedJob(IJobExecuter jobExecuter, TimeSpan delay, Action action)
         {

@@ -19,6 +19,11 @@ namespace Enterprise.Common.Threading
         public void Enqueue(T item, Action ifQueueClosed)
         { }
 
+        public bool TryDequeue(out T item)
+        {
+            throw new NotSupportedException();
+        }
+
         public bool TryDequeue(out T item, TimeSpan awaitTimeout)
         {
             // Dequeuing from this queue is not supported and always throws.

@@ -11,7 +11,7 @@ namespace Enterprise.Common.Threading
 	/// Thread-safe queue with possible `Dequeue` suspension.
 	/// </summary>
 	/// <typeparam name="T">Type of item in the queue.</typeparam>
-	public interface IBlockingQueue<T>
+	public partial interface IBlockingQueue<T>
 	{
 		/// <summary>
 		/// May change right after it is read when other threads use the queue.

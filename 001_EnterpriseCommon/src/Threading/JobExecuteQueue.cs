@@ -40,6 +40,14 @@ namespace Enterprise.Common.Threading
 			_queue.ItemPurged += item => item.NotifyJobCancelled();
 		}
 
+		/// <summary>
+		/// Holds at most one waiting job: a newer one replaces it.
+		/// </summary>
+		public static JobExecuteQueue CreateOneItemLimitQueue()
+		{
+			return new JobExecuteQueue(BlockingQueue<Job>.CreateMaximumOneElementQueue(), JobExecuterCleanupBehaviour.ExecuteAllOnDispose);
+		}
+
 		public void Add(Job job)
 		{
 			Job jobWithContext;
@@ -82,7 +90,7 @@ namespace Enterprise.Common.Threading
 
 			switch (_cleanupBehaviour)
 			{
-				case JobExecuterCleanupBehaviour.CancelAllOnDispose:
+				case JobExecuterCleanupBehaviour.ForgetTasksOnDispose:
 					// Only blocks further Add calls; jobs already queued are left to the running
 					// worker.
 					break;

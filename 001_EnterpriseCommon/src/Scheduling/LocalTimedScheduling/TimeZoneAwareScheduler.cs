@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Enterprise.Common.Collections;
+using Enterprise.Common.Logging;
 using Enterprise.Common.Threading;
 
 namespace Enterprise.Common.Scheduling.LocalTimedScheduling
@@ -20,9 +21,12 @@ namespace Enterprise.Common.Scheduling.LocalTimedScheduling
 
         private readonly ICancelableDelayedJob _pulseJob;
 
+        private readonly IComponentLogger _logger;
+
         public TimeZoneAwareScheduler(IDelayedJobExecuter delayedJobExecuter, ILocalTaskRunnerFactory taskRunnerFactory,
-            TimeSpan pollPeriod)
+            TimeSpan pollPeriod, IComponentLogger logger)
         {
+            _logger = logger;
             // Empty until the first UpdateSchedules, so early pulses do nothing.
             _taskScheduleRunners = new LocalTimedTaskScheduleRunner[0];
             _taskRunnerFactory = taskRunnerFactory;
@@ -50,7 +54,7 @@ namespace Enterprise.Common.Scheduling.LocalTimedScheduling
         private LocalTimedTaskScheduleRunner CreateScheduleRunner(TimeZoneAwareTaskSchedule schedule)
         {
             return new LocalTimedTaskScheduleRunner(schedule.NextTimeCalculator, _taskRunnerFactory.GetTaskRunner(schedule.TaskId), 
-                schedule.TimeProvider);
+                schedule.TimeProvider, _logger);
         }
     }
 }
