@@ -2,11 +2,14 @@ using System;
 
 namespace Enterprise.Common.IO
 {
-    /// <summary>
-    /// Thrown when synchronous file operations fail; ExceptionHandling counts it as a file access error.
-    /// </summary>
-    [Serializable]
-    public sealed class SyncFileOperationsFailedException : Exception
+  /// <summary>
+  /// A batch of synchronous file operations that did not complete; counted as a file access error.
+  /// </summary>
+  [Serializable]
+  public class SyncFileOperationsFailedException : Exception
+  {
+    public SyncFileOperationsFailedException(string message) : base(message)
     {
     }
+  }
 }
