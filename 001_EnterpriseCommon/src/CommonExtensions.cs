@@ -12,6 +12,11 @@ namespace Enterprise.Common
         {
             return !string.IsNullOrWhiteSpace(value);
         }
+
+        public static bool IsNullOrWhiteSpace(this string value)
+        {
+            return string.IsNullOrWhiteSpace(value);
+        }
     }
 
     public static class TimeSpanExtensions

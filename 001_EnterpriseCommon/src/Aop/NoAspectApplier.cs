@@ -5,8 +5,6 @@ using System;
 
 namespace Enterprise.Common.Aop
 {
-	using Enterprise.Common.ProxyBuilder;
-
 	/// <summary>
 	/// Don't apply any proxy.
 	/// </summary>

@@ -8,5 +8,7 @@ namespace Enterprise.Common.Archiving
         /// The caller disposes the returned stream.
         /// </summary>
         Stream Open();
+
+        void ExtractToFile(string outputFilePath);
     }
 }

@@ -19,5 +19,10 @@ namespace Enterprise.Common.Archiving
 		{
 			return _entry.Open();
 		}
+
+		public void ExtractToFile(string outputFilePath)
+		{
+			_entry.ExtractToFile(outputFilePath);
+		}
 	}
 }

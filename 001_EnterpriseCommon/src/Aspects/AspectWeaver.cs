@@ -3,7 +3,7 @@
  * the result as the same type T.
  */
 using System.Collections.Generic;
-using AopAlliance.Intercept;
+using System.Linq;
 using Enterprise.Common.Aop;
 
 namespace Enterprise.Common.Aspects {
@@ -17,11 +17,11 @@ namespace Enterprise.Common.Aspects {
         /// is kept between calls.
         /// </summary>
         public static T Weave<T> (IMethodInterceptor methodInterceptor, T weavedService) where T : class {
-            return new AspectApplier(methodInterceptor).Apply(weavedService);
+            return new AspectApplier(_ => methodInterceptor).Apply(weavedService);
         }
 
         public static T Weave<T>(IEnumerable<IMethodInterceptor> methodInterceptors, T weavedService) where T : class {
-            return new AspectApplier(methodInterceptors).Apply(weavedService);
+            return new AspectApplier(methodInterceptors.Select(interceptor => (System.Func<object, IMethodInterceptor>)(_ => interceptor))).Apply(weavedService);
         }
     }
 }

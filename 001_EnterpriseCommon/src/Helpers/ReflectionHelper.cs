@@ -82,7 +82,7 @@ namespace Enterprise.Common.Helpers
         /// The interface itself is included with its base interfaces. Sorting by signature text
         /// gives a stable order across calls.
         /// </summary>
-        public static MethodInfo[] GetInterfaceMethods(Type interfaceType)
+        public static MethodInfo[] GetInterfaceMethods(this Type interfaceType)
         {
             return interfaceType.GetInterfaces()
                                 .Concat(new[] { interfaceType })

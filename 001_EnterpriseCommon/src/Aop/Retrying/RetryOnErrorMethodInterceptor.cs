@@ -126,12 +126,12 @@ namespace Enterprise.Common.Aop.Retrying
 		{
 			// TryExecuteAsync receives the error callback below, the categorizer's
 			// permanent-exception test and _retriesCount.
-			return func.TryExecuteAsync(
+			return ExceptionHandling.TryExecuteAsync(func,
 				async (exception, attemptNumber) =>
 				{
 					// The delay depends on the attempt number and the configured default; logging
 					// and waiting both finish before the next attempt.
-					var delay = attemptNumber.CalculateDelayOnException(_defaultDelayBetweenRetries);
+					var delay = ExceptionHandling.CalculateDelayOnException(attemptNumber, _defaultDelayBetweenRetries);
 
 					_logger.WriteInformation(
 						$"Following exception occured while executing attempt #{attemptNumber} " +
@@ -149,7 +149,7 @@ namespace Enterprise.Common.Aop.Retrying
 			// message is written on every disabled call.
 			var isRetryingDisabled =
 				_isRetryingDisabledForMethodCache.GetValue(methodInfo,
-					() => methodInfo.GetCustomAttribute<DisableRetryingOnErrorAttribute>() != null);
+					_ => methodInfo.GetCustomAttribute<DisableRetryingOnErrorAttribute>() != null);
 
 			if (isRetryingDisabled)
 			{

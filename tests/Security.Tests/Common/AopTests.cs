@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using System.Reflection;
+using Enterprise.Common.Aop;
+using Enterprise.Common.Aop.Implementation;
+using Enterprise.Common.Aspects;
+using Xunit;
+
+namespace Security.Tests.Common
+{
+	public interface ICalculator
+	{
+		int Add(int a, int b);
+	}
+
+	public class AopTests
+	{
+		sealed class Calculator : ICalculator
+		{
+			public int Add(int a, int b) => a + b;
+		}
+
+		sealed class RecordingInterceptor : IMethodInterceptor
+		{
+			readonly string _name;
+			readonly object _target;
+			readonly List<string> _log;
+
+			public RecordingInterceptor(string name, object target, List<string> log)
+			{
+				_name = name;
+				_target = target;
+				_log = log;
+			}
+
+			public object Invoke(MethodInfo methodInfo, object[] parameters, IMethodInvocation invocation)
+			{
+				_log.Add(_name + ":" + methodInfo.Name);
+				return invocation.Invoke(_target, parameters);
+			}
+		}
+
+		[Fact]
+		public void AspectApplierWrapsTheInterfaceSoTheLastAspectIsOutermost()
+		{
+			var log = new List<string>();
+			var applier = new AspectApplier(new System.Func<object, IMethodInterceptor>[]
+			{
+				service => new RecordingInterceptor("inner", service, log),
+				service => new RecordingInterceptor("outer", service, log)
+			});
+
+			var proxy = applier.Apply<ICalculator>(new Calculator());
+
+			Assert.Equal(5, proxy.Add(2, 3));
+			Assert.Equal(new[] { "outer:Add", "inner:Add" }, log);
+		}
+
+		[Fact]
+		public void AspectWeaverWeavesAGivenInterceptorAndNoAspectApplierLeavesTheServiceAlone()
+		{
+			var log = new List<string>();
+			var calculator = new Calculator();
+
+			var woven = AspectWeaver.Weave<ICalculator>(new RecordingInterceptor("weaver", calculator, log), calculator);
+
+			Assert.Equal(7, woven.Add(3, 4));
+			Assert.Equal(new[] { "weaver:Add" }, log);
+			Assert.Same(calculator, AspectApplierFactory.CreateAspectApplier(null, false).Apply<ICalculator>(calculator));
+		}
+	}
+}
