@@ -17,6 +17,11 @@ namespace Enterprise.Common
         {
             return string.IsNullOrWhiteSpace(value);
         }
+
+        public static bool Contains(this string value, string part, StringComparison comparison)
+        {
+            return value.IndexOf(part, comparison) >= 0;
+        }
     }
 
     public static class TimeSpanExtensions

@@ -1,4 +1,4 @@
-using Enterprise.Pelnelix.Interfaces.Licensing;
+using Enterprise.LicensingPDK.Interfaces;
 
 namespace Enterprise.Common.Licensing
 {
