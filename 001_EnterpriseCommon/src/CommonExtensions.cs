@@ -18,9 +18,9 @@ namespace Enterprise.Common
             return string.IsNullOrWhiteSpace(value);
         }
 
-        public static bool Contains(this string value, string part, StringComparison comparison)
+        public static bool IsNullOrEmpty(this string value)
         {
-            return value.IndexOf(part, comparison) >= 0;
+            return string.IsNullOrEmpty(value);
         }
     }
 

@@ -149,7 +149,7 @@ namespace Enterprise.Common.Aop.Retrying
 			// message is written on every disabled call.
 			var isRetryingDisabled =
 				_isRetryingDisabledForMethodCache.GetValue(methodInfo,
-					_ => methodInfo.GetCustomAttribute<DisableRetryingOnErrorAttribute>() != null);
+					() => methodInfo.GetCustomAttribute<DisableRetryingOnErrorAttribute>() != null);
 
 			if (isRetryingDisabled)
 			{
