@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
@@ -23,7 +23,7 @@ namespace Enterprise.Common.DatabaseAccess
 			_logger = logger;
 		}
 
-		public Task<int> ExecuteNonQueryAsync(SqlConnection connection, string commandText, params SqlParameterData[] commandParameters)
+		public Task<int> ExecuteNonQueryAsync(DbConnection connection, string commandText, params SqlParameterData[] commandParameters)
 		{
 			return ExecuteLoggedAsync(commandText, commandParameters, () => DatabaseUtilities.ExecuteNonQueryAsync(connection, commandText, commandParameters));
 		}
@@ -33,7 +33,7 @@ namespace Enterprise.Common.DatabaseAccess
 		/// returns, so the reader is closed on return.
 		/// </summary>
 		public async Task<TResult[]> ExecuteReaderAsync<TResult>(
-			SqlConnection connection,
+			DbConnection connection,
 			string sqlCommand,
 			SqlParameterData[] sqlCommandParameters,
 			Func<IDataRecord, TResult> getResult,
@@ -64,7 +64,7 @@ namespace Enterprise.Common.DatabaseAccess
 		}
 
 		public Task<TResult[]> ExecuteReaderAsync<TResult>(
-			SqlConnection connection,
+			DbConnection connection,
 			string sqlCommand,
 			SqlParameterData[] sqlCommandParameters,
 			Func<IDataRecord, TResult> getResult,
@@ -80,7 +80,7 @@ namespace Enterprise.Common.DatabaseAccess
 		}
 
 		public async Task<T> ExecuteScalarAsync<T>(
-			SqlConnection connection,
+			DbConnection connection,
 			string sqlCommand,
 			SqlParameterData[] sqlCommandParameters,
 			T defaultValue)
@@ -96,7 +96,7 @@ namespace Enterprise.Common.DatabaseAccess
 			}
 		}
 
-		private async Task<SqlDataReader> ExecuteReaderAndMeasureAsync(Guid id, SqlCommand command, CommandBehavior commandBehavior = CommandBehavior.Default)
+		private async Task<DbDataReader> ExecuteReaderAndMeasureAsync(Guid id, DbCommand command, CommandBehavior commandBehavior = CommandBehavior.Default)
 		{
 			var timer = new Stopwatch();
 			timer.Start();

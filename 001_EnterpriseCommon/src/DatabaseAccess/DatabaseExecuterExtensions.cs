@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -18,7 +18,7 @@ namespace Enterprise.Common.DatabaseAccess
 		/// Convert.ChangeType turns a database numeric type into T, for example a long count into
 		/// int.
 		/// </summary>
-		public static T ExecuteScalar<T>(this IDatabaseExecuter executer, string commandText, SqlParameterData[] commandParameters)
+		public static T ExecuteScalar<T>(this IDatabaseExecuter executer, string commandText, params SqlParameterData[] commandParameters)
 		{
 			// A null or DBNull result throws InvariantViolationException through the private
 			// overload below, instead of returning a default.
@@ -45,7 +45,7 @@ namespace Enterprise.Common.DatabaseAccess
 
 		public static async Task<T> ExecuteFirstOrEmptyReaderAsync<T>(
 			this IAsyncDatabaseExecuter executer,
-			SqlConnection connection,
+			DbConnection connection,
 			string sqlCommand,
 			SqlParameterData[] sqlCommandParameters,
 			Func<IDataRecord, T> extractResult,

@@ -53,7 +53,7 @@ namespace Enterprise.Common.DatabaseAccess
                 IAsyncDatabaseExecuter executer = connectionFactory.CreateAsyncDatabaseExecuter();
                 // The opened connection is disposed when the block ends, after the success
                 // callback returns.
-                using (SqlConnection connection = await connectionFactory.CreateOpenedConnectionAsync())
+                using (DbConnection connection = await connectionFactory.CreateOpenedConnectionAsync())
                 {
                     await ProbeConnectionAsync(executer, connection);
                     connectableDatabaseReaction();
@@ -74,10 +74,10 @@ namespace Enterprise.Common.DatabaseAccess
             }
         }
 
-        public static async Task<int> ExecuteNonQueryAsync(this SqlConnection connection, string commandText,
+        public static async Task<int> ExecuteNonQueryAsync(this DbConnection connection, string commandText,
                                                            IEnumerable<SqlParameterData> commandParameters)
         {
-            using (SqlCommand command = await CreateCommandAsync(connection, commandText, commandParameters))
+            using (DbCommand command = await CreateCommandAsync(connection, commandText, commandParameters))
             {
                 return await command.ExecuteNonQueryAsync();
             }
@@ -96,9 +96,9 @@ namespace Enterprise.Common.DatabaseAccess
 
         public static void AddParameter(this IDbCommand command, SqlParameterData parameter)
         {
-            // The cast means only SqlCommand instances are supported; other IDbCommand
-            // implementations throw InvalidCastException.
-            command.Parameters.Add(parameter.CreateSqlParameterForCommand((SqlCommand)command));
+            // The SqlParameter of a command of another provider (the SQL Server stand-in) is built
+            // on a detached SqlCommand; that provider's parameter collection takes it.
+            command.Parameters.Add(parameter.CreateSqlParameterForCommand(command as SqlCommand ?? new SqlCommand()));
         }
 
         private static TResult DefaultableExecuteScalar<TResult>(this IDbConnection connection, string commandText,
@@ -113,7 +113,7 @@ namespace Enterprise.Common.DatabaseAccess
         /// Opens the connection only when it is Closed; other states such as Broken are passed
         /// through to the command as they are.
         /// </summary>
-        private static async Task<SqlCommand> CreateCommandAsync(SqlConnection connection, [NotEmpty] string commandText,
+        private static async Task<DbCommand> CreateCommandAsync(DbConnection connection, [NotEmpty] string commandText,
                                                                  IEnumerable<SqlParameterData> commandParameters, int commandTimeoutInSeconds)
         {
             if (connection.State == ConnectionState.Closed)
@@ -282,12 +282,12 @@ namespace Enterprise.Common.DatabaseAccess
             executer.ExecuteNonQuery("select top 1 * from INFORMATION_SCHEMA.TABLES");
         }
 
-        private static Task ProbeConnectionAsync(IAsyncDatabaseExecuter executer, SqlConnection connection)
+        private static Task ProbeConnectionAsync(IAsyncDatabaseExecuter executer, DbConnection connection)
         {
             return executer.ExecuteNonQueryAsync(connection, "select top 1 * from INFORMATION_SCHEMA.TABLES");
         }
 
-        public static Task<SqlCommand> CreateCommandAsync(this SqlConnection connection, string commandText,
+        public static Task<DbCommand> CreateCommandAsync(this DbConnection connection, string commandText,
             IEnumerable<SqlParameterData> commandParameters)
         {
             return CreateCommandAsync(connection, commandText, commandParameters,

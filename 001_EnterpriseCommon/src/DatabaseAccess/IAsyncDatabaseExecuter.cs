@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.Threading.Tasks;
 
 namespace Enterprise.Common.DatabaseAccess
@@ -10,7 +10,7 @@ namespace Enterprise.Common.DatabaseAccess
         /// <summary>
         /// Returns the affected row count; the connection must already be open.
         /// </summary>
-        Task<int> ExecuteNonQueryAsync(SqlConnection connection,
+        Task<int> ExecuteNonQueryAsync(DbConnection connection,
             string commandText,
             params SqlParameterData[] commandParameters);
 
@@ -18,7 +18,7 @@ namespace Enterprise.Common.DatabaseAccess
         /// Reads every row into an array; getResult must not keep the record past the call.
         /// </summary>
         Task<TResult[]> ExecuteReaderAsync<TResult>(
-            SqlConnection connection,
+            DbConnection connection,
             string sqlCommand,
             SqlParameterData[] sqlCommandParameters,
             Func<IDataRecord, TResult> getResult,
@@ -29,7 +29,7 @@ namespace Enterprise.Common.DatabaseAccess
         /// Same as the overload above, but uses the default command timeout.
         /// </summary>
         Task<TResult[]> ExecuteReaderAsync<TResult>(
-            SqlConnection connection,
+            DbConnection connection,
             string sqlCommand,
             SqlParameterData[] sqlCommandParameters,
             Func<IDataRecord, TResult> getResult,
@@ -38,7 +38,7 @@ namespace Enterprise.Common.DatabaseAccess
         /// <summary>
         /// defaultValue is returned when the query gives no value.
         /// </summary>
-        Task<T> ExecuteScalarAsync<T>(SqlConnection connection,
+        Task<T> ExecuteScalarAsync<T>(DbConnection connection,
             string sqlCommand,
             SqlParameterData[] sqlCommandParameters, T defaultValue);
     }

@@ -1,4 +1,4 @@
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.Threading.Tasks;
 using System.Transactions;
 
@@ -11,9 +11,9 @@ namespace Enterprise.Common.DatabaseAccess
         /// <summary>
         /// The caller owns the open connection and must dispose it.
         /// </summary>
-        SqlConnection CreateOpenedConnection();
+        System.Data.IDbConnection CreateOpenedConnection();
 
-        Task<SqlConnection> CreateOpenedConnectionAsync();
+        Task<DbConnection> CreateOpenedConnectionAsync();
 
         IDatabaseExecuter CreateDatabaseExecuter();
 

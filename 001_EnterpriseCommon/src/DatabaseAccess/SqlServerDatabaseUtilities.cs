@@ -6,6 +6,7 @@ using System.IO;
 using System.Text;
 
 using Enterprise.Common.Aop;
+using Enterprise.Common.Collections;
 using Enterprise.Common.ExtensionAlgorithms;
 using System.Linq;
 

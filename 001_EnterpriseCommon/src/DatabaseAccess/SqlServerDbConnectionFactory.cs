@@ -76,11 +76,17 @@ namespace Enterprise.Common.DatabaseAccess
 
 	    public string ConnectionString { get; }
 
+		/// <summary>
+		/// Makes the connections; SqlClient unless a run points it elsewhere (the tests point it
+		/// at the PostgreSQL stand-in).
+		/// </summary>
+		public static DbProviderFactory ProviderFactory { get; set; } = SqlClientFactory.Instance;
+
 	    /// <exception cref="DatabaseException">A database exception occurred.</exception>
-		public SqlConnection CreateOpenedConnection()
+		public System.Data.IDbConnection CreateOpenedConnection()
 		{
 			// A blank connection string fails the guard before any connection is built.
-			var openedConnection = new SqlConnection(Guard.GetNotEmpty(ConnectionString, nameof(ConnectionString)));
+			var openedConnection = CreateConnection();
 			try
 			{
 				openedConnection.Open();
@@ -98,9 +104,9 @@ namespace Enterprise.Common.DatabaseAccess
 			}
 		}
 
-		public async Task<SqlConnection> CreateOpenedConnectionAsync()
+		public async Task<DbConnection> CreateOpenedConnectionAsync()
 		{
-			var openedConnection = new SqlConnection(Guard.GetNotEmpty(ConnectionString, nameof(ConnectionString)));
+			var openedConnection = CreateConnection();
 			try
 			{
 				await openedConnection.OpenAsync();
@@ -112,6 +118,13 @@ namespace Enterprise.Common.DatabaseAccess
 				string exceptionMessage = _resourceProvider.GetString_Error_ExtendedDbExceptionMessage(_doesConnectionStringContainSqlUser ? string.Empty : ConnectionString, caughtException.Message);
 				throw new DatabaseException(exceptionMessage, caughtException);
 			}
+		}
+
+		private DbConnection CreateConnection()
+		{
+			var connection = ProviderFactory.CreateConnection();
+			connection.ConnectionString = Guard.GetNotEmpty(ConnectionString, nameof(ConnectionString));
+			return connection;
 		}
 
 		public IDatabaseExecuter CreateDatabaseExecuter()

@@ -4,6 +4,8 @@
  */
 using System;
 using System.Data;
+using System.Data.Common;
+using System.Threading.Tasks;
 using System.Transactions;
 
 namespace Enterprise.Common.DatabaseAccess {
@@ -26,7 +28,15 @@ namespace Enterprise.Common.DatabaseAccess {
             throw new NotSupportedException();
         }
 
+        public Task<DbConnection> CreateOpenedConnectionAsync() {
+            throw new NotSupportedException();
+        }
+
         public IDatabaseExecuter CreateDatabaseExecuter() {
+            throw new NotSupportedException();
+        }
+
+        public IAsyncDatabaseExecuter CreateAsyncDatabaseExecuter() {
             throw new NotSupportedException();
         }
 

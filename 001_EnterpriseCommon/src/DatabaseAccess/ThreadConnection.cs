@@ -69,7 +69,7 @@ namespace Enterprise.Common.DatabaseAccess
 
         private static IDbConnection CreateOpenedConnection(IDatabaseConnectionFactory connectionFactory)
         {
-            SqlConnection sqlConnection = connectionFactory.CreateOpenedConnection();
+            IDbConnection sqlConnection = connectionFactory.CreateOpenedConnection();
             AdvancedGuard.CheckValuesNotNull(new { sqlConnection });
             return sqlConnection;
         }
