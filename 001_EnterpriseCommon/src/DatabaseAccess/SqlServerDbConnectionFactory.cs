@@ -122,8 +122,9 @@ namespace Enterprise.Common.DatabaseAccess
 
 		private DbConnection CreateConnection()
 		{
+			string connectionString = Guard.GetNotEmpty(ConnectionString, nameof(ConnectionString));
 			var connection = ProviderFactory.CreateConnection();
-			connection.ConnectionString = Guard.GetNotEmpty(ConnectionString, nameof(ConnectionString));
+			connection.ConnectionString = connectionString;
 			return connection;
 		}
 

@@ -1,6 +1,9 @@
+using System.Data.Common;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Enterprise.Common.DatabaseAccess;
 using Enterprise.Common.DatabaseAccess.DatabaseReferenceCounting;
 using Enterprise.Common.Localizing;
@@ -60,6 +63,22 @@ namespace Security.Tests.Common
 				stream.CopyTo(copy);
 				Assert.Equal(new byte[] { 1, 2, 3 }, copy.ToArray());
 			}
+		}
+
+		[Fact]
+		public async Task ConnectabilityCheckHidesTheSqlPasswordOfAFailedOpen()
+		{
+			var connectable = false;
+			await Factory().CheckDatabaseConnectabilityAsync(() => connectable = true, exception => throw exception);
+			Assert.True(connectable);
+
+			var badLogin = new SqlServerDbConnectionFactory(new ConnectionParameters("localhost", "security_test", "", "security", "wrong-secret"),
+				new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en")), new TrivialVerboseLogger(new EmptyComponentLogger()));
+			DbException failure = null;
+			badLogin.CheckDatabaseConnectability(() => { }, exception => failure = exception);
+			Assert.IsType<DatabaseException>(failure);
+			Assert.StartsWith("Schema/Data incompatibility detected", failure.Message);
+			Assert.DoesNotContain("wrong-secret", failure.Message);
 		}
 
 		[Fact]
