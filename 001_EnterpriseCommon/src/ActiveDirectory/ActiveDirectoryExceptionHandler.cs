@@ -74,13 +74,13 @@ namespace Enterprise.Common.ActiveDirectory
 				internalException => DoesExceptionContainErrorCode(internalException, _containerWasRemovedErrorCode));
 		}
 
-		public static bool ContainsServerIsNotOperationalErrorCode(Exception exception)
+		public static bool ContainsServerIsNotOperationalErrorCode(this Exception exception)
 		{
 			return exception.IsItSelfOrContainsException(
 				internalException => DoesExceptionContainErrorCode(internalException, _serverIsNotOperationalErrorCode));
 		}
 
-		public static bool ContainsObjectNotFoundInAdErrorCode(Exception exception)
+		public static bool ContainsObjectNotFoundInAdErrorCode(this Exception exception)
 		{
 			return exception.IsItSelfOrContainsException(
 				internalException =>

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
 using System.Text;
+using Enterprise.Common.Logging;
 
 namespace Enterprise.Common.ActiveDirectory
 {
@@ -70,7 +71,7 @@ namespace Enterprise.Common.ActiveDirectory
 			return directoryEntryFactory.FindByPath("LDAP://" + adPartitionResolver.GetDomainPartition(domain), query, attributesToLoad);
 		}
 
-		public static QueryResult QueryInGlobalCatalog(this IDirectoryEntryFactory directoryEntryFactory, string query, string[] attributesToLoad)
+		public static QueryResult QueryInGlobalCatalog(this IDirectoryEntryFactory directoryEntryFactory, string query, params string[] attributesToLoad)
 		{
 			// Searches the global catalog rather than a single domain partition.
 			return directoryEntryFactory.FindByPath("GC:", query, attributesToLoad);
@@ -131,7 +132,7 @@ namespace Enterprise.Common.ActiveDirectory
             }
         }
 
-        public static IEnumerable<ActiveDirectoryAccessRule> GetPermissions(this DirectoryEntry entry)
+        public static IEnumerable<ActiveDirectoryAccessRule> GetPermissions(this System.DirectoryServices.DirectoryEntry entry)
         {
             if (entry.ObjectSecurity == null)
             {

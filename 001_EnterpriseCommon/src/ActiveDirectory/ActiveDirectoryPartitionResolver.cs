@@ -140,7 +140,7 @@ namespace Enterprise.Common.ActiveDirectory
             }
             catch (ActiveDirectoryOperationException e)
             {
-                _logger.WriteInformation("An exception occurred when getting current domain path. " + e.ConvertToString());
+                _logger.WriteInformation("An exception occurred when getting current domain path. " + ExceptionHandling.ConvertToString(e));
                 currentDomainPath = string.Empty;
                 return false;
             }

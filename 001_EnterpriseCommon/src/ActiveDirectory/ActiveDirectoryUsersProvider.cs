@@ -47,7 +47,7 @@ namespace Enterprise.Common.ActiveDirectory
             catch (ActiveDirectoryOperationException e)
             {
                 // Exceptions of any other type propagate to the caller.
-                _logger.WriteInformation("An exception occurred when getting spn accounts. " + e.ConvertToString());
+                _logger.WriteInformation("An exception occurred when getting spn accounts. " + ExceptionHandling.ConvertToString(e));
                 return new string[0];
             }
         }

@@ -295,7 +295,7 @@ namespace Enterprise.Common.ActiveDirectory
             catch (Exception e)
             {
                 // The exception is logged and rethrown unchanged, preserving its stack trace.
-                _componentLogger.WriteException("Error accessing the object. Path = " + Path, e, false);
+                _componentLogger.WriteException("Error accessing the object. Path = " + Path, e);
                 throw;
             }
         }

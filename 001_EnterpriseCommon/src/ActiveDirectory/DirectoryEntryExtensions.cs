@@ -123,6 +123,24 @@ namespace Enterprise.Common.ActiveDirectory
 			return parent.Children.Add(containerName, "container");
 		}
 
+		public static IDirectoryEntry InitializeWith(this IDirectoryEntry entry, Action<IDirectoryEntry> initializer)
+		{
+			initializer(entry);
+			return entry;
+		}
+
+		public static string GetEntryDisplayOrCommonName(this IDirectoryEntry entry)
+		{
+			var displayName = entry.GetStringAttribute("displayName", string.Empty);
+			return displayName != string.Empty ? displayName : entry.GetStringAttribute("cn", string.Empty);
+		}
+
+		public static string GetEmailAddressOrName(this IDirectoryEntry entry)
+		{
+			var mail = entry.GetStringAttribute("mail", string.Empty);
+			return mail != string.Empty ? mail : entry.GetEntryDisplayOrCommonName();
+		}
+
 		public static AdPropertyValue GetMandatoryPropertyValue(this IDirectoryEntry entry, string valueName)
 		{
 			// No presence check is made here, unlike GetStringAttribute.

@@ -1,0 +1,6 @@
+namespace Enterprise.Common.ActiveDirectory
+{
+    public interface ILdapDcResolverWithAvailabilitySelector : ILdapDcResolver, IDomainControllerSelector
+    {
+    }
+}
