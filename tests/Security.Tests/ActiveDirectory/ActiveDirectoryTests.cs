@@ -43,7 +43,7 @@ namespace Security.Tests.ActiveDirectory
 		{
 			public int Calls, Reselections;
 			public int ErrorCode;
-			public IDirectoryEntry CreateDirectoryEntry(string path) => throw new NotSupportedException();
+			public IDirectoryEntry CreateDirectoryEntry(string path) => throw new COMException("failed", ErrorCode);
 			public bool DoesDirectoryEntryExist(string path) => ++Calls == 1 ? throw new COMException("failed", ErrorCode) : true;
 			public void SelectAvailableDomainController(bool forceRediscovery) => Reselections += forceRediscovery ? 1 : 100;
 		}
@@ -59,6 +59,15 @@ namespace Security.Tests.ActiveDirectory
 			Assert.Throws<COMException>(() => new DirectoryEntryFactoryWithDcRediscovery(denied, denied).DoesDirectoryEntryExist("LDAP://x"));
 			Assert.Equal(0, denied.Reselections);
 			Assert.Throws<ActiveDirectoryAccessException>(() => ActiveDirectoryExceptionHandler.ExecuteExtendingKnownActiveDirectoryComExceptions<bool>(() => throw new COMException("down", unchecked((int)0x8007203A)), "LDAP://x"));
+		}
+
+		[Fact]
+		public void UnreachableDirectoryLeavesOnlyTheRelativeServicesPartition()
+		{
+			var resolver = new ActiveDirectoryPartitionResolver(new FailingFactory { ErrorCode = unchecked((int)0x8007203A) }, new EmptyComponentLogger());
+			Assert.False(resolver.IsActiveDirectoryAvailable);
+			Assert.Equal("CN=Services", resolver.ServicesPartition);
+			Assert.Equal("", resolver.ConfigurationPartition + resolver.CurrentDomainPath);
 		}
 
 		sealed class Groups : IGroupMembersDataProvider
@@ -98,6 +107,51 @@ namespace Security.Tests.ActiveDirectory
 			Assert.Equal(new SecurityIdentifier("S-1-5-21-1-2-3-1001"), all[0].SecurityIdentifier);
 			Assert.False(all[0].IsGroup);
 			Assert.Single(new ActiveDirectoryGroupMembersProviderWithoutDuplicates(groups).GetGroupUsers(g1));
+		}
+
+		sealed class Directory : IDirectoryEntryFactory, IDirectoryEntry, IComponentLogger<ActiveDirectoryLoggerEventType>
+		{
+			public readonly Dictionary<string, Dictionary<string, AdPropertyValue[]>[]> GroupsByName = new Dictionary<string, Dictionary<string, AdPropertyValue[]>[]>();
+			public readonly List<string> Paths = new List<string>();
+			public readonly List<ActiveDirectoryLoggerEventType> Events = new List<ActiveDirectoryLoggerEventType>();
+			public IDirectoryEntry CreateDirectoryEntry(string path) { Paths.Add(path); return this; }
+			public bool DoesDirectoryEntryExist(string path) => throw new NotSupportedException();
+			public QueryResult Find(string query, string[] attributesToLoad) => new QueryResult(GroupsByName.Where(g => query.Contains("(cn=" + g.Key + ")")).SelectMany(g => g.Value).ToArray());
+			public void Write(string eventMessage, ActiveDirectoryLoggerEventType eventType) => Events.Add(eventType);
+			public void Write(EventSeverity severity, string eventMessage) { }
+			public string Path => "GC:";
+			public string Name => throw new NotSupportedException();
+			public IChildrenCollection Children => throw new NotSupportedException();
+			public IPropertyCollection Properties => throw new NotSupportedException();
+			public void SetAccess(IdentityReference securityIdentifier, ActiveDirectoryAccess access, System.DirectoryServices.ActiveDirectorySecurityInheritance inheritance) => throw new NotSupportedException();
+			public void RemoveAccess(IdentityReference securityIdentifier) => throw new NotSupportedException();
+			public IdentityReference[] GetAccessAllowSids() => throw new NotSupportedException();
+			public bool HasExtendedRight(IdentityReference securityIdentifier, Guid extendedRightGuid) => throw new NotSupportedException();
+			public void InitPermissionsIfRequired() => throw new NotSupportedException();
+			public void CommitChanges() => throw new NotSupportedException();
+			public void Delete() => throw new NotSupportedException();
+			public void Dispose() { }
+		}
+
+		[Fact]
+		public void MembershipIsAnsweredOnlyForOneGroupOfThatName()
+		{
+			Guid staff = Guid.NewGuid(), sub = Guid.NewGuid();
+			var groups = new Groups();
+			groups.Members[staff] = new[] { Member("CN=Sub", sub, 2002, "group") };
+			groups.Members[sub] = new[] { Member("CN=U", Guid.NewGuid(), 1001, "user") };
+			var directory = new Directory();
+			directory.GroupsByName["Staff"] = new[] { Member("CN=Staff", staff, 2001, "group") };
+			directory.GroupsByName["Twice"] = new[] { Member("CN=Twice,OU=A", Guid.NewGuid(), 2003, "group"), Member("CN=Twice,OU=B", Guid.NewGuid(), 2004, "group") };
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new System.Globalization.CultureInfo("en"));
+			var checker = new DomainUserMemberOfGroupChecker(directory, directory, resources, new ActiveDirectoryGroupMembersProvider(groups));
+
+			Assert.True(checker.IsUserMemberOfGroup(new SecurityIdentifier("S-1-5-21-1-2-3-1001"), "Staff"));
+			Assert.False(checker.IsUserMemberOfGroup(new SecurityIdentifier("S-1-5-21-1-2-3-1002"), "Staff"));
+			Assert.False(checker.IsUserMemberOfGroup(new SecurityIdentifier("S-1-5-21-1-2-3-1001"), "Twice"));
+			Assert.False(checker.IsUserMemberOfGroup(new SecurityIdentifier("S-1-5-21-1-2-3-1001"), "Nobody"));
+			Assert.Equal(new[] { ActiveDirectoryLoggerEventType.SeveralIdenticalGroupsWhereFound, ActiveDirectoryLoggerEventType.GroupWasNotFound }, directory.Events.ToArray());
+			Assert.All(directory.Paths, path => Assert.Equal("GC:", path));
 		}
 
 		[Fact]
