@@ -125,7 +125,16 @@ namespace Enterprise.Common.ActiveDirectory
 
 		public static IDirectoryEntry InitializeWith(this IDirectoryEntry entry, Action<IDirectoryEntry> initializer)
 		{
-			initializer(entry);
+			try
+			{
+				initializer(entry);
+			}
+			catch
+			{
+				// The caller never receives an entry that failed to initialize, so it is disposed here.
+				entry.Dispose();
+				throw;
+			}
 			return entry;
 		}
 
