@@ -9,9 +9,7 @@ namespace Enterprise.Common
     {
         public static RemoteServiceBasedCurrentTimeProvider CreateRemoteTimeProvider(IWcfServiceEndpointDescriber endpointDescriber)
         {
-            var serviceProvider = new LocalServiceProvider(endpointDescriber);
-
-            var remoteTimeProvider = new RemoteServiceBasedCurrentTimeProvider(serviceProvider.GetService<IServiceTimeProvider>());
+            var remoteTimeProvider = new RemoteServiceBasedCurrentTimeProvider(endpointDescriber);
 
             return remoteTimeProvider;
         }

@@ -50,5 +50,10 @@ namespace Enterprise.Common.Collections
 
 			return hash;
 		}
+
+		public static int CalculateHash(byte[] array)
+		{
+			return new ByteArrayEqualityComparer().GetHashCode(array);
+		}
 	}
 }

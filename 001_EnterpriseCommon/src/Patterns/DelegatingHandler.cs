@@ -1,5 +1,4 @@
 using System;
-using Enterprise.Common.Patterns.Handling;
 
 namespace Enterprise.Common.Patterns
 {

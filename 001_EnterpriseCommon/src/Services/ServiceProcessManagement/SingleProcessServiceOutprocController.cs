@@ -166,7 +166,7 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 			_componentLogger.WriteInformation("Invalidating outproc service. Remaining timeout: " + parameters.RemainingTime);
 			// Dumps are made only when a timeout is unexpected. The lock serializes dump creation
 			// across concurrent invalidations.
-			if (_timeoutBehaviour == OutprocTimeoutBehaviour.TimeoutIsNotExpectedBehaviour)
+			if (_timeoutBehaviour == OutprocTimeoutBehaviour.TimeoutIsRare)
 			{
 				// create dump for each timeout behaviour, apart from expected TimeoutIsExpectedBehaviour
 				lock (_dumpCreatorSyncRoot)

@@ -8,5 +8,6 @@ namespace Enterprise.Common.Services.Wcf
     None,
     TransportSecured,
     FastSelfAuthorizing,
+    ForLocalSessionLimitSystemAccess,
   }
 }

@@ -13,7 +13,7 @@ namespace Enterprise.Common.Services.Grpc.ChannelPooling
     /// </summary>
     public class GrpcChannelHolder : ChannelHolderBase<Channel>
     {
-        public GrpcChannelHolder(Func<Channel> createChannel, TimeSpan maxChannelLifeTime, TimeSpan channelCloseTimeout, ICurrentTimeProvider currentTimeProvider, IComponentLogger logger)
+        public GrpcChannelHolder(Func<Channel> createChannel, Func<TimeSpan> maxChannelLifeTime, TimeSpan channelCloseTimeout, ICurrentTimeProvider currentTimeProvider, IComponentLogger logger)
                 : base(createChannel, maxChannelLifeTime, channelCloseTimeout, currentTimeProvider, logger, true)
         {
         }

@@ -17,7 +17,7 @@ namespace Enterprise.Common.Services.Grpc.ChannelPooling
         private readonly TimeSpan _channelCloseTimeout;
         
         private readonly Func<Channel> _createChannel;
-        private readonly TimeSpan _maxChannelLifeTime;
+        private readonly Func<TimeSpan> _maxChannelLifeTime;
         private readonly ICurrentTimeProvider _currentTimeProvider;
         private readonly IComponentLogger _logger;
 
@@ -34,7 +34,7 @@ namespace Enterprise.Common.Services.Grpc.ChannelPooling
         private DateTime _channelCreationTime = DateTime.MinValue;
         private readonly object _syncRoot = new object();
         
-        public GrpcChannelWithOriginalMultiThreadingHolder(Func<Channel> createChannel, TimeSpan maxChannelLifeTime, TimeSpan channelCloseTimeout, 
+        public GrpcChannelWithOriginalMultiThreadingHolder(Func<Channel> createChannel, Func<TimeSpan> maxChannelLifeTime, TimeSpan channelCloseTimeout, 
             ICurrentTimeProvider currentTimeProvider, IComponentLogger logger)
         {
             _maxChannelLifeTime = maxChannelLifeTime;
@@ -94,7 +94,7 @@ namespace Enterprise.Common.Services.Grpc.ChannelPooling
                     var currentAge = currentTimeUtc - _channelCreationTime;
                     // E.g. lifetime 30 min, created 10:00, release at 10:31 gives age 31 min, so
                     // the holder starts closing.
-                    IsClosing = currentAge > _maxChannelLifeTime;
+                    IsClosing = currentAge > _maxChannelLifeTime();
                 }
             }
 

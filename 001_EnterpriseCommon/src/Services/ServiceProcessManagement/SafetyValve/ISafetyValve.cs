@@ -1,6 +1,4 @@
 using System;
-using Enterprise.Common.Resources.Strings;
-using Enterprise.Common.Diagnostics;
 
 namespace Enterprise.Common.Services.ServiceProcessManagement.SafetyValve
 {

@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Common.ServiceInfrastructure
+{
+   public interface IProcessTerminationEvents
+   {
+      event Action ProcessTerminationStarted;
+   }
+}

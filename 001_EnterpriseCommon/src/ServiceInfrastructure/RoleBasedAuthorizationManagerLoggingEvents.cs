@@ -1,0 +1,7 @@
+namespace Enterprise.Common.ServiceInfrastructure
+{
+   public enum RoleBasedAuthorizationManagerLoggingEvents
+   {
+      AccessIsForbidden
+   }
+}
