@@ -1,8 +1,10 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Enterprise.Common;
 using Enterprise.Common.Patterns.ObjectsPooling;
 using Enterprise.Common.Remoting;
+using Enterprise.Common.Threading;
 using Xunit;
 
 namespace Security.Tests.Common
@@ -52,6 +54,28 @@ namespace Security.Tests.Common
 			Assert.NotSame(lent, pool.GetAccessTicket<Pooled>().Operate(parameters => parameters.Object, TimeSpan.FromSeconds(5)));
 			pool.Dispose();
 			Assert.Throws<ObjectDisposedException>(() => pool.GetAccessTicket<int>().Operate(parameters => 0, TimeSpan.FromSeconds(5)));
+		}
+
+		[Fact]
+		public void TimeoutingPoolThrowsOnAnOverlongOperationAndReplacesItsObject()
+		{
+			using (var release = new ManualResetEvent(false))
+			using (var inner = new ObjectsPool<Pooled>(() => new Pooled(), 1))
+			{
+				var pool = new TimeoutingObjectsPool<Pooled>(inner, new TimeoutingExecuter(new ThreadPooledJobExecuter(), new CurrentTimeProvider()), new InPlaceJobExecuter());
+				Pooled hung = null;
+				Assert.Throws<TimeoutException>(() => pool.GetAccessTicket<int>().Operate(parameters => { hung = parameters.Object; release.WaitOne(); return 0; }, TimeSpan.FromMilliseconds(100)));
+				release.Set();
+
+				Assert.True(hung.IsDisposed);
+				Assert.NotSame(hung, pool.GetAccessTicket<Pooled>().Operate(parameters => parameters.Object, TimeSpan.FromSeconds(5)));
+			}
+		}
+
+		[Fact]
+		public void ServiceManagerRefusesAServiceNameThatWouldBreakOutOfTheScArgument()
+		{
+			Assert.Throws<ArgumentException>(() => new ServiceManager("svc\" start= disabled").ChangeServiceStartupType(ServiceStartupType.Auto));
 		}
 
 		[Fact]
