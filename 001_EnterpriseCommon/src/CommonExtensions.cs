@@ -12,6 +12,16 @@ namespace Enterprise.Common
         {
             return !string.IsNullOrWhiteSpace(value);
         }
+
+        public static bool IsNullOrWhiteSpace(this string value)
+        {
+            return string.IsNullOrWhiteSpace(value);
+        }
+
+        public static bool IsNullOrEmpty(this string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
     }
 
     public static class TimeSpanExtensions
@@ -20,6 +30,15 @@ namespace Enterprise.Common
         /// The infinite timeout of timers and waits.
         /// </summary>
         public static readonly TimeSpan InfinityDelay = Timeout.InfiniteTimeSpan;
+
+        /// <summary>
+        /// True for a delay a timer accepts: zero or more milliseconds up to uint.MaxValue - 1, or
+        /// InfinityDelay.
+        /// </summary>
+        public static bool IsValidDelay(this TimeSpan delay)
+        {
+            return delay == InfinityDelay || (delay >= TimeSpan.Zero && delay.TotalMilliseconds <= uint.MaxValue - 1);
+        }
     }
 
     public static class DateTimeExtensions

@@ -9,6 +9,10 @@ namespace Enterprise.Common
     [Serializable]
     public class ContractViolationException : Exception
     {
+        public ContractViolationException()
+        {
+        }
+
         public ContractViolationException(string message)
             : base(message)
         {

@@ -208,7 +208,7 @@ namespace Enterprise.Common.Collections
 			Justification = "Aop")]
 		public static string JoinToString<T>(
 			this IEnumerable<T> source,
-			object separator,
+			object separator = null,
 			int? maximumOutputStringSize = null)
 		{
 			// Null items become empty strings; output is cut to maximumOutputStringSize characters

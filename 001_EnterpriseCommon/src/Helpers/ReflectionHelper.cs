@@ -50,7 +50,7 @@ namespace Enterprise.Common.Helpers
             return Nullable.GetUnderlyingType(type) != null;
         }
 
-        public static IEnumerable<TAttribute> GetEnumItemAttributes<TEnum, TAttribute>(TEnum enumItem) where TAttribute : Attribute
+        public static IEnumerable<TAttribute> GetEnumItemAttributes<TEnum, TAttribute>(this TEnum enumItem) where TAttribute : Attribute
         {
             // Looks up a field by the item's name, so a combined flags value or an undefined
             // number finds no field and throws.
@@ -82,7 +82,7 @@ namespace Enterprise.Common.Helpers
         /// The interface itself is included with its base interfaces. Sorting by signature text
         /// gives a stable order across calls.
         /// </summary>
-        public static MethodInfo[] GetInterfaceMethods(Type interfaceType)
+        public static MethodInfo[] GetInterfaceMethods(this Type interfaceType)
         {
             return interfaceType.GetInterfaces()
                                 .Concat(new[] { interfaceType })

@@ -24,11 +24,6 @@ namespace Enterprise.Common.Helpers.FlaggedEnum
             return typeof(TEnum).Name + "." + value;
         }
 
-        public static IEnumerable<TAttribute> GetEnumItemAttributes<TEnum, TAttribute>(this TEnum enumItem) where TAttribute : Attribute
-        {
-            return ReflectionHelper.GetEnumItemAttributes<TEnum, TAttribute>(enumItem);
-        }
-
         public static bool AreAllFlagsSet<TEnum>(this TEnum value, TEnum flags) where TEnum : struct
         {
             return ((Enum)(object)value).HasFlag((Enum)(object)flags);

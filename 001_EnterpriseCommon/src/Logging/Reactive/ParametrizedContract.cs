@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Enterprise.Common.Helpers;
-using Enterprise.Newtonsoft.Json;
+using Newtonsoft.Json;
 
 namespace Enterprise.Common.Logging.Reactive
 {

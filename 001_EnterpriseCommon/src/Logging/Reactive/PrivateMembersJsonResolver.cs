@@ -1,6 +1,6 @@
 using System.Reflection;
-using Enterprise.Newtonsoft.Json;
-using Enterprise.Newtonsoft.Json.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 
 namespace Enterprise.Common.Logging.Reactive
 {

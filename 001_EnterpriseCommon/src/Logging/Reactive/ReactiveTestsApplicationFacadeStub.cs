@@ -1,6 +1,3 @@
-using Enterprise.Common.BusinessGoalsTracking;
-using Enterprise.Common.Entities;
-
 namespace Enterprise.Common.Logging.Reactive
 {
 	public class ReactiveTestsApplicationFacadeStub : IReactiveTestsApplicationFacade

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Enterprise.Newtonsoft.Json;
+using Newtonsoft.Json;
 
 namespace Enterprise.Common.Logging.Reactive
 {

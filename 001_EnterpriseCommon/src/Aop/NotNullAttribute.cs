@@ -1,0 +1,12 @@
+using System;
+
+namespace Enterprise.Common.Aop
+{
+	/// <summary>
+	/// Marks a parameter whose value must not be null. Marker only: no aspect weaving runs in this build.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Parameter)]
+	public sealed class NotNullAttribute : Attribute
+	{
+	}
+}
