@@ -216,7 +216,7 @@ namespace Enterprise.Statistics.Core
 			IBlockingQueue<Job> blockingQueue = new BlockingQueue<Job>(queue);
 
 			return queuedJobExecuterFactory.CreateQueuedJobExecuter(
-				blockingQueue, JobExecuterCleanupBehaviour.DoNothing);
+				blockingQueue, JobExecuterCleanupBehaviour.ForgetTasksOnDispose);
 		}
 
 		private void LogQueuedJobWasDiscarded()

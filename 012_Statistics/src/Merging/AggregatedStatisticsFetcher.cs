@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Common.Services;
-
 using Enterprise.Common;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Services;

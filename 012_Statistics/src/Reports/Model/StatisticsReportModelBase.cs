@@ -69,9 +69,9 @@ namespace Statistics.Reports.Model
 				case ReportDetalization.Standard:
 					switch (_reportMetadata.ReportType)
 					{
-						case ReportType.AntivirusMailbox:
+						case ReportType.AntivirusForMailbox:
 							return ResourcesStringsResourceProviderHelper.GetString_Statistics_ReportCaptionStandardAntivirusMailbox(Parameters.ResourceProvider);
-						case ReportType.AntivirusHub:
+						case ReportType.AntivirusForTransport:
 							return ResourcesStringsResourceProviderHelper.GetString_Statistics_ReportCaptionStandardAntivirusHub(Parameters.ResourceProvider);
 						case ReportType.Antispam:
 							return ResourcesStringsResourceProviderHelper.GetString_Statistics_ReportCaptionStandardAntispam(Parameters.ResourceProvider);
@@ -81,9 +81,9 @@ namespace Statistics.Reports.Model
 				case ReportDetalization.Detailed:
 					switch (_reportMetadata.ReportType)
 					{
-						case ReportType.AntivirusMailbox:
+						case ReportType.AntivirusForMailbox:
 							return ResourcesStringsResourceProviderHelper.GetString_Statistics_ReportCaptionDetailedAntivirusMailbox(Parameters.ResourceProvider);
-						case ReportType.AntivirusHub:
+						case ReportType.AntivirusForTransport:
 							return ResourcesStringsResourceProviderHelper.GetString_Statistics_ReportCaptionDetailedAntivirusHub(Parameters.ResourceProvider);
 						case ReportType.Antispam:
 							return ResourcesStringsResourceProviderHelper.GetString_Statistics_ReportCaptionDetailedAntispam(Parameters.ResourceProvider);

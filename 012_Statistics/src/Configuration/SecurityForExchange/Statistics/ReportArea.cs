@@ -1,0 +1,12 @@
+namespace Configuration.SecurityForExchange.Statistics
+{
+	/// <summary>
+	/// Which servers a statistics report covers.
+	/// </summary>
+	public enum ReportArea
+	{
+		AllServers,
+		Profile,
+		StandaloneOrCluster
+	}
+}
