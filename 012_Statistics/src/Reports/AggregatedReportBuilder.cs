@@ -44,11 +44,11 @@ namespace Statistics.Reports
 				case KeyStatisticsReportDetalization.Standard:
 					switch (reportBuildArguments.ReportType)
 					{
-						case KeyStatisticsReportType.AntivirusMailboxReport:
+						case KeyStatisticsReportType.AntivirusForMailbox:
 							return _antivirusStandardMailboxReportTemplate.Build(reportBuildArguments);
-						case KeyStatisticsReportType.AntivirusTransportReport:
+						case KeyStatisticsReportType.AntivirusForTransport:
 							return _antivirusStandardTransportReportTemplate.Build(reportBuildArguments);
-						case KeyStatisticsReportType.AntispamReport:
+						case KeyStatisticsReportType.Antispam:
 							return _antispamStandardReportTemplate.Build(reportBuildArguments);
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -56,11 +56,11 @@ namespace Statistics.Reports
 				case KeyStatisticsReportDetalization.Detailed:
 					switch (reportBuildArguments.ReportType)
 					{
-						case KeyStatisticsReportType.AntivirusMailboxReport:
+						case KeyStatisticsReportType.AntivirusForMailbox:
 							return _antivirusDetailedMailboxReportTemplate.Build(reportBuildArguments);
-						case KeyStatisticsReportType.AntivirusTransportReport:
+						case KeyStatisticsReportType.AntivirusForTransport:
 							return _antivirusDetailedTransportReportTemplate.Build(reportBuildArguments);
-						case KeyStatisticsReportType.AntispamReport:
+						case KeyStatisticsReportType.Antispam:
 							return _antispamDetailedReportTemplate.Build(reportBuildArguments);
 						default:
 							throw new ArgumentOutOfRangeException();

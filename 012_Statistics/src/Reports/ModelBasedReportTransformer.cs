@@ -38,7 +38,7 @@ namespace Statistics.Reports
 			var model = Guard.GetNotNull(CreateReportModel(statisticsData, reportMetadata), () => new ContractViolationException(GetType().FullName + ".CreateReportModel() should return non-null reference."));
 			// Logs the model before rendering, so the event is raised even if serialization or the
 			// template fails afterwards.
-			_reportLogger.Publish(ReportLoggingEvents.GenerateReport, model);
+			_reportLogger.Publish(ReportLoggingEvents.ReportWasBuilt, model);
 			var xml = GetTransformedSource(model);
 
 			return _xdocumentTransformer.Transform(xml);

@@ -16,15 +16,15 @@ namespace Statistics.Reports
         {
             var frameLength = to.Subtract(from);
             TimeSpan statisticsDivision;
-            // Detailed gives one slot that covers the whole period. Consolidated gives 1-hour
+            // Standard gives one slot that covers the whole period. Detailed gives 1-hour
             // slots for up to 1 day, 6-hour slots for up to 7 days, and 1-day slots beyond that.
             // Any other value throws.
             switch (detalization)
             {
-                case ReportDetalization.Detailed:
+                case ReportDetalization.Standard:
                     statisticsDivision = frameLength;
                     break;
-                case ReportDetalization.Consolidated:
+                case ReportDetalization.Detailed:
                     statisticsDivision = frameLength.TotalDays.EqualOrLessThan(1) ? TimeSpan.FromHours(1) :
                         frameLength.TotalDays.EqualOrLessThan(7) ? TimeSpan.FromHours(6) : TimeSpan.FromDays(1);
                     break;

@@ -6,7 +6,6 @@ namespace Configuration.SecurityForExchange.Statistics
 	public enum ReportDetalization
 	{
 		Standard,
-		Detailed,
-		Consolidated
+		Detailed
 	}
 }
