@@ -12,6 +12,16 @@ namespace Enterprise.Common
         {
             return !string.IsNullOrWhiteSpace(value);
         }
+
+        public static bool IsNullOrWhiteSpace(this string value)
+        {
+            return string.IsNullOrWhiteSpace(value);
+        }
+
+        public static bool Contains(this string value, string part, StringComparison comparison)
+        {
+            return value.IndexOf(part, comparison) >= 0;
+        }
     }
 
     public static class TimeSpanExtensions
