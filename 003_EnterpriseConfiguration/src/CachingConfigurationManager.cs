@@ -52,7 +52,7 @@ namespace Enterprise.Configuration
         private readonly ICurrentTimeProvider _currentTimeProvider;
         private readonly TimeSpan _cachePeriod;
         private readonly SynchronizedDictionary<Type, SubsetRecord> _cache = new SynchronizedDictionary<Type, SubsetRecord>();
-        private readonly SynchronizedCollection<ISubsetUpdatedEventRaiser> _dependantConfigurationManagers = new SynchronizedList<ISubsetUpdatedEventRaiser>();
+        private readonly SynchronizedList<ISubsetUpdatedEventRaiser> _dependantConfigurationManagers = new SynchronizedList<ISubsetUpdatedEventRaiser>();
         private readonly object _syncRoot = new object();
 
         public CachingConfigurationManager(Func<ISubsetUpdatedEventRaiser, IConfigurationManager> createConfigurationManager,

@@ -1,4 +1,3 @@
-using Enterprise.Configuration.Adapters.Visitors;
 
 
 namespace Enterprise.Configuration

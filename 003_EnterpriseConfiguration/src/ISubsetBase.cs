@@ -1,4 +1,3 @@
-using Enterprise.Validators;
 
 namespace Enterprise.Configuration
 {

@@ -17,7 +17,7 @@ namespace Enterprise.Configuration
     /// Binds stored subsets to interface-typed properties of one client object, tracks changes made
     /// to them and saves only what was modified.
     /// </summary>
-    public class PersistenceManager : IBuildingPersistenceManager
+    public class PersistenceManager : IBuildingPersistenceManager, IPersistenceManagerConfigurator, IInitializedPersistenceManagerConfigurator
     {
         private object _persistedClient;
         private readonly List<SubsetInfo> _subsets = new List<SubsetInfo>();
@@ -124,7 +124,7 @@ namespace Enterprise.Configuration
                         (result, next) => result + next.Message + Environment.NewLine);
                 // Only the first invalid subset is reported; the others are not validated.
                 var subsetType = validationResult.InvalidSubsetInfo.SubsetInstance.GetType();
-                throw new ValidationException($"Subset {subsetType} is not valid.{Environment.NewLine}{errorsDetails}");
+                throw new Validation.ValidationException($"Subset {subsetType} is not valid.{Environment.NewLine}{errorsDetails}");
             }
 
             // Validation must pass first, so a failed save writes nothing. A write failure

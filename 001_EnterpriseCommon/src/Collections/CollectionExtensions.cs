@@ -299,7 +299,7 @@ namespace Enterprise.Common.Collections
 			return (ulong)source.Select(item => (long)item).Sum();
 		}
 
-		public static IEnumerable<T> Yield<T>(params T[] values)
+		public static IEnumerable<T> Yield<T>(this T[] values)
 		{
 			return values;
 		}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Enterprise.Common.Collections;
 using Enterprise.Configuration.UpdateNotifications;
-using Enterprise.Pelnelix.Interfaces.Licensing;
+using Enterprise.LicensingPDK.Interfaces;
 
 namespace Enterprise.Configuration.Cytazo
 {
@@ -32,7 +32,7 @@ namespace Enterprise.Configuration.Cytazo
         public bool IsCytazoStatisticsEnabled()
         {
             return DoUseCytazoCloud() 
-                && (GetLicenseFunctionalityLevel() == FunctionalityLevel.Normal);
+                && (GetLicenseFunctionalityLevel() == FunctionalityLevel.FullFunctionality);
         }
 
         /// <summary>

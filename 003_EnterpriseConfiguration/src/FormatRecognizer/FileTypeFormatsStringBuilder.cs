@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Enterprise.Common.Collections;
 using System.Linq;
-using Enterprise.Ksc.Integration.Interfaces.Concepts;
 
 namespace Enterprise.Configuration.FormatRecognizer {
 	/// <summary>

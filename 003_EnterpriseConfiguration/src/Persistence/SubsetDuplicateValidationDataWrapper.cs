@@ -1,5 +1,4 @@
 using System;
-using Enterprise.Validators;
 
 
 namespace Enterprise.Configuration.Persistence

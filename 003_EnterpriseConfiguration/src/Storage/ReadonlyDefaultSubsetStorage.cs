@@ -38,6 +38,14 @@ namespace Enterprise.Configuration.Storage
         }
 
         /// <summary>
+        ///     Not supported.
+        /// </summary>
+        public void Delete()
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
         ///     Gets the type of stored subset.
         /// </summary>
         public Type SettingsType

@@ -69,6 +69,14 @@ namespace Enterprise.Configuration.Storage
             _saveInstance(settings);
         }
 
+        /// <summary>
+        ///     Not supported: the skeleton is given no delete function.
+        /// </summary>
+        public void Delete()
+        {
+            throw new NotSupportedException(GetType() + " doesn't support settings deleting.");
+        }
+
         private readonly Type _settingsType;
         private readonly Func<SubsetLoadingResult> _loadInstance;
         private readonly Action<object> _saveInstance;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
 
 namespace Enterprise.Configuration.Validation
 {
@@ -13,6 +14,14 @@ namespace Enterprise.Configuration.Validation
 				.SelectMany(result => result.ErrorMessages)
 				.Distinct()
 				.ToArray());
+		}
+
+		/// <summary>
+		/// One error message for each result of the validation block, in order.
+		/// </summary>
+		public static ValidationResult ConvertToValidationResult(this ValidationResults results)
+		{
+			return new ValidationResult(results.Select(result => result.Message).ToArray());
 		}
 	}
 }

@@ -1,0 +1,9 @@
+namespace Enterprise.Configuration.Storage
+{
+    /// <summary>
+    /// Storage factory for the explicitly stored subsets.
+    /// </summary>
+    public interface IExplicitStorageFactoryProvider : ISubsetStorageFactory
+    {
+    }
+}
