@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Enterprise.Common;
+using Enterprise.Common.Logging;
+using Enterprise.Common.XmlSerialization;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Cryptography;
+using Enterprise.Configuration.Loader;
+using Enterprise.Configuration.Logging;
+using Enterprise.Configuration.Persistence;
+using Enterprise.Configuration.Storage;
+using Enterprise.Configuration.UpdateNotifications;
+using Xunit;
+
+namespace Security.Tests.Configuration
+{
+	public interface IMailSettings : ISubsetBase
+	{
+		string Server { get; set; }
+
+		[DefaultPropertyValue(25)]
+		int Port { get; set; }
+	}
+
+	public interface ISecretSettings : ISubsetBase
+	{
+		[SensitiveInformation]
+		string Password { get; set; }
+	}
+
+	/// <summary>The classes the configuration generator makes for the subset interfaces.</summary>
+	[PersistenceGenerated]
+	public sealed class MailSettings : IMailSettings
+	{
+		private Action _onModify;
+		public string Server { get; set; }
+		public int Port { get; set; }
+		public bool Compare(ISubsetBase subset) => subset is IMailSettings other && other.Server == Server && other.Port == Port;
+		public ISubsetBase Clone() => (ISubsetBase)MemberwiseClone();
+	}
+
+	[PersistenceGenerated]
+	public sealed class SecretSettings : ISecretSettings
+	{
+		private Action _onModify;
+		public string Password { get; set; }
+		public bool Compare(ISubsetBase subset) => subset is ISecretSettings other && other.Password == Password;
+		public ISubsetBase Clone() => (ISubsetBase)MemberwiseClone();
+	}
+
+	public sealed class ConfigurationTests : IDisposable
+	{
+		private readonly string _folder = Path.Combine(Path.GetTempPath(), "cfg-tests-" + Guid.NewGuid().ToString("N"));
+		private readonly List<string> _log = new List<string>();
+		private readonly SubsetTypeManager _typeManager = new SubsetTypeManager();
+
+		public void Dispose()
+		{
+			if (Directory.Exists(_folder)) Directory.Delete(_folder, true);
+		}
+
+		private ConfigurationManager CreateManager(ISubsetsProvider defaults = null)
+		{
+			var serializers = new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider());
+			var codecs = new CryptographyCodecProvider(new TransparentCodec(), new UserSpecificCryptographyCodec());
+			var storages = new FileStorageFactory(_folder, new SerializableConfigurationStorageFactoryParameters(serializers, codecs, new EmptyConfigurationLogger()));
+			var loader = new SubsetInstantiator(storages, _typeManager);
+			if (defaults != null) loader.DefaultSubsetsProvider = defaults;
+			return new ConfigurationManager(new ListLogger(_log), new LoggerCryptographyCodecProvider(), loader, serializers, storages, new SubsetUpdatingNotifier(), _typeManager);
+		}
+
+		[Fact]
+		public void SavedSubsetIsWrittenToItsFileAndLoadedBackByAnotherManager()
+		{
+			CreateManager().Save(new MailSettings { Server = "smtp.example.org", Port = 587 });
+
+			var loaded = (IMailSettings)CreateManager().Load(typeof(IMailSettings));
+
+			Assert.True(File.Exists(Path.Combine(_folder, "Mail.config")));
+			Assert.Equal("smtp.example.org", loaded.Server);
+			Assert.Equal(587, loaded.Port);
+			Assert.Contains(_log, line => line.Contains("smtp.example.org"));
+		}
+
+		[Fact]
+		public void UnstoredSubsetComesFromConfiguredDefaultsElseFromPropertyDefaults()
+		{
+			Assert.Equal(25, ((IMailSettings)CreateManager().Load(typeof(IMailSettings))).Port);
+
+			var configured = new DefaultSubsetsProvider(_typeManager, new MailSettings { Port = 2525 });
+			Assert.Equal(2525, ((IMailSettings)CreateManager(configured).Load(typeof(IMailSettings))).Port);
+		}
+
+		[Fact]
+		public void SensitiveSubsetIsEncryptedOnDiskAndMaskedInTheLog()
+		{
+			CreateManager().Save(new SecretSettings { Password = "p4ssw0rd" });
+
+			Assert.DoesNotContain("p4ssw0rd", File.ReadAllText(Path.Combine(_folder, "Secret.config")));
+			Assert.DoesNotContain(_log, line => line.Contains("p4ssw0rd"));
+			Assert.Equal("p4ssw0rd", ((ISecretSettings)CreateManager().Load(typeof(ISecretSettings))).Password);
+		}
+
+		private sealed class ListLogger : IComponentLogger
+		{
+			private readonly List<string> _lines;
+			public ListLogger(List<string> lines) { _lines = lines; }
+			public void Write(EventSeverity severity, string eventMessage) => _lines.Add(eventMessage);
+		}
+	}
+}
