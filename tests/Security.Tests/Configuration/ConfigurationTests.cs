@@ -10,13 +10,16 @@ using Enterprise.Configuration.Loader;
 using Enterprise.Configuration.Logging;
 using Enterprise.Configuration.Persistence;
 using Enterprise.Configuration.Storage;
+using Enterprise.Configuration.Editing;
 using Enterprise.Configuration.UpdateNotifications;
+using Enterprise.Configuration.Validation;
 using Xunit;
 
 namespace Security.Tests.Configuration
 {
 	public interface IMailSettings : ISubsetBase
 	{
+		[StringLengthValidator(Min = 1, Max = 64)]
 		string Server { get; set; }
 
 		[DefaultPropertyValue(25)]
@@ -34,7 +37,8 @@ namespace Security.Tests.Configuration
 	public sealed class MailSettings : IMailSettings
 	{
 		private Action _onModify;
-		public string Server { get; set; }
+		private string _server;
+		public string Server { get => _server; set { _server = value; _onModify?.Invoke(); } }
 		public int Port { get; set; }
 		public bool Compare(ISubsetBase subset) => subset is IMailSettings other && other.Server == Server && other.Port == Port;
 		public ISubsetBase Clone() => (ISubsetBase)MemberwiseClone();
@@ -100,6 +104,44 @@ namespace Security.Tests.Configuration
 			Assert.DoesNotContain("p4ssw0rd", File.ReadAllText(Path.Combine(_folder, "Secret.config")));
 			Assert.DoesNotContain(_log, line => line.Contains("p4ssw0rd"));
 			Assert.Equal("p4ssw0rd", ((ISecretSettings)CreateManager().Load(typeof(ISecretSettings))).Password);
+		}
+
+		[Fact]
+		public void PersistenceManagerSavesOnlyModifiedValidSubsetsOfItsClient()
+		{
+			var client = new MailClient();
+			var manager = new PersistenceManager(_typeManager, new SubsetValidator(_typeManager), CreateManager(), new SubsetUpdatingNotifier(), client, new[] { nameof(MailClient.Mail) });
+			manager.Load();
+			Assert.False(manager.IsModified);
+
+			var modification = new ObjectModifier(_typeManager).BeginModify(client.Mail);
+			modification.Object.Server = "mail.example.org";
+			Assert.Null(client.Mail.Server);
+			modification.Apply();
+
+			Assert.True(manager.IsModified);
+			manager.Save();
+			Assert.False(manager.IsModified);
+			Assert.Equal("mail.example.org", ((IMailSettings)CreateManager().Load(typeof(IMailSettings))).Server);
+		}
+
+		[Fact]
+		public void InvalidSubsetFailsValidationAndIsNotSaved()
+		{
+			var client = new MailClient();
+			var manager = new PersistenceManager(_typeManager, new SubsetValidator(_typeManager), CreateManager(), new SubsetUpdatingNotifier(), client, new[] { nameof(MailClient.Mail) });
+			manager.Load();
+			client.Mail.Server = new string('x', 65);
+
+			Assert.Single(new SubsetValidator(_typeManager).Validate(client.Mail));
+			Assert.False(manager.Validate());
+			Assert.Throws<Enterprise.Configuration.Validation.ValidationException>(() => manager.Save());
+			Assert.False(File.Exists(Path.Combine(_folder, "Mail.config")));
+		}
+
+		public sealed class MailClient
+		{
+			public IMailSettings Mail { get; private set; }
 		}
 
 		private sealed class ListLogger : IComponentLogger
