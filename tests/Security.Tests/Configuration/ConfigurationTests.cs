@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using Enterprise.Common;
+using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.Configuration;
@@ -11,6 +14,7 @@ using Enterprise.Configuration.Logging;
 using Enterprise.Configuration.Persistence;
 using Enterprise.Configuration.Storage;
 using Enterprise.Configuration.Editing;
+using Enterprise.Configuration.FormatRecognizer;
 using Enterprise.Configuration.UpdateNotifications;
 using Enterprise.Configuration.Validation;
 using Xunit;
@@ -137,6 +141,19 @@ namespace Security.Tests.Configuration
 			Assert.False(manager.Validate());
 			Assert.Throws<Enterprise.Configuration.Validation.ValidationException>(() => manager.Save());
 			Assert.False(File.Exists(Path.Combine(_folder, "Mail.config")));
+		}
+
+		[Fact]
+		public void FormatsStringNamesTheWidestFullyEnabledNodesOfTheHierarchy()
+		{
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var builder = new FileTypeFormatsStringBuilder(new RecognizedFormatsHierarchyProvider(resources).GetFormats());
+			var mz = RecognizedFormatsHierarchyProvider.MzExecutableFormats.Select(format => (uint)format);
+
+			Assert.Equal(resources.GetString_FormatRecognizer_Executable() + ", " + resources.GetString_FormatRecognizer_ExecutableMsi(),
+				builder.GetString(mz.Concat(new[] { (uint)RecognizerFormat.ExecutableMsi })));
+			Assert.Equal(resources.GetString_FormatRecognizer_ExecutableFiles(),
+				builder.GetString(mz.Concat(RecognizedFormatsHierarchyProvider.NonMzExecutableFormats.Select(format => (uint)format))));
 		}
 
 		public sealed class MailClient
