@@ -13,10 +13,12 @@ using Enterprise.Configuration.Loader;
 using Enterprise.Configuration.Logging;
 using Enterprise.Configuration.Persistence;
 using Enterprise.Configuration.Storage;
+using Enterprise.Configuration.SubsetTraits;
 using Enterprise.Configuration.Editing;
 using Enterprise.Configuration.FormatRecognizer;
 using Enterprise.Configuration.UpdateNotifications;
 using Enterprise.Configuration.Validation;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Security.Tests.Configuration
@@ -62,17 +64,25 @@ namespace Security.Tests.Configuration
 		private readonly string _folder = Path.Combine(Path.GetTempPath(), "cfg-tests-" + Guid.NewGuid().ToString("N"));
 		private readonly List<string> _log = new List<string>();
 		private readonly SubsetTypeManager _typeManager = new SubsetTypeManager();
+		private readonly string _registryPath = @"SOFTWARE\SecurityTests\" + Guid.NewGuid().ToString("N");
 
 		public void Dispose()
 		{
 			if (Directory.Exists(_folder)) Directory.Delete(_folder, true);
+			using (var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32))
+				hklm.DeleteSubKeyTree(_registryPath, false);
 		}
 
-		private ConfigurationManager CreateManager(ISubsetsProvider defaults = null)
+		private ConfigurationManager CreateManager(ISubsetsProvider defaults = null, bool mailInRegistry = false)
 		{
 			var serializers = new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider());
 			var codecs = new CryptographyCodecProvider(new TransparentCodec(), new UserSpecificCryptographyCodec());
-			var storages = new FileStorageFactory(_folder, new SerializableConfigurationStorageFactoryParameters(serializers, codecs, new EmptyConfigurationLogger()));
+			ISubsetTypeUnawareStorageFactory storages = new FileStorageFactory(_folder, new SerializableConfigurationStorageFactoryParameters(serializers, codecs, new EmptyConfigurationLogger()));
+			if (mailInRegistry)
+			{
+				var descriptions = new Descriptions { new SubsetDescription(typeof(IMailSettings), new[] { new RegistryStoredSubsetTrait(_registryPath) }) };
+				storages = new FirstHandlingAggregatingHandlerSubsetStorageFactory(new TraitBasedRegistryStorageFactory(_typeManager, descriptions, new ListLogger(_log)));
+			}
 			var loader = new SubsetInstantiator(storages, _typeManager);
 			if (defaults != null) loader.DefaultSubsetsProvider = defaults;
 			return new ConfigurationManager(new ListLogger(_log), new LoggerCryptographyCodecProvider(), loader, serializers, storages, new SubsetUpdatingNotifier(), _typeManager);
@@ -154,6 +164,23 @@ namespace Security.Tests.Configuration
 				builder.GetString(mz.Concat(new[] { (uint)RecognizerFormat.ExecutableMsi })));
 			Assert.Equal(resources.GetString_FormatRecognizer_ExecutableFiles(),
 				builder.GetString(mz.Concat(RecognizedFormatsHierarchyProvider.NonMzExecutableFormats.Select(format => (uint)format))));
+		}
+
+		[Fact]
+		public void RegistryStoredSubsetIsSavedAsValuesUnderItsKey()
+		{
+			CreateManager(mailInRegistry: true).Save(new MailSettings { Server = "relay.example.org", Port = 465 });
+
+			using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(_registryPath))
+				Assert.Equal("relay.example.org", key.GetValue("Server"));
+			var loaded = (IMailSettings)CreateManager(mailInRegistry: true).Load(typeof(IMailSettings));
+			Assert.Equal("relay.example.org", loaded.Server);
+			Assert.Equal(465, loaded.Port);
+		}
+
+		private sealed class Descriptions : SubsetDescriptionProviderBase
+		{
+			protected override IEnumerable<SubsetDescription> GetSubsetDescriptions() => Enumerable.Empty<SubsetDescription>();
 		}
 
 		public sealed class MailClient
