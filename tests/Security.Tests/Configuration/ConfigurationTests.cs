@@ -73,7 +73,7 @@ namespace Security.Tests.Configuration
 				hklm.DeleteSubKeyTree(_registryPath, false);
 		}
 
-		private ConfigurationManager CreateManager(ISubsetsProvider defaults = null, bool mailInRegistry = false)
+		private ConfigurationManager CreateManager(ISubsetsProvider defaults = null, bool mailInRegistry = false, ISubsetUpdatedEventRaiser raiser = null)
 		{
 			var serializers = new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider());
 			var codecs = new CryptographyCodecProvider(new TransparentCodec(), new UserSpecificCryptographyCodec());
@@ -85,7 +85,7 @@ namespace Security.Tests.Configuration
 			}
 			var loader = new SubsetInstantiator(storages, _typeManager);
 			if (defaults != null) loader.DefaultSubsetsProvider = defaults;
-			return new ConfigurationManager(new ListLogger(_log), new LoggerCryptographyCodecProvider(), loader, serializers, storages, new SubsetUpdatingNotifier(), _typeManager);
+			return new ConfigurationManager(new ListLogger(_log), new LoggerCryptographyCodecProvider(), loader, serializers, storages, raiser ?? new SubsetUpdatingNotifier(), _typeManager);
 		}
 
 		[Fact]
@@ -176,6 +176,38 @@ namespace Security.Tests.Configuration
 			var loaded = (IMailSettings)CreateManager(mailInRegistry: true).Load(typeof(IMailSettings));
 			Assert.Equal("relay.example.org", loaded.Server);
 			Assert.Equal(465, loaded.Port);
+		}
+
+		[Fact]
+		public void SaveRaisesUpdatingWithTheNewValueThenUpdatedForItsInterface()
+		{
+			var notifier = new SubsetUpdatingNotifier();
+			var events = new List<string>();
+			notifier.SubscribeToSubsetUpdatingEvent<IMailSettings>(subset => events.Add("updating " + subset.Server));
+			var updated = notifier.SubscribeToSubsetUpdatedEvent<IMailSettings>(() => events.Add("updated"));
+			notifier.SubscribeToSubsetUpdatedEvent<ISecretSettings>(() => events.Add("secret updated"));
+
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "a" });
+			updated.Dispose();
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "b" });
+
+			Assert.Equal(new[] { "updating a", "updated", "updating b" }, events);
+		}
+
+		[Fact]
+		public void CachingManagerServesClonesUntilASaveThroughItEvictsTheSubset()
+		{
+			var caching = new CachingConfigurationManager(raiser => CreateManager(raiser: raiser), new CurrentTimeProvider(), TimeSpan.FromHours(1), new SubsetUpdatingNotifier());
+			caching.Save(new MailSettings { Server = "a" });
+			var first = caching.Load(typeof(IMailSettings));
+
+			CreateManager().Save(new MailSettings { Server = "b" });
+			var cached = (IMailSettings)caching.Load(typeof(IMailSettings));
+			caching.Save(new MailSettings { Server = "c" });
+
+			Assert.NotSame(first, cached);
+			Assert.Equal("a", cached.Server);
+			Assert.Equal("c", ((IMailSettings)caching.Load(typeof(IMailSettings))).Server);
 		}
 
 		private sealed class Descriptions : SubsetDescriptionProviderBase
