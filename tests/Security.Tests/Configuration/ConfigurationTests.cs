@@ -9,6 +9,7 @@ using Enterprise.Common.Logging;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.Configuration;
 using Enterprise.Configuration.Cryptography;
+using Enterprise.Configuration.Cytazo;
 using Enterprise.Configuration.Loader;
 using Enterprise.Configuration.Logging;
 using Enterprise.Configuration.Persistence;
@@ -18,6 +19,7 @@ using Enterprise.Configuration.Editing;
 using Enterprise.Configuration.FormatRecognizer;
 using Enterprise.Configuration.UpdateNotifications;
 using Enterprise.Configuration.Validation;
+using Enterprise.LicensingPDK.Interfaces;
 using Microsoft.Win32;
 using Xunit;
 
@@ -208,6 +210,58 @@ namespace Security.Tests.Configuration
 			Assert.NotSame(first, cached);
 			Assert.Equal("a", cached.Server);
 			Assert.Equal("c", ((IMailSettings)caching.Load(typeof(IMailSettings))).Server);
+		}
+
+		[Fact]
+		public void AuditLogNamesTheActingUserAndOnlyTheChangedProperties()
+		{
+			var manager = CreateManager();
+			manager.Save(new MailSettings { Server = "a", Port = 25 });
+			var differences = new SubsetsDifferenceProvider(_typeManager, new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider()),
+				new Dictionary<System.Reflection.PropertyInfo, Func<object, string>>(), new Dictionary<Type, ICollectionItemDescriber>(), new Type[0]);
+			var audit = new AuditLog();
+			var executer = new SubsetChangingOperationExecuter<IMailSettings>(manager,
+				new SubsetChangesAuditLogger(differences, audit, audit, _typeManager, new DummySubsetNameExtractor()));
+
+			executer.ExecuteWithLogging(() => manager.Save(new MailSettings { Server = "b", Port = 25 }), "alice");
+
+			var entry = Assert.Single(audit.Entries);
+			Assert.StartsWith("alice|IMailSettings|", entry);
+			Assert.Contains("\"a\" => \"b\"", entry);
+			Assert.DoesNotContain("Port", entry);
+		}
+
+		[Fact]
+		public void CytazoIsSwitchedOnUpdatesOnlyWithCloudUseAndFullFunctionality()
+		{
+			var notifier = new SubsetUpdatingNotifier();
+			var switcher = new CytazoSwitcher(notifier) { Level = FunctionalityLevel.FunctionWithoutUpdates };
+
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "a" });
+			switcher.Level = FunctionalityLevel.FullFunctionality;
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "b" });
+			switcher.Dispose();
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "c" });
+
+			Assert.Equal(new[] { false, true }, switcher.States);
+		}
+
+		private sealed class CytazoSwitcher : CytazoOnOffSwitcherBase
+		{
+			public CytazoSwitcher(IAfterSubsetUpdatedEventSource source) : base(source, new[] { typeof(IMailSettings) }) { }
+			public FunctionalityLevel Level { get; set; }
+			public List<bool> States { get; } = new List<bool>();
+			protected override void SetCytazoState(bool enabled) => States.Add(enabled);
+			protected override bool DoUseCytazoCloud() => true;
+			protected override FunctionalityLevel GetLicenseFunctionalityLevel() => Level;
+		}
+
+		private sealed class AuditLog : ISubsetChangedLogger, ISupportInformationLogger
+		{
+			public List<string> Entries { get; } = new List<string>();
+			public void LogSubsetChanged(string userLogin, string changeDescription, string subsetCaption) => Entries.Add(userLogin + "|" + subsetCaption + "|" + changeDescription);
+			public string GetEventDescription(string userLogin, string changeDescription, string subsetCaption) => changeDescription;
+			public void Log(string message) => Entries.Add(message);
 		}
 
 		private sealed class Descriptions : SubsetDescriptionProviderBase
