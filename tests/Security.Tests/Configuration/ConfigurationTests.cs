@@ -6,6 +6,7 @@ using System.Linq;
 using Enterprise.Common;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
+using Enterprise.Common.Threading;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.Configuration;
 using Enterprise.Configuration.Cryptography;
@@ -246,6 +247,47 @@ namespace Security.Tests.Configuration
 			Assert.Equal(new[] { false, true }, switcher.States);
 		}
 
+		[Fact]
+		public void VersionWatcherRaisesRemoteUpdateOnlyForChangesMadeElsewhere()
+		{
+			var local = new SubsetUpdatingNotifier();
+			var remote = new SubsetUpdatingNotifier();
+			var updates = 0;
+			remote.SubscribeToSubsetUpdatedEvent<IMailSettings>(() => updates++);
+			var jobs = new ManualJobs();
+			var manager = CreateManager(raiser: local);
+			var logger = new SubsetsVersionWatcherLogger(new ListLogger(_log), new LoggerCryptographyCodecProvider(), new Type[0]);
+
+			using (new SubsetsVersionWatcher(new SubsetsVersionWatcherParams(local, remote, jobs, logger, manager, TimeSpan.FromMinutes(1)), new[] { typeof(IMailSettings) }))
+			{
+				manager.Save(new MailSettings { Server = "local" });
+				jobs.RunDue();
+				CreateManager().Save(new MailSettings { Server = "elsewhere" });
+				jobs.RunDue();
+				jobs.RunDue();
+			}
+
+			Assert.Equal(1, updates);
+		}
+
+		private sealed class ManualJobs : IDelayedJobExecuter
+		{
+			private readonly List<Action> _due = new List<Action>();
+
+			public ICancelableDelayedJob AddDelayedJob(TimeSpan delay, Action action)
+			{
+				_due.Add(action);
+				return EmptyCancelableDelayedJob.Instance;
+			}
+
+			public void RunDue()
+			{
+				var due = _due.ToArray();
+				_due.Clear();
+				foreach (var action in due) action();
+			}
+		}
+
 		private sealed class CytazoSwitcher : CytazoOnOffSwitcherBase
 		{
 			public CytazoSwitcher(IAfterSubsetUpdatedEventSource source) : base(source, new[] { typeof(IMailSettings) }) { }
@@ -274,8 +316,9 @@ namespace Security.Tests.Configuration
 			public IMailSettings Mail { get; private set; }
 		}
 
-		private sealed class ListLogger : IComponentLogger
+		private sealed class ListLogger : IComponentLogger<ConfigurationEventType>
 		{
+			public void Write(string eventMessage, ConfigurationEventType eventType) => _lines.Add(eventMessage);
 			private readonly List<string> _lines;
 			public ListLogger(List<string> lines) { _lines = lines; }
 			public void Write(EventSeverity severity, string eventMessage) => _lines.Add(eventMessage);
