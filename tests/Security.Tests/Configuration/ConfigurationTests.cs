@@ -1,0 +1,327 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using Enterprise.Common;
+using Enterprise.Common.Localizing;
+using Enterprise.Common.Logging;
+using Enterprise.Common.Threading;
+using Enterprise.Common.XmlSerialization;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Cryptography;
+using Enterprise.Configuration.Cytazo;
+using Enterprise.Configuration.Loader;
+using Enterprise.Configuration.Logging;
+using Enterprise.Configuration.Persistence;
+using Enterprise.Configuration.Storage;
+using Enterprise.Configuration.SubsetTraits;
+using Enterprise.Configuration.Editing;
+using Enterprise.Configuration.FormatRecognizer;
+using Enterprise.Configuration.UpdateNotifications;
+using Enterprise.Configuration.Validation;
+using Enterprise.LicensingPDK.Interfaces;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Security.Tests.Configuration
+{
+	public interface IMailSettings : ISubsetBase
+	{
+		[StringLengthValidator(Min = 1, Max = 64)]
+		string Server { get; set; }
+
+		[DefaultPropertyValue(25)]
+		int Port { get; set; }
+	}
+
+	public interface ISecretSettings : ISubsetBase
+	{
+		[SensitiveInformation]
+		string Password { get; set; }
+	}
+
+	/// <summary>The classes the configuration generator makes for the subset interfaces.</summary>
+	[PersistenceGenerated]
+	public sealed class MailSettings : IMailSettings
+	{
+		private Action _onModify;
+		private string _server;
+		public string Server { get => _server; set { _server = value; _onModify?.Invoke(); } }
+		public int Port { get; set; }
+		public bool Compare(ISubsetBase subset) => subset is IMailSettings other && other.Server == Server && other.Port == Port;
+		public ISubsetBase Clone() => (ISubsetBase)MemberwiseClone();
+	}
+
+	[PersistenceGenerated]
+	public sealed class SecretSettings : ISecretSettings
+	{
+		private Action _onModify;
+		public string Password { get; set; }
+		public bool Compare(ISubsetBase subset) => subset is ISecretSettings other && other.Password == Password;
+		public ISubsetBase Clone() => (ISubsetBase)MemberwiseClone();
+	}
+
+	public sealed class ConfigurationTests : IDisposable
+	{
+		private readonly string _folder = Path.Combine(Path.GetTempPath(), "cfg-tests-" + Guid.NewGuid().ToString("N"));
+		private readonly List<string> _log = new List<string>();
+		private readonly SubsetTypeManager _typeManager = new SubsetTypeManager();
+		private readonly string _registryPath = @"SOFTWARE\SecurityTests\" + Guid.NewGuid().ToString("N");
+
+		public void Dispose()
+		{
+			if (Directory.Exists(_folder)) Directory.Delete(_folder, true);
+			using (var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32))
+				hklm.DeleteSubKeyTree(_registryPath, false);
+		}
+
+		private ConfigurationManager CreateManager(ISubsetsProvider defaults = null, bool mailInRegistry = false, ISubsetUpdatedEventRaiser raiser = null)
+		{
+			var serializers = new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider());
+			var codecs = new CryptographyCodecProvider(new TransparentCodec(), new UserSpecificCryptographyCodec());
+			ISubsetTypeUnawareStorageFactory storages = new FileStorageFactory(_folder, new SerializableConfigurationStorageFactoryParameters(serializers, codecs, new EmptyConfigurationLogger()));
+			if (mailInRegistry)
+			{
+				var descriptions = new Descriptions { new SubsetDescription(typeof(IMailSettings), new[] { new RegistryStoredSubsetTrait(_registryPath) }) };
+				storages = new FirstHandlingAggregatingHandlerSubsetStorageFactory(new TraitBasedRegistryStorageFactory(_typeManager, descriptions, new ListLogger(_log)));
+			}
+			var loader = new SubsetInstantiator(storages, _typeManager);
+			if (defaults != null) loader.DefaultSubsetsProvider = defaults;
+			return new ConfigurationManager(new ListLogger(_log), new LoggerCryptographyCodecProvider(), loader, serializers, storages, raiser ?? new SubsetUpdatingNotifier(), _typeManager);
+		}
+
+		[Fact]
+		public void SavedSubsetIsWrittenToItsFileAndLoadedBackByAnotherManager()
+		{
+			CreateManager().Save(new MailSettings { Server = "smtp.example.org", Port = 587 });
+
+			var loaded = (IMailSettings)CreateManager().Load(typeof(IMailSettings));
+
+			Assert.True(File.Exists(Path.Combine(_folder, "Mail.config")));
+			Assert.Equal("smtp.example.org", loaded.Server);
+			Assert.Equal(587, loaded.Port);
+			Assert.Contains(_log, line => line.Contains("smtp.example.org"));
+		}
+
+		[Fact]
+		public void UnstoredSubsetComesFromConfiguredDefaultsElseFromPropertyDefaults()
+		{
+			Assert.Equal(25, ((IMailSettings)CreateManager().Load(typeof(IMailSettings))).Port);
+
+			var configured = new DefaultSubsetsProvider(_typeManager, new MailSettings { Port = 2525 });
+			Assert.Equal(2525, ((IMailSettings)CreateManager(configured).Load(typeof(IMailSettings))).Port);
+		}
+
+		[Fact]
+		public void SensitiveSubsetIsEncryptedOnDiskAndMaskedInTheLog()
+		{
+			CreateManager().Save(new SecretSettings { Password = "p4ssw0rd" });
+
+			Assert.DoesNotContain("p4ssw0rd", File.ReadAllText(Path.Combine(_folder, "Secret.config")));
+			Assert.DoesNotContain(_log, line => line.Contains("p4ssw0rd"));
+			Assert.Equal("p4ssw0rd", ((ISecretSettings)CreateManager().Load(typeof(ISecretSettings))).Password);
+		}
+
+		[Fact]
+		public void PersistenceManagerSavesOnlyModifiedValidSubsetsOfItsClient()
+		{
+			var client = new MailClient();
+			var manager = new PersistenceManager(_typeManager, new SubsetValidator(_typeManager), CreateManager(), new SubsetUpdatingNotifier(), client, new[] { nameof(MailClient.Mail) });
+			manager.Load();
+			Assert.False(manager.IsModified);
+
+			var modification = new ObjectModifier(_typeManager).BeginModify(client.Mail);
+			modification.Object.Server = "mail.example.org";
+			Assert.Null(client.Mail.Server);
+			modification.Apply();
+
+			Assert.True(manager.IsModified);
+			manager.Save();
+			Assert.False(manager.IsModified);
+			Assert.Equal("mail.example.org", ((IMailSettings)CreateManager().Load(typeof(IMailSettings))).Server);
+		}
+
+		[Fact]
+		public void InvalidSubsetFailsValidationAndIsNotSaved()
+		{
+			var client = new MailClient();
+			var manager = new PersistenceManager(_typeManager, new SubsetValidator(_typeManager), CreateManager(), new SubsetUpdatingNotifier(), client, new[] { nameof(MailClient.Mail) });
+			manager.Load();
+			client.Mail.Server = new string('x', 65);
+
+			Assert.Single(new SubsetValidator(_typeManager).Validate(client.Mail));
+			Assert.False(manager.Validate());
+			Assert.Throws<Enterprise.Configuration.Validation.ValidationException>(() => manager.Save());
+			Assert.False(File.Exists(Path.Combine(_folder, "Mail.config")));
+		}
+
+		[Fact]
+		public void FormatsStringNamesTheWidestFullyEnabledNodesOfTheHierarchy()
+		{
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var builder = new FileTypeFormatsStringBuilder(new RecognizedFormatsHierarchyProvider(resources).GetFormats());
+			var mz = RecognizedFormatsHierarchyProvider.MzExecutableFormats.Select(format => (uint)format);
+
+			Assert.Equal(resources.GetString_FormatRecognizer_Executable() + ", " + resources.GetString_FormatRecognizer_ExecutableMsi(),
+				builder.GetString(mz.Concat(new[] { (uint)RecognizerFormat.ExecutableMsi })));
+			Assert.Equal(resources.GetString_FormatRecognizer_ExecutableFiles(),
+				builder.GetString(mz.Concat(RecognizedFormatsHierarchyProvider.NonMzExecutableFormats.Select(format => (uint)format))));
+		}
+
+		[Fact]
+		public void RegistryStoredSubsetIsSavedAsValuesUnderItsKey()
+		{
+			CreateManager(mailInRegistry: true).Save(new MailSettings { Server = "relay.example.org", Port = 465 });
+
+			using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(_registryPath))
+				Assert.Equal("relay.example.org", key.GetValue("Server"));
+			var loaded = (IMailSettings)CreateManager(mailInRegistry: true).Load(typeof(IMailSettings));
+			Assert.Equal("relay.example.org", loaded.Server);
+			Assert.Equal(465, loaded.Port);
+		}
+
+		[Fact]
+		public void SaveRaisesUpdatingWithTheNewValueThenUpdatedForItsInterface()
+		{
+			var notifier = new SubsetUpdatingNotifier();
+			var events = new List<string>();
+			notifier.SubscribeToSubsetUpdatingEvent<IMailSettings>(subset => events.Add("updating " + subset.Server));
+			var updated = notifier.SubscribeToSubsetUpdatedEvent<IMailSettings>(() => events.Add("updated"));
+			notifier.SubscribeToSubsetUpdatedEvent<ISecretSettings>(() => events.Add("secret updated"));
+
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "a" });
+			updated.Dispose();
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "b" });
+
+			Assert.Equal(new[] { "updating a", "updated", "updating b" }, events);
+		}
+
+		[Fact]
+		public void CachingManagerServesClonesUntilASaveThroughItEvictsTheSubset()
+		{
+			var caching = new CachingConfigurationManager(raiser => CreateManager(raiser: raiser), new CurrentTimeProvider(), TimeSpan.FromHours(1), new SubsetUpdatingNotifier());
+			caching.Save(new MailSettings { Server = "a" });
+			var first = caching.Load(typeof(IMailSettings));
+
+			CreateManager().Save(new MailSettings { Server = "b" });
+			var cached = (IMailSettings)caching.Load(typeof(IMailSettings));
+			caching.Save(new MailSettings { Server = "c" });
+
+			Assert.NotSame(first, cached);
+			Assert.Equal("a", cached.Server);
+			Assert.Equal("c", ((IMailSettings)caching.Load(typeof(IMailSettings))).Server);
+		}
+
+		[Fact]
+		public void AuditLogNamesTheActingUserAndOnlyTheChangedProperties()
+		{
+			var manager = CreateManager();
+			manager.Save(new MailSettings { Server = "a", Port = 25 });
+			var differences = new SubsetsDifferenceProvider(_typeManager, new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider()),
+				new Dictionary<System.Reflection.PropertyInfo, Func<object, string>>(), new Dictionary<Type, ICollectionItemDescriber>(), new Type[0]);
+			var audit = new AuditLog();
+			var executer = new SubsetChangingOperationExecuter<IMailSettings>(manager,
+				new SubsetChangesAuditLogger(differences, audit, audit, _typeManager, new DummySubsetNameExtractor()));
+
+			executer.ExecuteWithLogging(() => manager.Save(new MailSettings { Server = "b", Port = 25 }), "alice");
+
+			var entry = Assert.Single(audit.Entries);
+			Assert.StartsWith("alice|IMailSettings|", entry);
+			Assert.Contains("\"a\" => \"b\"", entry);
+			Assert.DoesNotContain("Port", entry);
+		}
+
+		[Fact]
+		public void CytazoIsSwitchedOnUpdatesOnlyWithCloudUseAndFullFunctionality()
+		{
+			var notifier = new SubsetUpdatingNotifier();
+			var switcher = new CytazoSwitcher(notifier) { Level = FunctionalityLevel.FunctionWithoutUpdates };
+
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "a" });
+			switcher.Level = FunctionalityLevel.FullFunctionality;
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "b" });
+			switcher.Dispose();
+			CreateManager(raiser: notifier).Save(new MailSettings { Server = "c" });
+
+			Assert.Equal(new[] { false, true }, switcher.States);
+		}
+
+		[Fact]
+		public void VersionWatcherRaisesRemoteUpdateOnlyForChangesMadeElsewhere()
+		{
+			var local = new SubsetUpdatingNotifier();
+			var remote = new SubsetUpdatingNotifier();
+			var updates = 0;
+			remote.SubscribeToSubsetUpdatedEvent<IMailSettings>(() => updates++);
+			var jobs = new ManualJobs();
+			var manager = CreateManager(raiser: local);
+			var logger = new SubsetsVersionWatcherLogger(new ListLogger(_log), new LoggerCryptographyCodecProvider(), new Type[0]);
+
+			using (new SubsetsVersionWatcher(new SubsetsVersionWatcherParams(local, remote, jobs, logger, manager, TimeSpan.FromMinutes(1)), new[] { typeof(IMailSettings) }))
+			{
+				manager.Save(new MailSettings { Server = "local" });
+				jobs.RunDue();
+				CreateManager().Save(new MailSettings { Server = "elsewhere" });
+				jobs.RunDue();
+				jobs.RunDue();
+			}
+
+			Assert.Equal(1, updates);
+		}
+
+		private sealed class ManualJobs : IDelayedJobExecuter
+		{
+			private readonly List<Action> _due = new List<Action>();
+
+			public ICancelableDelayedJob AddDelayedJob(TimeSpan delay, Action action)
+			{
+				_due.Add(action);
+				return EmptyCancelableDelayedJob.Instance;
+			}
+
+			public void RunDue()
+			{
+				var due = _due.ToArray();
+				_due.Clear();
+				foreach (var action in due) action();
+			}
+		}
+
+		private sealed class CytazoSwitcher : CytazoOnOffSwitcherBase
+		{
+			public CytazoSwitcher(IAfterSubsetUpdatedEventSource source) : base(source, new[] { typeof(IMailSettings) }) { }
+			public FunctionalityLevel Level { get; set; }
+			public List<bool> States { get; } = new List<bool>();
+			protected override void SetCytazoState(bool enabled) => States.Add(enabled);
+			protected override bool DoUseCytazoCloud() => true;
+			protected override FunctionalityLevel GetLicenseFunctionalityLevel() => Level;
+		}
+
+		private sealed class AuditLog : ISubsetChangedLogger, ISupportInformationLogger
+		{
+			public List<string> Entries { get; } = new List<string>();
+			public void LogSubsetChanged(string userLogin, string changeDescription, string subsetCaption) => Entries.Add(userLogin + "|" + subsetCaption + "|" + changeDescription);
+			public string GetEventDescription(string userLogin, string changeDescription, string subsetCaption) => changeDescription;
+			public void Log(string message) => Entries.Add(message);
+		}
+
+		private sealed class Descriptions : SubsetDescriptionProviderBase
+		{
+			protected override IEnumerable<SubsetDescription> GetSubsetDescriptions() => Enumerable.Empty<SubsetDescription>();
+		}
+
+		public sealed class MailClient
+		{
+			public IMailSettings Mail { get; private set; }
+		}
+
+		private sealed class ListLogger : IComponentLogger<ConfigurationEventType>
+		{
+			public void Write(string eventMessage, ConfigurationEventType eventType) => _lines.Add(eventMessage);
+			private readonly List<string> _lines;
+			public ListLogger(List<string> lines) { _lines = lines; }
+			public void Write(EventSeverity severity, string eventMessage) => _lines.Add(eventMessage);
+		}
+	}
+}
