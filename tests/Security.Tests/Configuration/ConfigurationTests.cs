@@ -16,6 +16,7 @@ using Enterprise.Configuration.Logging;
 using Enterprise.Configuration.Persistence;
 using Enterprise.Configuration.Storage;
 using Enterprise.Configuration.SubsetTraits;
+using Enterprise.Configuration.Transport;
 using Enterprise.Configuration.Editing;
 using Enterprise.Configuration.FormatRecognizer;
 using Enterprise.Configuration.UpdateNotifications;
@@ -268,6 +269,25 @@ namespace Security.Tests.Configuration
 			}
 
 			Assert.Equal(1, updates);
+		}
+
+		[Fact]
+		public void RemoteManagerSavesAndLoadsThroughTheSettingsServiceOfTheServer()
+		{
+			var server = CreateManager();
+			var serializers = new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider());
+			var service = new SettingsTransportAdapter(new SettingsTransport(server, server, serializers), new Descriptions { new SubsetDescription(typeof(IMailSettings), new ISubsetTrait[0]) });
+			var notifier = new SubsetUpdatingNotifier();
+			var updates = 0;
+			notifier.SubscribeToSubsetUpdatedEvent<IMailSettings>(() => updates++);
+			var remote = new RemoteConfigManager(service, serializers, notifier, _typeManager);
+
+			remote.Save(new MailSettings { Server = "remote.example.org" });
+
+			Assert.Equal(1, updates);
+			Assert.Equal("remote.example.org", ((IMailSettings)server.Load(typeof(IMailSettings))).Server);
+			Assert.Equal("remote.example.org", ((IMailSettings)remote.Load(typeof(IMailSettings))).Server);
+			Assert.Throws<NotSupportedException>(() => service.GetSerializedSettingsAsync("ISecretSettings").GetAwaiter().GetResult());
 		}
 
 		private sealed class ManualJobs : IDelayedJobExecuter
