@@ -39,9 +39,9 @@ namespace Enterprise.Common
         {
             DateTime newCheckDateTime = _currentTimeProvider.GetCurrentUtcTime();
             // Leaks in proportion to elapsed time. Example: a period of 10s, a speed of 5 and 4s
-            // elapsed remove 2 items. The value may go below zero after a long idle spell, which
-            // gives extra allowance later.
-            _bucketValue -= ((double) (newCheckDateTime - _lastCheckDateTime).Ticks/_period.Ticks)*_leakageSpeedInItemsPerPeriod;
+            // elapsed remove 2 items. An empty bucket stays empty, so a long idle spell gives no
+            // allowance beyond the bucket size.
+            _bucketValue = Math.Max(0, _bucketValue - ((double) (newCheckDateTime - _lastCheckDateTime).Ticks/_period.Ticks)*_leakageSpeedInItemsPerPeriod);
             _lastCheckDateTime = newCheckDateTime;
 
             // An overflowing item is not added, so rejected calls do not fill the bucket further.

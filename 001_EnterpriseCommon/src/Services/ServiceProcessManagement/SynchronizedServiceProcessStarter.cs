@@ -27,12 +27,12 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 			// Starts take read access, so many can run at once. A held update lock makes the
 			// overloaded branch throw ServiceStartingProhibitedException.
 			_serviceStartDuringUpdateBlocker.TryExecuteWithReadAccess(
-				action: () =>
+				executeGuarded: () =>
 				{
 					_wrappedServiceProcessStarter.Start(process);
 					return true;
 				},
-				overloaded: () =>
+				onGuardAcquireFailed: () =>
 				{
 					throw new ServiceStartingProhibitedException();
 				});
