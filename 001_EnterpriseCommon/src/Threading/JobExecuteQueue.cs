@@ -41,11 +41,12 @@ namespace Enterprise.Common.Threading
 		}
 
 		/// <summary>
-		/// Holds at most one waiting job: a newer one replaces it.
+		/// Holds at most one waiting job: a newer one replaces it. Dispose does not wait, since its
+		/// end marker would replace the waiting job.
 		/// </summary>
 		public static JobExecuteQueue CreateOneItemLimitQueue()
 		{
-			return new JobExecuteQueue(BlockingQueue<Job>.CreateMaximumOneElementQueue(), JobExecuterCleanupBehaviour.ExecuteAllOnDispose);
+			return new JobExecuteQueue(BlockingQueue<Job>.CreateMaximumOneElementQueue(), JobExecuterCleanupBehaviour.ForgetTasksOnDispose);
 		}
 
 		public void Add(Job job)
