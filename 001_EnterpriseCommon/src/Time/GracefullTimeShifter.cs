@@ -31,13 +31,12 @@ namespace Enterprise.Common.Time
         /// <summary>
         /// Advances time in increments of step, running every due job after each one, so jobs fire
         /// in the order they would in real time. For example, an offset of 2.5s with a 1s step
-        /// gives shifts of 1s, 1s and 0.5s. A zero step with a positive offset would never leave
-        /// the loop.
+        /// gives shifts of 1s, 1s and 0.5s.
         /// </summary>
         public void ShiftTime(TimeSpan offset, TimeSpan step)
         {
             Guard.CheckTrue(offset >= TimeSpan.Zero, "offset must be positive");
-            Guard.CheckTrue(step >= TimeSpan.Zero, "step must be positive");
+            Guard.CheckTrue(step > TimeSpan.Zero, "step must be positive");
             var remainingOffset = offset;
             // Settles jobs already due before any time is moved, so they are not run as if later.
             _scheduleDrivenJobsSupervisor.DoEverythingThatIsDueByNow();

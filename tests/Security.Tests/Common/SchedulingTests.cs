@@ -187,6 +187,7 @@ namespace Security.Tests.Common
 			facade.ShiftTime(TimeSpan.FromHours(1));
 			Assert.Equal(start.AddHours(1), clock.GetCurrentUtcTime());
 			Assert.Throws<ArgumentException>(() => facade.ShiftTime(TimeSpan.FromDays(25)));
+			Assert.Throws<ArgumentException>(() => facade.ShiftTimeGracefullyWithSpecifiedStep(TimeSpan.FromMinutes(1), TimeSpan.Zero));
 
 			var seen = new ConcurrentQueue<TimeSpan>();
 			start = clock.GetCurrentUtcTime();
