@@ -14,7 +14,7 @@ namespace Enterprise.Common.ServiceInfrastructure
    {
       private readonly IEnumerable<ServiceHostManager> _servicePublishers;
 
-      public WcfServicesPublisher(IEnumerable<PublishedService> publishedServices, IWcfServiceEndpointDescriber wcfServiceResolution, int minimumThreadPoolSize, IComponentLogger logger = null,
+      public WcfServicesPublisher(IEnumerable<PublishedService> publishedServices, IWcfServiceEndpointDescriber wcfServiceResolution, int minimumThreadPoolSize = 0, IComponentLogger logger = null,
          System.ServiceModel.ServiceAuthorizationManager serviceAuthorizationManager = null, EventSeverity wcfPublishedEventSeverity = EventSeverity.Information) 
             : this(publishedServices, wcfServiceResolution, serviceAuthorizationManager, NullAdditionalServiceBehaviorConfigurator.Instance, ConnectionTimeout.DefaultTimeout, minimumThreadPoolSize, logger, wcfPublishedEventSeverity)
       {

@@ -1,10 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using Enterprise.Common;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Logging.ExecutionContext;
 using Enterprise.Common.Logging.Reactive;
+using Enterprise.Common.ServiceInfrastructure;
+using Enterprise.Common.Services;
+using Enterprise.Common.Services.Wcf;
 using Xunit;
 
 namespace Security.Tests.Common
@@ -27,7 +33,31 @@ namespace Security.Tests.Common
 			public override DateTime GetCurrentUtcTime() => Now;
 		}
 
+		[ServiceContract]
+		public interface IContextEcho
+		{
+			[OperationContract]
+			string CurrentContext();
+		}
+
+		sealed class ContextEcho : IContextEcho
+		{
+			public string CurrentContext() => ReadContext();
+		}
+
 		static string ReadContext() => new ExecutionContextManager().GetCurrentExecutionContext();
+
+		internal static int FreePort()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
+
+		internal static ReactiveTestsEndpointDescriber Loopback(int port, string prefix = "") =>
+			new ReactiveTestsEndpointDescriber("localhost", prefix, port, false);
 
 		[Fact]
 		public void ContextSetInOneCallIsSeenByTheNextOnTheSameFlowAndClearedAfter()
@@ -44,6 +74,20 @@ namespace Security.Tests.Common
 			Assert.Equal("EXCT-B10", seen);
 			Assert.Equal("EXCT-B10", seenOnChildFlow);
 			Assert.False(manager.IsCurrentExecutionContextDefined);
+		}
+
+		[Fact]
+		public void ContextTravelsInTheHeaderOfAWcfCallAndIsClearedAfterIt()
+		{
+			var port = FreePort();
+			var manager = new ExecutionContextManager();
+			using (new WcfServicesPublisher(new[] { PublishedService.CreatePublishedService<IContextEcho>(new ContextEcho(), false, false) }, Loopback(port)))
+			using (var client = new LocalServiceProvider(Loopback(port)))
+			{
+				var echo = client.GetService<IContextEcho>();
+				Assert.Equal("EXCT-WCF", manager.ExecuteInContext("EXCT-WCF", () => echo.CurrentContext()));
+				Assert.Equal("-", echo.CurrentContext());
+			}
 		}
 
 		[Fact]
