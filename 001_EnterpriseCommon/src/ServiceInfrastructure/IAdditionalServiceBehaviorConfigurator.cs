@@ -4,7 +4,7 @@ using System.ServiceModel.Description;
 namespace Enterprise.Common.ServiceInfrastructure
 {
    /// <summary>
-   /// Adds or adjusts service behaviors of a host before it opens.
+   /// Adjusts a service host's behaviors after the publisher has set its own.
    /// </summary>
    public interface IAdditionalServiceBehaviorConfigurator
    {

@@ -1,20 +1,19 @@
 using System;
-using System.Linq;
+using System.Reflection;
 using Enterprise.Common.Services.Wcf;
 
 namespace Enterprise.Common.Services
 {
-	/// <summary>
-	/// Timeouts of WCF service calls: a contract's [ServiceTimeout] wins over the given default.
-	/// </summary>
 	public static class ConnectionTimeout
 	{
 		public static readonly TimeSpan DefaultTimeout = TimeSpan.FromMinutes(1);
 
+		/// <summary>
+		/// The contract's [ServiceTimeout] if it has one, else the given timeout.
+		/// </summary>
 		public static TimeSpan GetServiceOperationTimeout(Type serviceType, TimeSpan defaultTimeout)
 		{
-			var attribute = serviceType.GetCustomAttributes(typeof(ServiceTimeoutAttribute), true).Cast<ServiceTimeoutAttribute>().FirstOrDefault();
-			return attribute?.Timeout ?? defaultTimeout;
+			return serviceType.GetCustomAttribute<ServiceTimeoutAttribute>()?.Timeout ?? defaultTimeout;
 		}
 	}
 }

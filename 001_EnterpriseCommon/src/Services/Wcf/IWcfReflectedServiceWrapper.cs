@@ -1,20 +1,12 @@
 using System;
-using System.ServiceModel;
 
 namespace Enterprise.Common.Services.Wcf
 {
 	/// <summary>
-	/// A client connection to a WCF service whose contract type is known only at run time.
+	/// A client of a WCF service whose contract type is known at runtime only.
 	/// </summary>
 	public interface IWcfReflectedServiceWrapper : IDisposable
 	{
-		CommunicationState State { get; }
-
 		object GetService();
-	}
-
-	public interface IWcfReflectedServiceWrapperFactory
-	{
-		IWcfReflectedServiceWrapper Create(Type serviceType, IWcfServiceEndpointDescriber wcfServiceEndpointDescriber);
 	}
 }

@@ -4,16 +4,18 @@ using System.ServiceModel;
 namespace Enterprise.Common.Services.Wcf
 {
 	/// <summary>
-	/// Connects on first use and connects anew whenever the channel has faulted or closed, so a
-	/// service that was restarted (or started late) is reached again on the next call.
+	/// Gives one proxy whose calls go to a channel made on first use and made anew once the channel
+	/// has faulted or closed.
 	/// </summary>
 	internal sealed class ReconnectingServiceWrapper : IWcfReflectedServiceWrapper
 	{
 		private readonly IWcfServiceEndpointDescriber _wcfServiceEndpointDescriber;
 		private readonly Type _serviceType;
 		private readonly IClientSideSecuritySettingsConfigurator _clientSideSecuritySettingsConfigurator;
-		private readonly object _syncRoot = new object();
-		private WcfReflectedServiceWrapper _wrapper;
+		private readonly object _service;
+		private readonly object _sync = new object();
+		private WcfReflectedServiceWrapper _serviceWrapper;
+		private bool _isDisposed;
 
 		public ReconnectingServiceWrapper(IWcfServiceEndpointDescriber wcfServiceEndpointDescriber, Type serviceType,
 			IClientSideSecuritySettingsConfigurator clientSideSecuritySettingsConfigurator)
@@ -21,40 +23,57 @@ namespace Enterprise.Common.Services.Wcf
 			_wcfServiceEndpointDescriber = wcfServiceEndpointDescriber;
 			_serviceType = serviceType;
 			_clientSideSecuritySettingsConfigurator = clientSideSecuritySettingsConfigurator;
-		}
-
-		public CommunicationState State
-		{
-			get
-			{
-				lock (_syncRoot)
-				{
-					return _wrapper?.State ?? CommunicationState.Created;
-				}
-			}
+			_service = DelegatingProxy.GetProxy(serviceType, GetConnectedService, Actions.DoNothing);
 		}
 
 		public object GetService()
 		{
-			lock (_syncRoot)
-			{
-				if (_wrapper == null || _wrapper.State == CommunicationState.Faulted || _wrapper.State == CommunicationState.Closed)
-				{
-					_wrapper?.Dispose();
-					_wrapper = null;
-					_wrapper = new WcfReflectedServiceWrapper(_serviceType, _wcfServiceEndpointDescriber, _clientSideSecuritySettingsConfigurator);
-				}
-				return _wrapper.GetService();
-			}
+			return _service;
 		}
 
 		public void Dispose()
 		{
-			lock (_syncRoot)
+			lock (_sync)
 			{
-				_wrapper?.Dispose();
-				_wrapper = null;
+				_isDisposed = true;
+				DisposeServiceWrapper();
 			}
+		}
+
+		private object GetConnectedService()
+		{
+			lock (_sync)
+			{
+				if (_isDisposed)
+				{
+					throw new ObjectDisposedException(GetType().Name);
+				}
+				if (_serviceWrapper == null || _serviceWrapper.State != CommunicationState.Opened)
+				{
+					DisposeServiceWrapper();
+					_serviceWrapper = new WcfReflectedServiceWrapper(_serviceType, _wcfServiceEndpointDescriber, _clientSideSecuritySettingsConfigurator);
+				}
+				return _serviceWrapper.GetService();
+			}
+		}
+
+		private void DisposeServiceWrapper()
+		{
+			if (_serviceWrapper == null)
+			{
+				return;
+			}
+			try
+			{
+				_serviceWrapper.Dispose();
+			}
+			catch (CommunicationException)
+			{
+			}
+			catch (TimeoutException)
+			{
+			}
+			_serviceWrapper = null;
 		}
 	}
 }

@@ -5,45 +5,50 @@ using Enterprise.Common.Threading;
 namespace Enterprise.Common.Services.Wcf
 {
 	/// <summary>
-	/// Gives the remote service of each contract type through one wrapper per type, made by the
-	/// factory on first request; Dispose closes them all.
+	/// Makes one client wrapper per contract type on first request and gives its service after;
+	/// Dispose disposes every wrapper made.
 	/// </summary>
 	[Concurrent]
 	public abstract class ServiceProviderBase : IDisposableServiceProvider
 	{
 		private readonly IWcfServiceEndpointDescriber _serviceEndpointDescriber;
-		private readonly IWcfReflectedServiceWrapperFactory _wrapperFactory;
-		private readonly Dictionary<Type, IWcfReflectedServiceWrapper> _wrappers = new Dictionary<Type, IWcfReflectedServiceWrapper>();
+		private readonly IWcfReflectedServiceWrapperFactory _serviceWrapperFactory;
+		private readonly Dictionary<Type, IWcfReflectedServiceWrapper> _serviceWrappers = new Dictionary<Type, IWcfReflectedServiceWrapper>();
+		private readonly DisposedObjectGuard _disposedObjectGuard;
 
-		protected ServiceProviderBase(IWcfServiceEndpointDescriber serviceEndpointDescriber, IWcfReflectedServiceWrapperFactory wrapperFactory)
+		protected ServiceProviderBase(IWcfServiceEndpointDescriber serviceEndpointDescriber, IWcfReflectedServiceWrapperFactory serviceWrapperFactory)
 		{
 			_serviceEndpointDescriber = serviceEndpointDescriber;
-			_wrapperFactory = wrapperFactory;
+			_serviceWrapperFactory = serviceWrapperFactory;
+			_disposedObjectGuard = new DisposedObjectGuard(this, false);
 		}
 
 		public object GetService(Type serviceType)
 		{
-			IWcfReflectedServiceWrapper wrapper;
-			lock (_wrappers)
+			lock (_serviceWrappers)
 			{
-				if (!_wrappers.TryGetValue(serviceType, out wrapper))
+				_disposedObjectGuard.CheckDisposedObjectAccess();
+				if (!_serviceWrappers.TryGetValue(serviceType, out var serviceWrapper))
 				{
-					wrapper = _wrapperFactory.Create(serviceType, _serviceEndpointDescriber);
-					_wrappers.Add(serviceType, wrapper);
+					serviceWrapper = _serviceWrapperFactory.Create(serviceType, _serviceEndpointDescriber);
+					_serviceWrappers.Add(serviceType, serviceWrapper);
 				}
+				return serviceWrapper.GetService();
 			}
-			return wrapper.GetService();
 		}
 
 		public void Dispose()
 		{
-			lock (_wrappers)
+			lock (_serviceWrappers)
 			{
-				foreach (var wrapper in _wrappers.Values)
+				_disposedObjectGuard.DisposeOnce(() =>
 				{
-					wrapper.Dispose();
-				}
-				_wrappers.Clear();
+					foreach (var serviceWrapper in _serviceWrappers.Values)
+					{
+						serviceWrapper.Dispose();
+					}
+					_serviceWrappers.Clear();
+				});
 			}
 		}
 	}
