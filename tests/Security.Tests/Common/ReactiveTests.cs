@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using Enterprise.Common.LiteContainer;
 using Enterprise.Common.Logging.ExecutionContext;
 using Enterprise.Common.Logging.Reactive;
 using Enterprise.Common.ServiceInfrastructure;
@@ -63,6 +64,18 @@ namespace Security.Tests.Common
 				{
 					Assert.Equal("pong", client.GetService<IPingFacade>().Ping());
 				}
+			}
+		}
+
+		[Fact]
+		public void WithoutAHarnessTheContainersRaiserSuppressesTheFailureToReachIt()
+		{
+			using (var container = new StrictLiteContainer(new LiteIocContainer()))
+			{
+				var harnessContainer = new TestHarnessLiteContainer(container);
+				container.OnProvidersRegistrationIsComplete();
+
+				harnessContainer.EventRiser().RiseEvent(new ReactiveTestsEvent(new ReactiveTestsEventDescriptor("Harnessed", "Lost"), EventSeverity.Information, "lost"));
 			}
 		}
 	}
