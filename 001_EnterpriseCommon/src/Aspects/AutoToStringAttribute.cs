@@ -16,6 +16,7 @@ using Enterprise.Common.Collections;
 
 namespace Enterprise.Common.Aspects {
     [Serializable]
+    [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property)]
     public class AutoToStringAttribute : InstanceLevelAspect {
         /// <summary>
         /// Values go through this chain, with the enumerable converter first and the general object

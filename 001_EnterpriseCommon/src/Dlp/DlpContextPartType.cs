@@ -10,6 +10,7 @@ namespace Enterprise.Common.Dlp
         RegularText = 3,
         Number = 4,
         Break = 5,
+        Fingerprintfilename = 6,
     }
 
 }

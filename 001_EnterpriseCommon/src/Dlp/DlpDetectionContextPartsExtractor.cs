@@ -173,6 +173,11 @@ namespace Enterprise.Common.Dlp
 			}
 		}
 
+		private static IEnumerable<DlpDetectionContextPart> ExtractDetectionContextParts(DlpFingerprintDetectionContext detectionContext)
+		{
+			return ExtractDetectionContextParts(new DlpDetectionContext(detectionContext.SubDocumentName, detectionContext.Context, new Term[0]));
+		}
+
 		private static IEnumerable<DlpDetectionContextPart> ExtractDetectionContextParts(DlpDetectionContext detectionContext)
 		{
 			detectionContext.CheckCorrectness();

@@ -3,7 +3,6 @@ namespace Enterprise.Common.Dlp {
     using Enterprise.Common.Aspects;
     using Enterprise.Common.Localizing;
     using Enterprise.Common.Serialization;
-    using Enterprise.Common.Utils;
 
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace Enterprise.Common.Dlp {
     using Enterprise.Common;
     using Enterprise.Common.Localizing;
     using Enterprise.Common.Serialization;
-    using Enterprise.Common.Utils;
     using Enterprise.Common.Aspects;
     using System.Security.Cryptography.X509Certificates;
 

@@ -1,12 +1,9 @@
 using System;
-using Enterprise.Backend.Base;
 using Enterprise.Common.Serialization;
-using Enterprise.DL.Interfaces;
 using PostSharp;
-using Enterprise.Backend.Dlp;
 using PostSharp.Aspects;
 using PostSharp.Aspects.Dependencies;
-using Enterprise.Common.Db;
+using Enterprise.Common.Aspects;
 using PostSharp.Extensibility;
 using System.Xml.Serialization;
 

@@ -1,7 +1,6 @@
 using System.Globalization;
 using Enterprise.Common.Aspects;
 using Enterprise.Common.Serialization;
-using Enterprise.Pelnelix.Interfaces.DataServer;
 
 namespace Enterprise.Common.Dlp
 {

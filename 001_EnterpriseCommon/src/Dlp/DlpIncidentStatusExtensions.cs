@@ -28,7 +28,7 @@ namespace Enterprise.Common.Dlp
 
         public static bool IsClosed(this DlpIncidentStatus status)
         {
-            return status != DlpIncidentStatus.None &&
+            return status != DlpIncidentStatus.New &&
                    status != DlpIncidentStatus.InProgress;
         }
     }

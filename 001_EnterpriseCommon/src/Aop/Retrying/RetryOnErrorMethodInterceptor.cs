@@ -126,12 +126,12 @@ namespace Enterprise.Common.Aop.Retrying
 		{
 			// TryExecuteAsync receives the error callback below, the categorizer's
 			// permanent-exception test and _retriesCount.
-			return ExceptionHandling.TryExecuteAsync(func,
+			return func.TryExecuteAsync(
 				async (exception, attemptNumber) =>
 				{
 					// The delay depends on the attempt number and the configured default; logging
 					// and waiting both finish before the next attempt.
-					var delay = ExceptionHandling.CalculateDelayOnException(attemptNumber, _defaultDelayBetweenRetries);
+					var delay = attemptNumber.CalculateDelayOnException(_defaultDelayBetweenRetries);
 
 					_logger.WriteInformation(
 						$"Following exception occured while executing attempt #{attemptNumber} " +
