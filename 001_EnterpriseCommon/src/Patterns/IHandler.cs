@@ -1,15 +1,12 @@
 namespace Enterprise.Common.Patterns
 {
-	/// <summary>
-	/// Handles the items it accepts; one link of a chain of responsibility.
-	/// </summary>
-	public interface IHandler<in TItem, out TResult>
-	{
-		bool CanHandle(TItem item);
+    /// <summary>
+    /// A link of a handler chain: tells whether it takes an item and handles it.
+    /// </summary>
+    public interface IHandler<in TItem, out TResult>
+    {
+        bool CanHandle(TItem item);
 
-		/// <summary>
-		/// Throws for an item CanHandle refuses.
-		/// </summary>
-		TResult Handle(TItem item);
-	}
+        TResult Handle(TItem item);
+    }
 }
