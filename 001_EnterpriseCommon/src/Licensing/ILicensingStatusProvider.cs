@@ -1,0 +1,9 @@
+using Enterprise.LicensingPDK.Interfaces;
+
+namespace Enterprise.Common.Licensing
+{
+	public interface ILicensingStatusProvider
+	{
+		LicensingStatusInfo2 GetLicensingStatusInfo();
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml.Linq;
+using Enterprise.Common;
+using Enterprise.Common.Cytazo;
+using Enterprise.Common.Helpers;
+using Enterprise.Common.Licensing;
+using Enterprise.Common.XmlSerialization;
+using Enterprise.LicensingPDK.Interfaces;
+using Enterprise.Pelnelix.Interfaces;
+using Enterprise.Pelnelix.Interfaces.ZufLight;
+using Xunit;
+
+namespace Security.Tests.Common
+{
+	public class CytazoTests
+	{
+		sealed class Recorder : IServiceSideFailureStatisticsSender, IProcessCrashStatisticsSender, IProcessFailureEventSaver, IMemoryLogBufferReader,
+			ILicensingStatusProvider, IIntegrationWithExternalServicesHistoryProvider
+		{
+			public readonly List<string> Sent = new List<string>();
+			public void SendStatistics(FailedComponentId id, FailureKind kind, string info = "") => Sent.Add(kind + ":" + info);
+			public void SendCrashStatistics(FailedComponentId id, string info) => Sent.Add("crash:" + info);
+			public void SaveFailureEvent() => Sent.Add("saved");
+			public string ReadLatestLogsFromBuffer(int bytesToRead) => "log tail";
+			public LicensingStatusInfo2 GetLicensingStatusInfo() => new LicensingStatusInfo2 { ActiveKey = new LicenseKeyInfo2 { Type = LicenseKeyType.Commercial } };
+			public bool GetAndResetIsScomUsedFlag() => true;
+			public int GetAndResetKscUsageHistory() => 3;
+		}
+
+		sealed class SettingsProvider : CommonProductSettingsZufStatisticsProvider
+		{
+			public SettingsProvider(Recorder recorder)
+				: base(recorder, new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(CommonProductStatisticAdditionalInfo)), recorder) { }
+
+			protected override CommonProductStatisticAdditionalInfo CreateProductSettings() => new CommonProductStatisticAdditionalInfo { BackupObjectsCount = 7 };
+		}
+
+		[Fact]
+		public void FailureAndCrashSendersPassReportsToTheSenderTheyAreGiven()
+		{
+			var recorder = new Recorder();
+
+			new SpecificComponentFailureStatisticsSender(recorder, FailedComponentId.None).SendStatistics(FailureKind.Hang, "stuck");
+			ProcessCrashHandlerGetterFactory.Create(FailedComponentId.None)(new ProcessCrashWithLogsStatisticsSender(recorder, recorder), recorder).OnProcessCrashed(0xC0000005);
+
+			Assert.Equal(new[] { "Hang:stuck", "crash:Error=c0000005\nlog tail", "saved" }, recorder.Sent);
+		}
+
+		[Fact]
+		public void ProductSettingsReportIsTheXmlItsProviderBuilds()
+		{
+			var xml = XElement.Parse(new SettingsProvider(new Recorder()).GetSettings());
+
+			Assert.Equal(((int)LicenseKeyType.Commercial).ToString(), xml.Element("l").Value);
+			Assert.Equal(Environment.ProcessorCount.ToString(), xml.Element("pr").Value);
+			Assert.Equal(MemoryHelper.GetTotalPhysicalMemory().ToString(), xml.Element("m").Value);
+			Assert.True(MemoryHelper.GetTotalPhysicalMemory() > 0);
+			Assert.Equal("7", xml.Element("b").Value);
+			Assert.Equal("true", xml.Element("scom").Value);
+			Assert.Equal("3", xml.Element("ksc").Value);
+		}
+
+		[Fact]
+		public void EnablerMarkerFileSwitchesSpecialBehaviour()
+		{
+			var marker = Path.Combine(Path.GetDirectoryName(typeof(SpecialBehaviourFileExistsChecker).Assembly.Location), "fast_send_zuf_product_settings.enabler");
+			Assert.Equal(TimeSpan.FromHours(24), ZufProductSettingsSendingPeriodProvider.GetPeriod());
+
+			File.WriteAllText(marker, string.Empty);
+			try
+			{
+				Assert.Equal(TimeSpan.FromSeconds(30), ZufProductSettingsSendingPeriodProvider.GetPeriod());
+				TestProductFailuresCreator.CreateFailureOnRequestIfTestModeIsOn();
+			}
+			finally
+			{
+				File.Delete(marker);
+			}
+		}
+	}
+}
