@@ -30,6 +30,15 @@ namespace Enterprise.Common
         /// The infinite timeout of timers and waits.
         /// </summary>
         public static readonly TimeSpan InfinityDelay = Timeout.InfiniteTimeSpan;
+
+        /// <summary>
+        /// True for a delay a timer accepts: zero or more milliseconds up to uint.MaxValue - 1, or
+        /// InfinityDelay.
+        /// </summary>
+        public static bool IsValidDelay(this TimeSpan delay)
+        {
+            return delay == InfinityDelay || (delay >= TimeSpan.Zero && delay.TotalMilliseconds <= uint.MaxValue - 1);
+        }
     }
 
     public static class DateTimeExtensions

@@ -50,7 +50,7 @@ namespace Enterprise.Common.Helpers
             return Nullable.GetUnderlyingType(type) != null;
         }
 
-        public static IEnumerable<TAttribute> GetEnumItemAttributes<TEnum, TAttribute>(TEnum enumItem) where TAttribute : Attribute
+        public static IEnumerable<TAttribute> GetEnumItemAttributes<TEnum, TAttribute>(this TEnum enumItem) where TAttribute : Attribute
         {
             // Looks up a field by the item's name, so a combined flags value or an undefined
             // number finds no field and throws.
