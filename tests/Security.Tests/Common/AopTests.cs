@@ -1,7 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading.Tasks;
 using Enterprise.Common.Aop;
 using Enterprise.Common.Aop.Implementation;
+using Enterprise.Common.Aop.Retrying;
+using Enterprise.Common.Logging;
 using Enterprise.Common.Aspects;
 using Xunit;
 
@@ -12,8 +16,48 @@ namespace Security.Tests.Common
 		int Add(int a, int b);
 	}
 
+	public interface IFlakyService
+	{
+		int Get();
+
+		Task<int> GetAsync();
+
+		[DisableRetryingOnError]
+		int GetOnce();
+	}
+
 	public class AopTests
 	{
+		sealed class FlakyService : IFlakyService
+		{
+			public int Calls;
+
+			int Next()
+			{
+				if (++Calls < 3)
+					throw new TimeoutException("try again");
+				return Calls;
+			}
+
+			public int Get() => Next();
+
+			public async Task<int> GetAsync()
+			{
+				await Task.Yield();
+				return Next();
+			}
+
+			public int GetOnce() => Next();
+		}
+
+		sealed class ArgumentsArePermanent : IExceptionCategorizer
+		{
+			public bool IsPermanentException(Exception exception) => exception is ArgumentException;
+		}
+
+		static IFlakyService Retrying(FlakyService service, int attempts) =>
+			AspectApplierHelper.CreateServiceWithRetrying<IFlakyService>(service, new EmptyComponentLogger(), TimeSpan.Zero, attempts, new ArgumentsArePermanent());
+
 		sealed class Calculator : ICalculator
 		{
 			public int Add(int a, int b) => a + b;
@@ -66,6 +110,24 @@ namespace Security.Tests.Common
 			Assert.Equal(7, woven.Add(3, 4));
 			Assert.Equal(new[] { "weaver:Add" }, log);
 			Assert.Same(calculator, AspectApplierFactory.CreateAspectApplier(null, false).Apply<ICalculator>(calculator));
+		}
+
+		[Fact]
+		public void RetryingServiceRetriesSyncAndTaskCallsAndHonoursDisableRetrying()
+		{
+			var service = new FlakyService();
+			Assert.Equal(3, Retrying(service, 3).Get());
+
+			service = new FlakyService();
+			Assert.Equal(3, Retrying(service, 3).GetAsync().Result);
+
+			service = new FlakyService();
+			Assert.Throws<TimeoutException>(() => Retrying(service, 3).GetOnce());
+			Assert.Equal(1, service.Calls);
+
+			service = new FlakyService();
+			Assert.Throws<TimeoutException>(() => Retrying(service, 2).Get());
+			Assert.Equal(2, service.Calls);
 		}
 	}
 }

@@ -6,6 +6,7 @@ using Enterprise.Common;
 using Enterprise.Common.Cytazo;
 using Enterprise.Common.Helpers;
 using Enterprise.Common.Licensing;
+using Enterprise.Common.Threading;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.LicensingPDK.Interfaces;
 using Enterprise.Pelnelix.Interfaces;
@@ -27,6 +28,46 @@ namespace Security.Tests.Common
 			public LicensingStatusInfo2 GetLicensingStatusInfo() => new LicensingStatusInfo2 { ActiveKey = new LicenseKeyInfo2 { Type = LicenseKeyType.Commercial } };
 			public bool GetAndResetIsScomUsedFlag() => true;
 			public int GetAndResetKscUsageHistory() => 3;
+		}
+
+		sealed class ManualExecuter : IJobExecuter, IDelayedJobExecuter, ICancelableDelayedJob, IZufLightStatisticsSender, IBasesDateForFailedComponentProvider
+		{
+			public readonly List<Action> Pending = new List<Action>();
+			public readonly List<ZufLightStatistics> Sent = new List<ZufLightStatistics>();
+			public bool Cancelled;
+			public void Add(Job job) => Pending.Add(job.Action);
+			public ICancelableDelayedJob AddDelayedJob(TimeSpan delay, Action action) { Pending.Add(action); return this; }
+			public void RunPending() { var jobs = Pending.ToArray(); Pending.Clear(); foreach (var job in jobs) job(); }
+			public void Cancel() => Cancelled = true;
+			public void BlockingCancel() => Cancelled = true;
+			public void Dispose() { }
+			public bool TrySend(ZufLightStatistics statistics) { Sent.Add(statistics); return true; }
+			public DateTime? GetBasesDate(FailedComponentId id) => new DateTime(2026, 12, 1);
+		}
+
+		[Fact]
+		public void ServiceSideSenderQueuesReportsAndProductSettingsGoPeriodically()
+		{
+			var executer = new ManualExecuter();
+			var sender = new ServiceSideFailureStatisticsSender(() => executer, executer, executer);
+
+			sender.SendCrashStatistics(FailedComponentId.None, new string('x', 1500));
+			Assert.Empty(executer.Sent);
+			executer.RunPending();
+			var crash = Assert.Single(executer.Sent);
+			Assert.Equal(FailureKind.Crash, crash.FailureKind);
+			Assert.Equal(1000, crash.AdditionalInfo.Length);
+			Assert.Equal(new DateTime(2026, 12, 1), crash.BasesDate);
+
+			using (new ProductSettingsZufStatisticSender(sender, new SettingsProvider(new Recorder()), executer, TimeSpan.FromHours(24)))
+			{
+				executer.RunPending();
+				executer.RunPending();
+			}
+
+			Assert.Equal(FailureKind.ProductSettings, executer.Sent[1].FailureKind);
+			Assert.Contains("<b>7</b>", executer.Sent[1].AdditionalInfo);
+			Assert.True(executer.Cancelled);
 		}
 
 		sealed class SettingsProvider : CommonProductSettingsZufStatisticsProvider
