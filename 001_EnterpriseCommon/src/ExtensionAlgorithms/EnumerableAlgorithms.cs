@@ -34,6 +34,14 @@ namespace Enterprise.Common.ExtensionAlgorithms
 		{
 			return source.Cast<TResult>();
 		}
+
+		/// <summary>
+		/// Converts each element of an untyped collection, e.g. a WMI result set.
+		/// </summary>
+		public static IEnumerable<TResult> ConvertAll<TResult>(this IEnumerable source, Func<object, TResult> converter)
+		{
+			return source.Cast<object>().Select(converter);
+		}
 	}
 
 	public static class EqualityComparerExtensions

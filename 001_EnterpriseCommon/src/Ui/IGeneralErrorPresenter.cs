@@ -1,5 +1,4 @@
 using System;
-using Enterprise.Common.Resources.Strings;
 
 namespace Enterprise.Common.Ui
 {
