@@ -63,5 +63,24 @@ namespace Security.Tests.Common
 			Assert.Equal(new[] { "Add" }, typeof(ICalculator).GetInterfaceMethods().Select(method => method.Name));
 			Assert.Equal("x" + Path.DirectorySeparatorChar, PathHelper.NormalizePath("x"));
 		}
+
+		sealed class Roles : IProductUserRoles
+		{
+			public bool IsProductAdministrator { get; set; }
+			public bool IsProfileAdministrator { get; set; }
+			public bool IsAvOperator { get; set; }
+			public bool IsAvSecurityOfficer { get; set; }
+			public void Dispose() { }
+		}
+
+		[Fact]
+		public void UserRolesDecideAccessAndTheMachineNameCarriesTheDomain()
+		{
+			Assert.False(new Roles { IsProfileAdministrator = true }.IsNavigationAllowed());
+			Assert.True(new Roles { IsProfileAdministrator = true }.HasUserAccess());
+			Assert.True(new Roles { IsAvSecurityOfficer = true }.IsNavigationAllowed());
+			Assert.False(new Roles().HasUserAccess());
+			Assert.StartsWith(System.Net.Dns.GetHostName() + ".", new FullMachineNameProvider().GetFullMachineName());
+		}
 	}
 }
