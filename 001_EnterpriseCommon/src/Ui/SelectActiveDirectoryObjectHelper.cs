@@ -85,7 +85,7 @@ namespace Enterprise.Common.Ui
         {
             // Treats only security groups as containers, so distribution groups and users give
             // false.
-            return adObject.GetAdAttributes().IsSecurityGroup();
+            return DirectoryEntryExtensions.IsSecurityGroup(adObject.GetAdAttributes());
         }
 
         /// <summary>
