@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using Enterprise.Common;
 using Enterprise.Common.Logging;
+using Enterprise.Common.Logging.ExecutionContext;
 using Enterprise.Common.Scheduling;
 using Enterprise.Common.Scheduling.LocalTimedScheduling;
 using Enterprise.Common.Scheduling.NextTimeCalculators;
@@ -60,6 +61,25 @@ namespace Security.Tests.Common
 			Assert.Equal(new[] { "repeated", "periodic", "periodic" }, runs);
 			Step(6);
 			Assert.Single(runs, "delayed");
+		}
+
+		[Fact]
+		public void JobsDueAfterATimeShiftRunInTheShiftingCallersContext()
+		{
+			var clock = new ManualDrivenCurrentTimeProvider(isTimeFrozen: true);
+			var contexts = new ExecutionContextManager();
+			var timeController = new ExecutionContextAwareManualDrivenTimeController(contexts, clock);
+			var polling = CreateInPlacePollingExecuter(clock);
+			var executer = new ExecutionContextAwareDelayedJobExecutorWrapper(polling, timeController, contexts);
+			string seen = null;
+			executer.AddDelayedJob(TimeSpan.FromMinutes(1), () => seen = contexts.GetCurrentExecutionContext());
+
+			contexts.SetExecutionContext("test-7");
+			timeController.ShiftTime(TimeSpan.FromMinutes(1));
+			contexts.ClearExecutionContext();
+			polling.ForceCheckJobsExecutionTime();
+			contexts.ClearExecutionContext();
+			Assert.Equal("test-7", seen);
 		}
 
 		sealed class ReportTasks : IQuerableTaskFactory, ITask
