@@ -120,5 +120,24 @@ namespace Security.Tests.Common
 				File.Delete(marker);
 			}
 		}
+
+		[Fact]
+		public void EnvironmentExpandsTheStatisticsServiceVariables()
+		{
+			var installationId = Guid.NewGuid();
+			var environment = new CytazoEnvironment(new CytazoPathProvider("/data", CytazoProductInfo.Renvilia), CytazoProductInfo.Renvilia, "9.1.1234", installationId, "/queue.db");
+			string Expand(string name) => environment.ExpandEnvironmentVariable(name, out var value) ? value : "<none>";
+
+			Assert.Equal("/queue.db", Expand("%Data%/persistent_q.db"));
+			Assert.Equal("/data/logs", Expand("%Data%/logs"));
+			Assert.Equal(Path.Combine("/data", @"temp\osslverifier"), Expand("%OsslVerifyTempPath%"));
+			Assert.Equal("9.1.0.1234", Expand("%ProductVersion%"));
+			Assert.Equal("renvilia", Expand("%ProductType%"));
+			Assert.Equal("true", Expand("%IsDiscoveryOn%"));
+			Assert.Equal("cytazo_renvilia97.xms", Expand("%CytazoConfigPackedFileName%"));
+			Assert.Equal("<none>", Expand("%CytazoClntPackedConfigName%"));
+			Assert.Equal(installationId.ToString(), Expand("%InstallationId%"));
+			Assert.Equal("<none>", Expand("%Unknown%"));
+		}
 	}
 }
