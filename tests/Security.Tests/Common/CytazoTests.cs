@@ -6,6 +6,7 @@ using Enterprise.Common;
 using Enterprise.Common.Cytazo;
 using Enterprise.Common.Helpers;
 using Enterprise.Common.Licensing;
+using Enterprise.Common.Logging.Reactive;
 using Enterprise.Common.Threading;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.LicensingPDK.Interfaces;
@@ -138,6 +139,24 @@ namespace Security.Tests.Common
 			Assert.Equal("<none>", Expand("%CytazoClntPackedConfigName%"));
 			Assert.Equal(installationId.ToString(), Expand("%InstallationId%"));
 			Assert.Equal("<none>", Expand("%Unknown%"));
+		}
+
+		sealed class Publisher : IReactiveEventPublisher<ZufLightStatisticsEvents>
+		{
+			public readonly List<ZufLightStatisticsEvents> Events = new List<ZufLightStatisticsEvents>();
+			public void Publish(ZufLightStatisticsEvents eventType, object eventObject) => Events.Add(eventType);
+		}
+
+		[Fact]
+		public void LoggingSenderPublishesWhatWasSentAndWhetherItWasAllowed()
+		{
+			var publisher = new Publisher();
+			var executer = new ManualExecuter();
+
+			Assert.True(new LoggingZufLightStatisticsSender(executer, publisher).TrySend(new ZufLightStatistics(FailedComponentId.None, FailureKind.Hang)));
+
+			Assert.Single(executer.Sent);
+			Assert.Equal("HangStatisticsSent, StatisticsWasAllowedByConfiguration", string.Join(", ", publisher.Events));
 		}
 	}
 }
