@@ -6,6 +6,7 @@ using Enterprise.Common;
 using Enterprise.Common.Cytazo;
 using Enterprise.Common.Helpers;
 using Enterprise.Common.Licensing;
+using Enterprise.Common.Logging.Reactive;
 using Enterprise.Common.Threading;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.LicensingPDK.Interfaces;
@@ -119,6 +120,43 @@ namespace Security.Tests.Common
 			{
 				File.Delete(marker);
 			}
+		}
+
+		[Fact]
+		public void EnvironmentExpandsTheStatisticsServiceVariables()
+		{
+			var installationId = Guid.NewGuid();
+			var environment = new CytazoEnvironment(new CytazoPathProvider("/data", CytazoProductInfo.Renvilia), CytazoProductInfo.Renvilia, "9.1.1234", installationId, "/queue.db");
+			string Expand(string name) => environment.ExpandEnvironmentVariable(name, out var value) ? value : "<none>";
+
+			Assert.Equal("/queue.db", Expand("%Data%/persistent_q.db"));
+			Assert.Equal("/data/logs", Expand("%Data%/logs"));
+			Assert.Equal(Path.Combine("/data", @"temp\osslverifier"), Expand("%OsslVerifyTempPath%"));
+			Assert.Equal("9.1.0.1234", Expand("%ProductVersion%"));
+			Assert.Equal("renvilia", Expand("%ProductType%"));
+			Assert.Equal("true", Expand("%IsDiscoveryOn%"));
+			Assert.Equal("cytazo_renvilia97.xms", Expand("%CytazoConfigPackedFileName%"));
+			Assert.Equal("<none>", Expand("%CytazoClntPackedConfigName%"));
+			Assert.Equal(installationId.ToString(), Expand("%InstallationId%"));
+			Assert.Equal("<none>", Expand("%Unknown%"));
+		}
+
+		sealed class Publisher : IReactiveEventPublisher<ZufLightStatisticsEvents>
+		{
+			public readonly List<ZufLightStatisticsEvents> Events = new List<ZufLightStatisticsEvents>();
+			public void Publish(ZufLightStatisticsEvents eventType, object eventObject) => Events.Add(eventType);
+		}
+
+		[Fact]
+		public void LoggingSenderPublishesWhatWasSentAndWhetherItWasAllowed()
+		{
+			var publisher = new Publisher();
+			var executer = new ManualExecuter();
+
+			Assert.True(new LoggingZufLightStatisticsSender(executer, publisher).TrySend(new ZufLightStatistics(FailedComponentId.None, FailureKind.Hang)));
+
+			Assert.Single(executer.Sent);
+			Assert.Equal("HangStatisticsSent, StatisticsWasAllowedByConfiguration", string.Join(", ", publisher.Events));
 		}
 	}
 }
