@@ -6,7 +6,7 @@ namespace Enterprise.Configuration.SubsetTraits
     public static class SubsetAccessLevelExtensions
     {
         /// <summary>
-        /// Read maps to Read and Full maps to FullControl. Any other value throws, so a new access
+        /// Read maps to ReadOnly and Full maps to Full. Any other value throws, so a new access
         /// level must be added here.
         /// </summary>
         public static ActiveDirectoryAccess MapToActiveDirectoryAccess(this SubsetAccessLevel subsetAccessLevel)
@@ -14,9 +14,9 @@ namespace Enterprise.Configuration.SubsetTraits
             switch (subsetAccessLevel)
             {
                 case SubsetAccessLevel.Read:
-                    return ActiveDirectoryAccess.Read;
+                    return ActiveDirectoryAccess.ReadOnly;
                 case SubsetAccessLevel.Full:
-                    return ActiveDirectoryAccess.FullControl;
+                    return ActiveDirectoryAccess.Full;
                 default:
                     throw new InvalidEnumValueException(subsetAccessLevel);
             }

@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Security.Principal;
+using System.Threading.Tasks;
 using Enterprise.Common;
+using Enterprise.Common.ActiveDirectory;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Threading;
@@ -36,6 +39,7 @@ namespace Security.Tests.Configuration
 		int Port { get; set; }
 	}
 
+	[ReturnDefaultIfPermissionExceptionOnReadOccured]
 	public interface ISecretSettings : ISubsetBase
 	{
 		[SensitiveInformation]
@@ -288,6 +292,43 @@ namespace Security.Tests.Configuration
 			Assert.Equal("remote.example.org", ((IMailSettings)server.Load(typeof(IMailSettings))).Server);
 			Assert.Equal("remote.example.org", ((IMailSettings)remote.Load(typeof(IMailSettings))).Server);
 			Assert.Throws<NotSupportedException>(() => service.GetSerializedSettingsAsync("ISecretSettings").GetAwaiter().GetResult());
+		}
+
+		[Fact]
+		public void ProtectedSubsetReadDeniedByTheServerFallsBackToItsDefault()
+		{
+			var remote = new RemoteConfigManager(new DenyingService(), new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider()), new SubsetUpdatingNotifier(), _typeManager);
+			var wrapper = new ProtectedSubsetsInUiAwareConfigurationManagerWrapper(remote, new SubsetInstantiator(new FileStorageFactory(_folder, null), _typeManager));
+
+			Assert.Null(((ISecretSettings)wrapper.Load(typeof(ISecretSettings))).Password);
+			Assert.Throws<ActiveDirectoryPermissionsException>(() => wrapper.Load(typeof(IMailSettings)));
+		}
+
+		[Fact]
+		public void SubsetAccessIsPermittedByTheSecurityGroupsOfItsTraits()
+		{
+			var admin = new SecurityIdentifier("S-1-5-21-1-2-3-500");
+			var auditor = new SecurityIdentifier("S-1-5-21-1-2-3-1001");
+			var checker = new SubsetAccessPermissionsChecker(
+				new Descriptions { new SubsetDescription(typeof(IMailSettings), new[] { new SecuritySubsetTrait("Admins"), new SecuritySubsetTrait("Auditors", SubsetAccessLevel.Read) }) },
+				new Groups { { admin, "Admins" }, { auditor, "Auditors" } });
+
+			Assert.True(checker.IsAccessPermitted(typeof(IMailSettings), admin, SubsetAccessLevel.Full));
+			Assert.True(checker.IsAccessPermitted(typeof(IMailSettings), auditor, SubsetAccessLevel.Read));
+			Assert.False(checker.IsAccessPermitted(typeof(IMailSettings), auditor, SubsetAccessLevel.Full));
+			Assert.False(checker.IsAccessPermitted(typeof(IMailSettings), new SecurityIdentifier("S-1-5-21-1-2-3-1002"), SubsetAccessLevel.Read));
+		}
+
+		private sealed class Groups : List<Tuple<SecurityIdentifier, string>>, IDomainUserMemberOfGroupChecker
+		{
+			public void Add(SecurityIdentifier user, string group) => Add(Tuple.Create(user, group));
+			public bool IsUserMemberOfGroup(SecurityIdentifier user, string group) => Contains(Tuple.Create(user, group));
+		}
+
+		private sealed class DenyingService : ISettingsService
+		{
+			public Task SetSerializedSettingsAsync(string settingsTypeName, string serializedSettings) => throw new NotSupportedException();
+			public Task<string> GetSerializedSettingsAsync(string settingsTypeName) => throw new ActiveDirectoryPermissionsException("LDAP://localhost/dc=example,dc=org", new UnauthorizedAccessException());
 		}
 
 		private sealed class ManualJobs : IDelayedJobExecuter
