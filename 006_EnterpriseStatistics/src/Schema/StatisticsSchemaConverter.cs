@@ -56,10 +56,10 @@ namespace Enterprise.Statistics.Schema
 			// sequence aligned index by index.
 			PropertyInfo[] props = typeof(TComponentData).GetProperties().Where(info => isMatched(info)).OrderBy(info => info.Name).ToArray();
 			IEnumerable<string> propertyNames = props.Select(info => info.Name);
-			// Each public getter becomes a typed delegate, so no reflection runs per record. A
-			// getter whose return type cannot bind to TField makes CreateDelegate throw while the
-			// getter is being built.
-			Func<TComponentData, TField>[] propertyGetters = props.Select(info => info.GetGetMethod()).Select(methodInfo => Delegate.CreateDelegate(typeof(Func<TComponentData, TField>), methodInfo)).Cast<Func<TComponentData, TField>>().ToArray();
+			// Each public getter becomes a compiled typed delegate, so no reflection runs per record.
+			// The compiled conversion reads an enum key as its int value, which Mono's
+			// CreateDelegate does not bind.
+			Func<TComponentData, TField>[] propertyGetters = props.Select(info => { var data = Expression.Parameter(typeof(TComponentData)); return Expression.Lambda<Func<TComponentData, TField>>(Expression.Convert(Expression.Property(data, info), typeof(TField)), data).Compile(); }).ToArray();
 			return (TComponentData data) => propertyGetters.Select(getter => getter(data)).CheckedZip(propertyNames, (value, name) => new StatisticsDataField<TField>(name, value)).ToArray();
 		}
 

@@ -13,6 +13,7 @@ using Enterprise.Statistics.Core;
 using Enterprise.Statistics.DataAccessLayer;
 using Enterprise.Statistics.Schema;
 using Statistics;
+using Statistics.Automation;
 using Statistics.Dashboard;
 using Statistics.Merging;
 using Statistics.Reports;
@@ -38,7 +39,7 @@ namespace Security.Tests.Statistics
 			public IProvider GetProvider(string serverName) => new Loader(Rows[serverName]);
 		}
 
-		sealed class Loader : IProvider, IStatisticsDataLoader
+		internal sealed class Loader : IProvider, IStatisticsDataLoader
 		{
 			readonly StatisticsData[] _rows;
 			public Loader(StatisticsData[] rows) { _rows = rows; }
@@ -78,6 +79,9 @@ namespace Security.Tests.Statistics
 			var first = result.Data.StatisticsItems[0].Items.OrderBy(i => i.Verdict).ThenBy(i => i.Source).Select(i => $"{i.Verdict}/{i.Source}:{i.Count}/{i.Size}");
 			Assert.Equal(new[] { "0/0:4/40", "0/1:1/10", "1/0:5/50" }, first);
 			Assert.Empty(result.Data.StatisticsItems[1].Items);
+			// A server's own loader keeps its rows the same way.
+			var own = new ServerReportStatisticsDataLoader(new Loader(servers.Rows["a"]), "A").Load(null, new TimeFrame(Day, Day.AddDays(1), TimeSpan.FromDays(1)));
+			Assert.Equal(new[] { "a" }, own.StatisticsItems.Single().Items.Select(i => i.ServerIdentifier));
 		}
 
 		[Fact]
