@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
+using Configuration.SecurityForExchange.Statistics;
+using Enterprise.Configuration;
+using Statistics.Reports;
+using Statistics.Reports.Storage;
 using Enterprise.Common;
 using Enterprise.Common.DatabaseAccess;
 using Enterprise.Common.Localizing;
@@ -17,8 +23,21 @@ namespace Security.Tests.Statistics
 {
 	// Runs on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run). The names are lower
 	// case because the loader's GROUP BY and ORDER BY leave them unquoted, which PostgreSQL folds.
-	public class StatisticsDatabaseTests : IQueuedJobExecuterFactory, IStatisticsSchemaRegistry
+	public class StatisticsDatabaseTests : IQueuedJobExecuterFactory, IStatisticsSchemaRegistry, IConfigurationManager
 	{
+		sealed class ReportList : IReportStorageRegistrySubset3
+		{
+			public List<ReportDescriptor2> Reports { get; set; } = new List<ReportDescriptor2>();
+			public bool Compare(ISubsetBase subset) => ((ReportList)subset).Reports.SequenceEqual(Reports);
+			public ISubsetBase Clone() => new ReportList { Reports = Reports.ToList() };
+		}
+
+		object _reportList = new ReportList();
+		public object Load(Type subsetType) => _reportList;
+		public Task<object> LoadAsync(Type subsetType) => Task.FromResult(_reportList);
+		public void Save(object subset) => _reportList = subset;
+		public Task SaveAsync(object subset) { Save(subset); return Task.CompletedTask; }
+
 		public enum Verdict { Clean, Infected }
 
 		[StatisticsComponent("statsjobs")]
@@ -41,7 +60,7 @@ namespace Security.Tests.Statistics
 		static readonly StatisticsSchema Schema = new StatisticsSchemaConverter().ToUniformStatisticsSchema(typeof(Jobs));
 		static readonly DateTime Ten = new DateTime(2026, 3, 1, 10, 0, 0, DateTimeKind.Utc);
 
-		static IDatabaseConnectionFactory Factory()
+		internal static IDatabaseConnectionFactory Factory()
 		{
 			SqlServerDbConnectionFactory.ProviderFactory = SqlServerStandInFactory.Instance;
 			return new SqlServerDbConnectionFactory(new ConnectionParameters("localhost", "security_test", "", "security", "security"),
@@ -82,6 +101,26 @@ namespace Security.Tests.Statistics
 
 			new StatisticsDataCleaner(this, factory).Clean();
 			Assert.Empty(loader.Load(Schema, frame).SelectMany(h => h.Data));
+		}
+
+		[Fact]
+		public void ReportIsStoredListedReadAndRemoved()
+		{
+			var factory = Factory();
+			using (var executer = factory.CreateDatabaseExecuter())
+				executer.ExecuteNonQuery("DROP TABLE IF EXISTS dbo.Reports; CREATE TABLE dbo.Reports (Name varchar(64) PRIMARY KEY, Body text)");
+			var storage = new ReportStorage(new ReportTextStorage(factory), this, new CurrentTimeProvider());
+			var generated = new DateTimeOffset(2026, 3, 2, 9, 30, 0, TimeSpan.Zero);
+
+			storage.Add(new global::Statistics.Reports.Report("weekly", ReportType.Antispam, new TimeFrame(Ten, Ten.AddDays(1), TimeSpan.FromDays(1)), "<html/>", generated, "Organization"), ReportDetalization.Detailed);
+
+			var listed = ((ReportList)_reportList).Reports.Single();
+			Assert.Equal(new object[] { "weekly", ReportType.Antispam, ReportDetalization.Detailed, "Organization" }, new object[] { listed.Name, listed.Type, listed.Detalization, listed.DataSource });
+			Assert.StartsWith("20260302093000000", listed.Id);
+			Assert.Equal("<html/>", storage.GetReportBody(listed.Id));
+			storage.Remove(listed.Id);
+			Assert.Empty(((ReportList)_reportList).Reports);
+			Assert.Throws<InvariantViolationException>(() => storage.GetReportBody(listed.Id));
 		}
 	}
 }
