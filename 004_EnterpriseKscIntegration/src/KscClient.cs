@@ -76,7 +76,7 @@ namespace Enterprise.Ksc.Integration
 		public void ApplyLicense(byte[] license, bool isBaseKey)
 		{
 			ExecuteWithExceptionHandling(() => isBaseKey? _parameters.KscLicenseProvider.ChangeActiveKey(license): _parameters.KscLicenseProvider.ChangeAdditionalKey(license),
-				_ => new LicenseOperationResult(LicenseOperationStatus.Fail, LicenseOperationStatusCode.INVALID_LICENSE));
+				_ => new LicenseOperationResult(LicenseOperationStatus.Fail, LicenseOperationStatusCode.KeyIsInvalid));
 		}
 
 		public abstract bool TryGetStatistics(string dashboardId, DateTime start, DateTime end, out string statistics);

@@ -27,6 +27,12 @@ namespace Enterprise.Ksc.Integration
 		
 		protected static IDisposableServiceProvider CreateWcfServiceProvider(string instanceIdentifier)
 		{
+			// Hosts without named pipes (Mono) reach the service on loopback TCP when the port setting is given.
+			string tcpPort = Environment.GetEnvironmentVariable(WatchdogTcpEndpointDescriber.PortSettingName);
+			if (!string.IsNullOrEmpty(tcpPort))
+			{
+				return new LocalServiceProvider(new WatchdogTcpEndpointDescriber(int.Parse(tcpPort), instanceIdentifier));
+			}
 			var endpointDescriber = new WcfServicePipeEndpointDescriber(instanceIdentifier, WcfServicePipeSecurityType.ForLocalSessionLimitSystemAccess);
 			return new LocalServiceProvider(endpointDescriber);
 		}

@@ -11,6 +11,7 @@ namespace Enterprise.Ksc.Integration.ComponentStatuses
         Stopped,
         Running,
         Failure,
+        NotInstalled,
 
     }
 

@@ -12,7 +12,9 @@ namespace Enterprise.Ksc.Integration.HsdpStatuses
     public enum ProblemSecurityState
     {
         Critical,
-        Warning
+        Warning,
+        UnprotectedThreat,
+        Informational
     }
 
     [ServiceContract]
