@@ -6,7 +6,8 @@
 // - application properties: the product name from the resources, this build's version, the time the
 //   stand-in started as the installation time, and no bases update (the stand-in has no bases);
 // - licence: no key is installed and the stand-in can verify none, so every key and activation code is
-//   refused (not applicable, applying fails);
+//   refused (not applicable; applying is answered with a fault, as LicenseOperationResult cannot
+//   cross WCF: it has no data contract nor parameterless constructor);
 // - status: problems derived from that licence state by the product's rules (no key: the critical
 //   "no licence key" problem; scanning-module problems are not reported while the licence does not work);
 // - component status: the states the stand-in's host reports (unknown until it reports one).
@@ -115,12 +116,12 @@ namespace Enterprise.Ksc.Integration.Watchdog
 
 		public LicenseOperationResult ChangeActiveKey(byte[] key)
 		{
-			return new LicenseOperationResult(LicenseOperationStatus.Fail, LicenseOperationStatusCode.KeyIsInvalid);
+			throw new FaultException("The key cannot be verified.");
 		}
 
 		public LicenseOperationResult ChangeAdditionalKey(byte[] key)
 		{
-			return new LicenseOperationResult(LicenseOperationStatus.Fail, LicenseOperationStatusCode.KeyIsInvalid);
+			throw new FaultException("The key cannot be verified.");
 		}
 
 		public RenviliaComponentsStatusInfo GetComponentsStatusInfo()

@@ -94,6 +94,7 @@ namespace Security.Tests.Connector
 			Assert.False(Client.IsLicenseApplicable(key));
 			Assert.False(Client.IsActivationCodeApplicable("AAAAA-BBBBB-CCCCC-DDDDD"));
 			Client.ApplyLicense(key, true);
+			Client.ApplyLicense(key, false);
 			Client.ApplyActivationCode("AAAAA-BBBBB-CCCCC-DDDDD");
 
 			var licence = Client.GetLicenseInfo();
