@@ -12,6 +12,16 @@ namespace Enterprise.Common
         {
             return !string.IsNullOrWhiteSpace(value);
         }
+
+        public static bool IsNullOrWhiteSpace(this string value)
+        {
+            return string.IsNullOrWhiteSpace(value);
+        }
+
+        public static bool IsNullOrEmpty(this string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
     }
 
     public static class TimeSpanExtensions
@@ -22,7 +32,8 @@ namespace Enterprise.Common
         public static readonly TimeSpan InfinityDelay = Timeout.InfiniteTimeSpan;
 
         /// <summary>
-        /// A delay a timer accepts: zero up to 4294967294 ms, or InfinityDelay.
+        /// True for a delay a timer accepts: zero or more milliseconds up to uint.MaxValue - 1, or
+        /// InfinityDelay.
         /// </summary>
         public static bool IsValidDelay(this TimeSpan delay)
         {

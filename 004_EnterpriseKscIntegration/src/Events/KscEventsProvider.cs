@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Enterprise.Common;
 using Enterprise.Common.Helpers.FlaggedEnum;
@@ -18,7 +19,7 @@ namespace Enterprise.Ksc.Integration.Events
         private readonly IComponentLogger<KscEventsStorage> _reactiveComponentLogger;
         private readonly TimeSpan _maximumEventAge;
         private readonly int _maximumQueueSize;
-        private readonly Queue<KscEvent> _eventsQueue = new Queue<KscEvent>();
+        private readonly System.Collections.Generic.Queue<KscEvent> _eventsQueue = new System.Collections.Generic.Queue<KscEvent>();
         private readonly object _syncRoot = new object();
 
         public KscEventsProvider(ICurrentTimeProvider currentTimeProvider, IComponentLogger<KscEventsStorage> reactiveComponentLogger, TimeSpan maximumEventAge,  int maximumQueueSize)
