@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Enterprise.Common;
+using Enterprise.Common.Aop;
 using Enterprise.Common.Patterns.ObjectsPooling;
 using Enterprise.Common.Remoting;
 using Enterprise.Common.Threading;
@@ -78,17 +79,26 @@ namespace Security.Tests.Common
 			Assert.Throws<ArgumentException>(() => new ServiceManager("svc\" start= disabled").ChangeServiceStartupType(ServiceStartupType.Auto));
 		}
 
+		sealed class Echo : IEchoService
+		{
+			string IEchoService.Echo(string text) => text;
+
+			void IEchoService.Fail() { }
+		}
+
 		[Fact]
 		public void RemoteCallsManagerLetsRunningCallsFinishOnShutdownAndRefusesNewOnes()
 		{
 			var manager = new RemoteCallsManager();
+			var service = (IEchoService)new AspectApplier(target => new RemoteCallsAllowanceInterceptor(target, manager)).Apply(new Echo(), typeof(IEchoService));
+			Assert.Equal("a", service.Echo("a"));
 			var call = manager.RegisterRemoteCall();
 			var shutdown = Task.Run(() => manager.ShutdownRemoteCallsHandling());
 
 			Assert.False(shutdown.Wait(100));
 			call.Dispose();
 			Assert.True(shutdown.Wait(5000));
-			Assert.Throws<RemoteCallHandlingStoppedException>(() => manager.RegisterRemoteCall());
+			Assert.Throws<RemoteCallHandlingStoppedException>(() => service.Echo("b"));
 		}
 	}
 }
