@@ -15,7 +15,7 @@ namespace Enterprise.Common
                     SecurityIdentifier userSecurityIdentifier = WindowsIdentity.GetCurrent().User;
 
                     IsProductAdministrator = domainUserMemberOfGroupChecker.IsUserMemberOfGroup (userSecurityIdentifier, productAdministratorsGroupName) ;
-                    IsSecurityOfficer = domainUserMemberOfGroupChecker.IsUserMemberOfGroup (userSecurityIdentifier, securityOfficersGroupName);
+                    IsProfileAdministrator = domainUserMemberOfGroupChecker.IsUserMemberOfGroup (userSecurityIdentifier, securityOfficersGroupName);
                     IsAvOperator = domainUserMemberOfGroupChecker.IsUserMemberOfGroup (userSecurityIdentifier, avOperatorsGroupName);
                     IsAvSecurityOfficer = domainUserMemberOfGroupChecker.IsUserMemberOfGroup (userSecurityIdentifier, avSecurityOfficersGroupName);
                 }, exception =>
@@ -23,7 +23,7 @@ namespace Enterprise.Common
                         reportActiveDirectoryError(exception);
 
                         IsProductAdministrator = false;
-                        IsSecurityOfficer = false;
+                        IsProfileAdministrator = false;
                         IsAvOperator = false;
                         IsAvSecurityOfficer = false; 
                     }) ;
@@ -31,10 +31,14 @@ namespace Enterprise.Common
 
         public bool IsProductAdministrator { get; private set; }
 
-        public bool IsSecurityOfficer { get; private set; }
+        public bool IsProfileAdministrator { get; private set; }
 
         public bool IsAvOperator { get; private set; }
 
         public bool IsAvSecurityOfficer { get; private set; }
+
+        public void Dispose()
+        {
+        }
    }
 }
