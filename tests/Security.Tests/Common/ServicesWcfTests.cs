@@ -40,6 +40,13 @@ namespace Security.Tests.Common
 			}
 		}
 
+		sealed class FixedServiceClock : IServiceTimeProvider
+		{
+			public static readonly DateTime Time = new DateTime(2020, 5, 6, 7, 8, 9, DateTimeKind.Utc);
+
+			public DateTime GetCurrentUtcTime() => Time;
+		}
+
 		static int FreePort()
 		{
 			var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -69,6 +76,18 @@ namespace Security.Tests.Common
 				Assert.Equal("echo d", pooled.Echo("d"));
 				Assert.ThrowsAny<FaultException>(() => pooled.Fail());
 				Assert.Equal("echo e", pooled.Echo("e"));
+			}
+		}
+
+		[Fact]
+		public void RemoteClockReadsThePublishedServiceClock()
+		{
+			var describer = new LoopbackDescriber(FreePort());
+			var services = new[] { PublishedService.CreatePublishedService<IServiceTimeProvider>(new FixedServiceClock(), false, false) };
+			using (new WcfServicesPublisher(services, describer))
+			using (var clock = RemoteServiceBasedServicesFactory.CreateRemoteTimeProvider(describer))
+			{
+				Assert.Equal(FixedServiceClock.Time, clock.GetCurrentUtcTime());
 			}
 		}
 	}
