@@ -16,13 +16,58 @@ using Statistics.Reports;
 using Statistics.Reports.Logging;
 using Statistics.Reports.Model;
 using Statistics.Reports.Storage;
+using Enterprise.Common.Localizing;
+using Enterprise.Common.Scheduling;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Subsets.Notifications;
+using Enterprise.Configuration.Subsets.Statistics;
+using Enterprise.Scheduling;
 using Xunit;
 using static Security.Tests.Statistics.StatisticsTests;
 
 namespace Security.Tests.Statistics
 {
-	public class ReportTests : IReportStorage, IReportAreaDescriptorProvider
+	public class ReportTests : IReportStorage, IReportAreaDescriptorProvider, IReportSender, IConfigurationManager
 	{
+		readonly List<string> _sent = new List<string>();
+		public void SendReport(IReport report, ReportDetalization reportDetalization, bool sendToAdministrator, bool sendToCustomList, string customList) =>
+			_sent.Add($"{report.Name}/{reportDetalization}/{sendToAdministrator}/{sendToCustomList}/{customList}");
+
+		sealed class Task : IRenviliaReportGenerationTaskScheduleSettings, IReportGenerationTaskScheduleSettings, IPeriodOfDaysSchedule, IReportEmailSendingSettings
+		{
+			public string Id => "t1";
+			public string Name => "daily spam";
+			public ReportType ReportType => ReportType.Antispam;
+			public ReportDetalization ReportDetalization => ReportDetalization.Standard;
+			public ReportArea ReportArea => ReportArea.AllServers;
+			public bool IsEnabled => true;
+			public IReportGenerationTaskScheduleSettings ReportGenerationTaskScheduleSettings => this;
+			public IReportEmailSendingSettings EmailSendingSettings => this;
+			public ReportGenerationTaskScheduleType ScheduleType => ReportGenerationTaskScheduleType.PeriodOfDays;
+			public DateTime ModificationTime => DateTime.UtcNow;
+			public IPeriodOfDaysSchedule PeriodOfDaysSchedule => this;
+			public DayOfWeekSchedule WeeklySchedule => null;
+			public IMonthlySchedule MonthlySchedule => null;
+			public int PeriodOfDaysScheduleLength => 1;
+			public int Hour => 6;
+			public int Minute => 0;
+			public bool SendToAdministrator => true;
+			public bool SendToAdditionalEmailAddresses => false;
+			public string AdditionalEmailAddresses => "x@example.org";
+		}
+
+		sealed class Tasks : IRenviliaReportGenerationTaskScheduleSettingsSubset
+		{
+			public List<IRenviliaReportGenerationTaskScheduleSettings> Items { get; } = new List<IRenviliaReportGenerationTaskScheduleSettings> { new Task() };
+			public bool Compare(ISubsetBase subset) => false;
+			public ISubsetBase Clone() => this;
+		}
+
+		public object Load(Type subsetType) => new Tasks();
+		public System.Threading.Tasks.Task<object> LoadAsync(Type subsetType) => throw new NotSupportedException();
+		public void Save(object subset) => throw new NotSupportedException();
+		public System.Threading.Tasks.Task SaveAsync(object subset) => throw new NotSupportedException();
+
 		readonly List<IReport> _stored = new List<IReport>();
 		public void Add(IReport report, ReportDetalization detalization) => _stored.Add(report);
 		public IReportAreaDescriptor GetReportAreaDescriptor(ReportArea reportArea) => new Area { Servers = new[] { "a", "down" } };
@@ -37,7 +82,8 @@ namespace Security.Tests.Statistics
 			return path;
 		}
 
-		string Build(ReportType type, ReportDetalization detalization)
+		// The six builders in the order ReportBuilderProvider takes them: antivirus mailbox, transport, antispam; standard, detailed.
+		IReportBuilder[] Builders()
 		{
 			var servers = new Servers();
 			servers.Rows["a"] = new[] { Row("a", 0, 6), Row("a", 1, 2), Row("a", 100, 1, source: 1) };
@@ -48,15 +94,23 @@ namespace Security.Tests.Statistics
 				new StatisticsReportModelBaseParameters(resources, CultureInfo.InvariantCulture), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
 			IReportBuilder Builder(ReportType t, IReportTransformer transformer) => new ReportBuilder(new ReportBuilderArguments(null, transformer, t,
 				CultureInfo.InvariantCulture, new CurrentTimeProvider(), this, Fetcher(servers)));
-			var provider = new ReportBuilderProvider(
+			return new[]
+			{
 				Builder(ReportType.AntivirusForMailbox, new AntivirusStandardReportTransformer(Template("AntivirusStandardReport"), transformerParameters, (AntivirusStatisticsElementSource)1)),
 				Builder(ReportType.AntivirusForMailbox, new AntivirusDetailedReportTransformer(Template("AntivirusDetailedReport"), transformerParameters, (AntivirusStatisticsElementSource)1, false)),
 				Builder(ReportType.AntivirusForTransport, new AntivirusStandardReportTransformer(Template("AntivirusStandardReport"), transformerParameters, AntivirusStatisticsElementSource.ScanInFlight)),
 				Builder(ReportType.AntivirusForTransport, new AntivirusDetailedReportTransformer(Template("AntivirusDetailedReport"), transformerParameters, AntivirusStatisticsElementSource.ScanInFlight, true)),
 				Builder(ReportType.Antispam, new AntispamStandardReportTransformer(Template("AntispamStandardReport"), transformerParameters)),
-				Builder(ReportType.Antispam, new AntispamDetailedReportTransformer(Template("AntispamDetailedReport"), transformerParameters)));
-			var quick = new QuickReportBuilder(provider, new ReportGenerationPerformer(this, new ComponentLoggerAggregator<ReportEvents>(new IComponentLogger<ReportEvents>[0])));
+				Builder(ReportType.Antispam, new AntispamDetailedReportTransformer(Template("AntispamDetailedReport"), transformerParameters)),
+			};
+		}
 
+		ReportGenerationPerformer Performer() => new ReportGenerationPerformer(this, new ComponentLoggerAggregator<ReportEvents>(new IComponentLogger<ReportEvents>[0]));
+
+		string Build(ReportType type, ReportDetalization detalization)
+		{
+			var b = Builders();
+			var quick = new QuickReportBuilder(new ReportBuilderProvider(b[0], b[1], b[2], b[3], b[4], b[5]), Performer());
 			return quick.Build(new QuickReportSettings { Name = "r", ReportType = type, Detalization = detalization, TimeFrameStart = Day, TimeFrameEnd = Day });
 		}
 
@@ -77,5 +131,41 @@ namespace Security.Tests.Statistics
 		}
 
 		static string Flat(string html) => Regex.Replace(html, @">\s+<", "><");
+
+		[Fact]
+		public void ScheduledAndManualTaskRunsBuildStoreAndSendTheReport()
+		{
+			var b = Builders();
+			var arguments = new ReportGenerationTaskArguments(new AggregatedReportBuilder(b[4], b[5], b[0], b[2], b[1], b[3]), new CurrentTimeProvider(),
+				CultureInfo.InvariantCulture, Performer(), this);
+			var notFound = new List<string>();
+			var factory = new ReportGenerationTaskFactory(new Logger(notFound), new ResourceProviderLoopback(), () => new Tasks(), arguments);
+
+			Assert.True(factory.Supports("t1"));
+			factory.CreateTask("t1").Execute(TaskStartReason.Scheduled);
+			var body = new ReportGenerationTaskRunner(arguments, this).Run("t1");
+
+			Assert.Equal(2, _stored.Count);
+			Assert.All(_stored, report => Assert.Equal("daily spam", report.Name));
+			Assert.Equal(DateTime.Today, _stored[0].TimeFrame.To.LocalDateTime);
+			Assert.Equal(DateTime.Today.AddDays(-1), _stored[0].TimeFrame.From.LocalDateTime);
+			Assert.Equal(_stored[1].Body, body);
+			Assert.Contains("Statistics_ReportCaptionStandardAntispam", body);
+			Assert.Equal(new[] { "daily spam/Standard/True/False/x@example.org", "daily spam/Standard/True/False/x@example.org" }, _sent);
+
+			// A task deleted from the settings gives a task that does nothing, and is logged.
+			Assert.False(factory.Supports("gone"));
+			Assert.IsType<DoingNothingTask>(factory.CreateTask("gone"));
+			Assert.Equal(new[] { "TaskNotFound" }, notFound);
+			Assert.Throws<InvalidOperationException>(() => new ReportGenerationTaskRunner(arguments, this).Run("gone"));
+		}
+
+		sealed class Logger : IComponentLogger<Enterprise.Statistics.ReportLoggingEvents>
+		{
+			readonly List<string> _events;
+			public Logger(List<string> events) { _events = events; }
+			public void Write(Enterprise.Common.Logging.EventSeverity severity, string eventMessage) { }
+			public void Write(string eventMessage, Enterprise.Statistics.ReportLoggingEvents eventType) => _events.Add(eventType.ToString());
+		}
 	}
 }

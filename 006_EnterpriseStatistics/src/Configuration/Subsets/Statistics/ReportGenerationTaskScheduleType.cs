@@ -1,0 +1,12 @@
+namespace Enterprise.Configuration.Subsets.Statistics
+{
+	/// <summary>
+	/// How a report task repeats.
+	/// </summary>
+	public enum ReportGenerationTaskScheduleType
+	{
+		PeriodOfDays,
+		Weekly,
+		Monthly
+	}
+}
