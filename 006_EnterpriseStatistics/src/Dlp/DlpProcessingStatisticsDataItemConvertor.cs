@@ -8,7 +8,7 @@ namespace Enterprise.Statistics.Dlp
 	public sealed class DlpProcessingStatisticsDataItemConvertor :
 		GenericReportStatisticsDataConvertor<GenericReportStatisticsData<DlpProcessingStatisticsDataItem>, DlpProcessingStatisticsDataItem>
 	{
-		protected override DlpProcessingStatisticsDataItem ConvertResultItem(IStatisticsData statisticsData)
+		protected override DlpProcessingStatisticsDataItem ConvertResultItem(StatisticsData statisticsData)
 		{
 			var item = new DlpProcessingStatisticsDataItem();
 			item.Count = statisticsData.AccumulatedObjectsCount();
