@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Common.Statistics;
@@ -22,6 +24,10 @@ using Enterprise.Configuration;
 using Enterprise.Configuration.Subsets.Notifications;
 using Enterprise.Configuration.Subsets.Statistics;
 using Enterprise.Scheduling;
+using Common.Emailing.Smtp;
+using Configuration.SecurityForExchange.Notifications;
+using Enterprise.Notifications;
+using Enterprise.Notifications.Notifiers;
 using Xunit;
 using static Security.Tests.Statistics.StatisticsTests;
 
@@ -166,6 +172,71 @@ namespace Security.Tests.Statistics
 			public Logger(List<string> events) { _events = events; }
 			public void Write(Enterprise.Common.Logging.EventSeverity severity, string eventMessage) { }
 			public void Write(string eventMessage, Enterprise.Statistics.ReportLoggingEvents eventType) => _events.Add(eventType.ToString());
+		}
+
+		[Fact]
+		public void ReportIsMailedToTheAdministratorAndTheListAsAnAttachment()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			var received = System.Threading.Tasks.Task.Run(() => Smtp(listener));
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var sender = new ReportSender(new TemplatedEmailFactory(), new SmtpEmailSender("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, "reports@example.org"),
+				new Administrator(), new EmailTemplate { Subject = "Report %REPORT_NAME% (%REPORT_DETALIZATION%)", Body = "See %REPORT_NAME%." },
+				new FileNames(), resources, null);
+			var report = new global::Statistics.Reports.Report("weekly", ReportType.Antispam, new TimeFrame(Day, Day.AddDays(7), TimeSpan.FromDays(7)), "<html>spam</html>", Day, "Organization");
+
+			sender.SendReport(report, ReportDetalization.Detailed, false, false, "x@example.org");
+			sender.SendReport(report, ReportDetalization.Detailed, true, true, "x@example.org; ,y@example.org");
+
+			var mail = received.Result;
+			Assert.Equal(new[] { "<admin@example.org>", "<x@example.org>", "<y@example.org>" }, Regex.Matches(mail, "^RCPT TO:(.*)$", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value.Trim()));
+			Assert.Contains("Subject: Report weekly (Report_Detailed)", mail);
+			Assert.Contains("weekly.ReportExtension", mail);
+			Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("<html>spam</html>")), mail);
+		}
+
+		sealed class Administrator : IEmailSendingSettingsProvider
+		{
+			public string GetAdministratorEmailAddress() => "admin@example.org";
+		}
+
+		sealed class FileNames : IReportFileNameGenerator
+		{
+			public string GenerateReportFileName(string reportName, DateTimeOffset timeOfGeneration, string extension) => reportName + "." + extension;
+		}
+
+		// A loopback SMTP server for one message: it answers every command and returns the dialogue.
+		static string Smtp(TcpListener listener)
+		{
+			using (var client = listener.AcceptTcpClient())
+			using (var stream = client.GetStream())
+			using (var reader = new StreamReader(stream))
+			using (var writer = new StreamWriter(stream) { AutoFlush = true, NewLine = "\r\n" })
+			{
+				var dialogue = new System.Text.StringBuilder();
+				writer.WriteLine("220 test");
+				for (string line; (line = reader.ReadLine()) != null;)
+				{
+					dialogue.AppendLine(line);
+					if (line.StartsWith("DATA"))
+					{
+						writer.WriteLine("354 go on");
+						for (string data; (data = reader.ReadLine()) != "."; )
+							dialogue.AppendLine(data);
+						writer.WriteLine("250 kept");
+					}
+					else if (line.StartsWith("QUIT"))
+					{
+						writer.WriteLine("221 bye");
+						break;
+					}
+					else
+						writer.WriteLine("250 ok");
+				}
+				listener.Stop();
+				return dialogue.ToString();
+			}
 		}
 	}
 }

@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Mailing
+{
+    public interface IEmailSender
+    {
+        void SendEmail(IEmailMessage message);
+    }
+}
