@@ -17,6 +17,10 @@ using Statistics.Automation;
 using Statistics.Dashboard;
 using Statistics.Merging;
 using Statistics.Reports;
+using Enterprise.Common;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Subsets.Dlp.Dashboard;
+using Enterprise.Statistics.Dlp;
 using Xunit;
 
 namespace Security.Tests.Statistics
@@ -125,6 +129,47 @@ namespace Security.Tests.Statistics
 			Assert.Equal(new ulong[] { 10, 2, 0, 7, 1 }, new[] { s.Total, s.Bad, s.OptionalBad, s.Good, s.Unchecked });
 			// Antispam keeps every source and drops only the cytazo verdicts (200 is CytazoSpam there).
 			Assert.Equal(26UL, new AntispamStatisticsFetcher(parameters).GetDailyStatistics(new[] { Day }).Single().Statistics.Total);
+		}
+
+		sealed class DlpScanning : IDlpScanningStatisticsSubset, IObjectCreator
+		{
+			public IDlpScanningStatisticsData LastWeekData { get; } = new Figures();
+			public IDlpScanningStatisticsData LastMonthData { get; } = new Figures();
+			public T CreateObject<T>() where T : class => (T)(object)new DlpScanning();
+			public object CreateObject(Type subsetInterface) => throw new NotSupportedException();
+			public T CreateObjectWithDefaultValues<T>() where T : class => throw new NotSupportedException();
+			public object CreateObjectWithDefaultValues(Type subsetInterface) => throw new NotSupportedException();
+			public object CloneObjectUntyped(object prototype) => throw new NotSupportedException();
+		}
+
+		sealed class Figures : IDlpScanningStatisticsData
+		{
+			public int ProcessedCount { get; set; }
+			public int ScannedCount { get; set; }
+			public int OpenedIncidentCount { get; set; }
+			public int NotScannedDueToErrorCount { get; set; }
+			public int TimedOutCount { get; set; }
+		}
+
+		[Fact]
+		public void DlpDashboardShowsTheProcessingEventsOfTheLastWeekAndMonth()
+		{
+			StatisticsData Event(DlpProcessingEventForStatistics e, int count) => new StatisticsData("DlpProcessingStatisticsSchema",
+				new[] { new StatisticsDataField<int>("ProcessingEvent", (int)e) }, new StatisticsDataField<string>[0], new StatisticsDataField<Guid>[0],
+				new[] { new StatisticsDataField<long>("Count", count) });
+			var loader = new Loader(new[]
+			{
+				Event(DlpProcessingEventForStatistics.ProcessingStarted, 10), Event(DlpProcessingEventForStatistics.ScanStarted, 8),
+				Event(DlpProcessingEventForStatistics.Detected, 5), Event(DlpProcessingEventForStatistics.IncidentOpened, 3),
+				Event(DlpProcessingEventForStatistics.LicenseViolationError, 1), Event(DlpProcessingEventForStatistics.ScanEndedWithError, 2),
+				Event(DlpProcessingEventForStatistics.ScanEndedWithTimeout, 4),
+			});
+			var provider = new DlpScanningStatisticsProvider(new DlpScanning(), new DlpProcessingStatisticsProvider(() => loader, null), () => new CurrentTimeProvider());
+
+			var subset = (IDlpScanningStatisticsSubset)provider.GetPrototype();
+
+			foreach (var period in new[] { subset.LastWeekData, subset.LastMonthData })
+				Assert.Equal(new[] { 10, 8, 3, 3, 4 }, new[] { period.ProcessedCount, period.ScannedCount, period.OpenedIncidentCount, period.NotScannedDueToErrorCount, period.TimedOutCount });
 		}
 	}
 }
