@@ -138,6 +138,27 @@ namespace Security.Tests.Statistics
 
 		static string Flat(string html) => Regex.Replace(html, @">\s+<", "><");
 
+		[Theory]
+		[InlineData(ReportDetalization.Standard, 3, 72)]
+		[InlineData(ReportDetalization.Detailed, 1, 1)]
+		[InlineData(ReportDetalization.Detailed, 7, 6)]
+		[InlineData(ReportDetalization.Detailed, 8, 24)]
+		public void ReportSlotsFollowTheDetailAndTheLengthOfThePeriod(ReportDetalization detalization, int days, int hoursPerSlot)
+		{
+			var frame = ReportTimeFrameCalculator.GenerateTimeFrame(Day, Day.AddDays(days), detalization);
+			Assert.Equal(TimeSpan.FromHours(hoursPerSlot), frame.Quantum);
+		}
+
+		[Fact]
+		public void QuickReportRefusesAStartBeforeTheStatisticsAndAnUnknownType()
+		{
+			var b = Builders();
+			var quick = new QuickReportBuilder(new ReportBuilderProvider(b[0], b[1], b[2], b[3], b[4], b[5]), Performer());
+			Assert.Throws<ArgumentOutOfRangeException>(() => quick.Build(new QuickReportSettings { ReportType = ReportType.Antispam, TimeFrameStart = new DateTime(1700, 1, 1), TimeFrameEnd = Day }));
+			Assert.Throws<InvalidOperationException>(() => quick.Build(new QuickReportSettings { ReportType = ReportType.daily, TimeFrameStart = Day, TimeFrameEnd = Day }));
+			Assert.Empty(_stored);
+		}
+
 		[Fact]
 		public void ScheduledAndManualTaskRunsBuildStoreAndSendTheReport()
 		{

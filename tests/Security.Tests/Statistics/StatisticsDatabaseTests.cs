@@ -98,6 +98,8 @@ namespace Security.Tests.Statistics
 			var top = loader.LoadTopOrderedData(Schema, new TimeFrame(Ten, Ten.AddHours(2), TimeSpan.FromHours(2)), 1,
 				new[] { new StatisticsSortingField("count", descending: true) }, new StatisticsFilteringField("server", "a"));
 			Assert.Equal(4, top.Single().Data.Single().AccumulatorFields[0].Value);
+			// Names go into the SQL text, so anything but letters and digits is refused.
+			Assert.Throws<ArgumentException>(() => loader.LoadTopOrderedData(Schema, frame, 1, new[] { new StatisticsSortingField("count;drop") }, new StatisticsFilteringField("server", "a")));
 
 			new StatisticsDataCleaner(this, factory).Clean();
 			Assert.Empty(loader.Load(Schema, frame).SelectMany(h => h.Data));
