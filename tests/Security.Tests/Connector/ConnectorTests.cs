@@ -46,6 +46,14 @@ namespace Security.Tests.Connector
 		}
 	}
 
+	// The watchdog's WCF hosts and the connector's daemon load the thread pool, which timing-based tests
+	// elsewhere feel; this collection runs on its own.
+	[CollectionDefinition(nameof(ConnectorTests), DisableParallelization = true)]
+	public sealed class ConnectorCollection
+	{
+	}
+
+	[Collection(nameof(ConnectorTests))]
 	public class ConnectorTests : IClassFixture<ConnectorFixture>
 	{
 		private readonly ConnectorFixture _fixture;
