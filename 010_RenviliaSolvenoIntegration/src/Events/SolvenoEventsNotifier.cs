@@ -1,5 +1,6 @@
 using Common.Notifications;
 using Enterprise.Notifications;
+using Enterprise.Notifications.Providers;
 using Enterprise.Notifications.Transformation;
 using Renvilia.Solveno.Integration.Interfaces;
 
@@ -18,7 +19,7 @@ namespace Renvilia.Solveno.Integration.Events
         /// <summary>
         /// Предоставляет интерфейс для регистрации события SOLVENO.
         /// </summary>
-        private readonly IRenviliaProductSpecificSolvenoEventsNotifier _solvenoEventsNotifier;
+        private readonly IRenviliaProductSpecificKscEventsNotifier _solvenoEventsNotifier;
 
         /// <summary>
         /// Предоставляет интерфейс для трансформации шаблонов.
@@ -39,7 +40,7 @@ namespace Renvilia.Solveno.Integration.Events
         #region Constructor
 
         public SolvenoEventsNotifier(
-            IRenviliaProductSpecificSolvenoEventsNotifier solvenoEventsNotifier,
+            IRenviliaProductSpecificKscEventsNotifier solvenoEventsNotifier,
             ITemplateTransformer templateTransformer,
             string eventLogTemplate,
             int eventId)
@@ -58,23 +59,23 @@ namespace Renvilia.Solveno.Integration.Events
             switch (_eventId)
             {
                 case 1004:
-                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.SolvenoEventSettingsFactory.CreateLicensingExpirationEventSettings().ToSolvenoEventWithDescription(
+                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.KscEventSettingsFactory.CreateLicensingExpirationEventSettings().ToKscEventWithDescription(
                         _templateTransformer.Transform(_eventLogTemplate, valueProvider)));
                     break;
                 case 1005:
-                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.SolvenoEventSettingsFactory.CreateLicenseExpiredEventSettings().ToSolvenoEventWithDescription(
+                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.KscEventSettingsFactory.CreateLicenseExpiredEventSettings().ToKscEventWithDescription(
                         _templateTransformer.Transform(_eventLogTemplate, valueProvider)));
                     break;
                 case 1007:
-                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.SolvenoEventSettingsFactory.CreateLicenseNotFoundEventSettings().ToSolvenoEventWithDescription(
+                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.KscEventSettingsFactory.CreateLicenseNotFoundEventSettings().ToKscEventWithDescription(
                         _templateTransformer.Transform(_eventLogTemplate, valueProvider)));
                     break;
                 case 1015:
-                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.SolvenoEventSettingsFactory.CreateLicenseTicketUpdateFailedSettings().ToSolvenoEventWithDescription(
+                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.KscEventSettingsFactory.CreateLicenseTicketUpdateFailedSettings().ToKscEventWithDescription(
                         _templateTransformer.Transform(_eventLogTemplate, valueProvider)));
                     break;
                 case 1016:
-                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.SolvenoEventSettingsFactory.CreateLicenseTicketExpirationSettings().ToSolvenoEventWithDescription(
+                    _solvenoEventsNotifier.NotifyEvent(_solvenoEventsNotifier.KscEventSettingsFactory.CreateLicenseTicketExpirationSettings().ToKscEventWithDescription(
                         _templateTransformer.Transform(_eventLogTemplate, valueProvider)));
                     break;
                 case 1006:

@@ -4,6 +4,8 @@
 // reports, one line each, until end of input:
 //   event <KscEventType> <description>   a product event, queued for the connector
 //   components <antivirus> <antispam>     the component states (ComponentStatus names)
+//   notify <notification id> <template>   a product notification (e.g. 1005, licence expired) that the
+//                                         product's administration-server notifier turns into an event
 using System;
 using System.Globalization;
 using System.Linq;
@@ -12,6 +14,9 @@ using Enterprise.Ksc.Integration.ComponentStatuses;
 using Enterprise.Ksc.Integration.Events;
 using Enterprise.Ksc.Integration.Interfaces;
 using Enterprise.Ksc.Integration.Watchdog;
+using Enterprise.Notifications.Providers;
+using Enterprise.Notifications.Transformation;
+using Renvilia.Solveno.Integration.Events;
 using Renvilia.Solveno.Integration.Interfaces;
 using Resources.Strings;
 
@@ -28,7 +33,8 @@ namespace WatchdogHost
 			}
 
 			var resources = new StringResourcesProviderFactory().CreateResourceProvider(CultureInfo.CurrentUICulture);
-			var eventSettings = new KscEventSettingsProvider(new RenviliaKscEventSettingsFactory(resources)).GetEventSettings();
+			var eventSettingsFactory = new RenviliaKscEventSettingsFactory(resources);
+			var eventSettings = new KscEventSettingsProvider(eventSettingsFactory).GetEventSettings();
 			using (var watchdog = new WatchdogService(int.Parse(args[0]), resources, new CurrentTimeProvider()))
 			{
 				Console.WriteLine("Watchdog listening from port {0}", args[0]);
@@ -45,6 +51,11 @@ namespace WatchdogHost
 					{
 						watchdog.ReportComponentStatuses((ComponentStatus)Enum.Parse(typeof(ComponentStatus), words[1]), (ComponentStatus)Enum.Parse(typeof(ComponentStatus), words[2]));
 					}
+					else if (words.Length == 3 && words[0] == "notify")
+					{
+						new SolvenoEventsNotifier(new RenviliaProductSpecificSolvenoEventsNotifier(watchdog.Events, eventSettingsFactory), new TemplateTransformer(),
+							words[2], int.Parse(words[1])).Notify(new NoValues());
+					}
 					else
 					{
 						Console.Error.WriteLine("Unknown line: {0}", line);
@@ -52,6 +63,15 @@ namespace WatchdogHost
 				}
 			}
 			return 0;
+		}
+
+		private sealed class NoValues : IEntityValueProvider
+		{
+			public bool TryGetValue(string entity, out string value)
+			{
+				value = null;
+				return false;
+			}
 		}
 	}
 }

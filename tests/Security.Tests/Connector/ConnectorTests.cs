@@ -10,8 +10,12 @@ using Enterprise.Ksc.Integration.Events;
 using Enterprise.Ksc.Integration.HsdpStatuses;
 using Enterprise.Ksc.Integration.Interfaces;
 using Enterprise.Ksc.Integration.Watchdog;
+using Enterprise.Common.Logging;
 using Enterprise.LicensingPDK.Interfaces;
+using Enterprise.Notifications.Providers;
+using Enterprise.Notifications.Transformation;
 using Renvilia.Solveno.Integration;
+using Renvilia.Solveno.Integration.Events;
 using Renvilia.Solveno.Integration.Interfaces;
 using Resources.Strings;
 using Xunit;
@@ -162,6 +166,40 @@ namespace Security.Tests.Connector
 				Assert.True(client.TryGetStatistics("AvSummaryStatistics", DateTime.UtcNow.AddDays(-1), DateTime.UtcNow, out string statistics));
 				Assert.Contains("RenviliaAntivirusStatistics", statistics);
 				Assert.False(client.TryGetStatistics("Unknown", DateTime.UtcNow.AddDays(-1), DateTime.UtcNow, out _));
+			}
+		}
+
+		[Fact]
+		public void ProductLicenceNotificationBecomesAnAdministrationServerEvent()
+		{
+			var queue = new KscEventsProvider(new CurrentTimeProvider(), new ComponentLoggerAggregator<KscEventsStorage>(new IComponentLogger<KscEventsStorage>[0]),
+				KscEventsProvider.DefaultMaximumEventAge, KscEventsProvider.DefaultMaximumQueueSize);
+			var productNotifier = new RenviliaProductSpecificSolvenoEventsNotifier(queue, new RenviliaKscEventSettingsFactory(_fixture.Resources));
+			var values = new Values("SERIAL", "0001-2345");
+
+			new SolvenoEventsNotifier(productNotifier, new TemplateTransformer(), "Key %SERIAL% expired, %OTHER% kept", 1005).Notify(values);
+			new SolvenoEventsNotifier(productNotifier, new TemplateTransformer(), "not forwarded", 1006).Notify(values);
+
+			var kscEvent = queue.GetEvents().Single();
+			Assert.Equal(KscEventType.LicenseExpired, kscEvent.EventSettings.TypeId);
+			Assert.Equal("Key 0001-2345 expired, %OTHER% kept", kscEvent.Description);
+		}
+
+		private sealed class Values : IEntityValueProvider
+		{
+			private readonly string _entity;
+			private readonly string _value;
+
+			public Values(string entity, string value)
+			{
+				_entity = entity;
+				_value = value;
+			}
+
+			public bool TryGetValue(string entity, out string value)
+			{
+				value = entity == _entity ? _value : null;
+				return entity == _entity;
 			}
 		}
 
