@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 
 namespace Enterprise.Common.IO
 {
@@ -21,6 +22,15 @@ namespace Enterprise.Common.IO
         public static void MoveFile(this string path, string destinationPath)
         {
             File.Move(path, destinationPath);
+        }
+
+        /// <summary>
+        /// Replaces each character a file name may not hold with the given one.
+        /// </summary>
+        public static string ReplaceInvalidFileNameChars(this string fileName, char replacement)
+        {
+            var invalidChars = Path.GetInvalidFileNameChars();
+            return new string(fileName.Select(character => invalidChars.Contains(character) ? replacement : character).ToArray());
         }
     }
 }
