@@ -39,6 +39,11 @@ namespace Enterprise.Common
         {
             return delay == InfinityDelay || (delay >= TimeSpan.Zero && delay.TotalMilliseconds <= uint.MaxValue - 1);
         }
+
+        public static TimeSpan Min(this TimeSpan first, TimeSpan second)
+        {
+            return first < second ? first : second;
+        }
     }
 
     public static class DateTimeExtensions

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using Enterprise.Common.Helpers;
+using Enterprise.Common.Logging;
 using Enterprise.Common.Threading;
 
 using Grpc.Core;
