@@ -43,6 +43,18 @@ namespace Enterprise.Common.DatabaseAccess
 				getDefaultValue);
 		}
 
+		public static T ExecuteFirstOrEmptyReader<T>(
+			this IDatabaseExecuter executer,
+			string sqlCommand,
+			SqlParameterData[] sqlCommandParameters,
+			Func<IDataRecord, T> extractResult,
+			Func<T> getEmptyResult)
+		{
+			foreach (T result in executer.ExecuteReader(sqlCommand, sqlCommandParameters, extractResult))
+				return result;
+			return getEmptyResult();
+		}
+
 		public static async Task<T> ExecuteFirstOrEmptyReaderAsync<T>(
 			this IAsyncDatabaseExecuter executer,
 			DbConnection connection,
