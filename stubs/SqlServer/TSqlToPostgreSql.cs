@@ -29,6 +29,13 @@ namespace Stubs.SqlServer
 			sql = Regex.Replace(sql, @"sysobjects\s+where\s+id\s*=\s*object_id\((@\w+)\)\s+and\s+objectproperty\(id,\s*N'IsUserTable'\)\s*=\s*1",
 				"pg_class where oid = to_regclass($1) and relkind = 'r'", Options);
 
+			// Table hints: PostgreSQL takes the statement's own row locks.
+			sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*TABLOCKX\s*\)", "", Options);
+
+			// IF EXISTS (SELECT ...) UPDATE ... ELSE INSERT INTO t (columns) VALUES (values): one statement.
+			sql = Regex.Replace(sql, @"^\s*IF\s+EXISTS\s*\(\s*SELECT\s[^)]*\)\s*(UPDATE\s.*?)\s+ELSE\s+(INSERT\s+INTO\s+\S+\s*\([^)]*\))\s*VALUES\s*\((.*)\)\s*$",
+				"WITH updated AS ($1 RETURNING 1) $2 SELECT $3 WHERE NOT EXISTS (SELECT 1 FROM updated)", Options);
+
 			// [name] identifiers outside string literals.
 			return Regex.Replace(sql, @"'(?:[^']|'')*'|\[([^\]]*)\]",
 				match => match.Groups[1].Success ? "\"" + match.Groups[1].Value + "\"" : match.Value);

@@ -1,6 +1,5 @@
 using Enterprise.Common.Logging;
 using Enterprise.Common.Localizing;
-using Enterprise.Configuration.Messages;
 using Enterprise.Ksc.Integration.Interfaces;
 
 
