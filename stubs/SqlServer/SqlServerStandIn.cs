@@ -94,7 +94,27 @@ namespace Stubs.SqlServer
 		public override void Prepare() => _command.Prepare();
 		protected override DbParameter CreateDbParameter() => new SqlParameter();
 		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => _command.ExecuteReader(behavior);
-		public override int ExecuteNonQuery() => _command.ExecuteNonQuery();
+		public override int ExecuteNonQuery()
+		{
+			// IF [NOT] EXISTS ... ELSE ...: the condition is queried first, then the chosen statement runs.
+			var text = _command.CommandText;
+			var branches = TSqlToPostgreSql.SplitIfExists(text);
+			if (branches == null)
+				return _command.ExecuteNonQuery();
+			try
+			{
+				_command.CommandText = branches[0];
+				var statement = (bool)_command.ExecuteScalar() ? branches[1] : branches[2];
+				if (statement == null)
+					return -1;
+				_command.CommandText = statement;
+				return _command.ExecuteNonQuery();
+			}
+			finally
+			{
+				_command.CommandText = text;
+			}
+		}
 		public override object ExecuteScalar() => _command.ExecuteScalar();
 
 		protected override void Dispose(bool disposing)

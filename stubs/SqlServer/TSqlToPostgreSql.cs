@@ -9,6 +9,23 @@ namespace Stubs.SqlServer
 	{
 		private const RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
 
+		private const string TableHint = @"(?:NOLOCK|TABLOCKX?|UPDLOCK|HOLDLOCK|ROWLOCK|PAGLOCK|XLOCK|READPAST|READCOMMITTED|READUNCOMMITTED|REPEATABLEREAD|SERIALIZABLE)";
+
+		/// <summary>
+		/// IF [NOT] EXISTS (query) statement [ELSE statement], which PostgreSQL has only in PL/pgSQL
+		/// (where no parameters reach): null for other text, else the PostgreSQL query giving the
+		/// condition, the statement run when it is true and the one run when false (null if none).
+		/// </summary>
+		public static string[] SplitIfExists(string sql)
+		{
+			var match = Regex.Match(sql ?? "",
+				@"^\s*IF\s+(NOT\s+)?EXISTS\s*(\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\))\s*(.*?)(?:\s+ELSE\s+(.*?))?[\s;]*$", Options);
+			if (!match.Success)
+				return null;
+			return new[] { "SELECT " + match.Groups[1].Value + "EXISTS " + match.Groups[2].Value, match.Groups[3].Value,
+				match.Groups[4].Success ? match.Groups[4].Value : null };
+		}
+
 		public static string Translate(string tsql)
 		{
 			if (string.IsNullOrEmpty(tsql))
@@ -28,6 +45,9 @@ namespace Stubs.SqlServer
 			// A user table looked up by name.
 			sql = Regex.Replace(sql, @"sysobjects\s+where\s+id\s*=\s*object_id\((@\w+)\)\s+and\s+objectproperty\(id,\s*N'IsUserTable'\)\s*=\s*1",
 				"pg_class where oid = to_regclass($1) and relkind = 'r'", Options);
+
+			// Table hints (WITH (TABLOCKX) and the like): PostgreSQL takes its row locks itself.
+			sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*" + TableHint + @"(?:\s*,\s*" + TableHint + @")*\s*\)", "", Options);
 
 			// [name] identifiers outside string literals.
 			return Regex.Replace(sql, @"'(?:[^']|'')*'|\[([^\]]*)\]",

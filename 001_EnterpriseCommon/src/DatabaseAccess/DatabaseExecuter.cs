@@ -134,6 +134,17 @@ namespace Enterprise.Common.DatabaseAccess
 			_logger.Write(() => $"Sql with id {id} executed");
 		}
 
+		public T ExecuteFirstOrEmptyReader<T>(
+			string sqlCommand,
+			SqlParameterData[] sqlCommandParameters,
+			Func<IDataRecord, T> extractResult,
+			Func<T> getEmptyResult)
+		{
+			using (var command = CreateCommand(sqlCommand, sqlCommandParameters))
+			using (var reader = ExecuteLogged(sqlCommand, sqlCommandParameters, () => command.ExecuteReader()))
+				return reader.Read() ? extractResult(reader) : getEmptyResult();
+		}
+
 		public virtual void Dispose()
 		{
 			// A connection obtained from a thread connection is released through it; only a

@@ -42,5 +42,14 @@ namespace Enterprise.Common.DatabaseAccess
            Func<IDataRecord, TResult> getResult,
            TimeSpan commandTimeout,
            CommandBehavior commandBehavior = CommandBehavior.Default);
+
+        /// <summary>
+        /// extractResult reads the first row; getEmptyResult is called when there is none.
+        /// </summary>
+        T ExecuteFirstOrEmptyReader<T>(
+           string sqlCommand,
+           SqlParameterData[] sqlCommandParameters,
+           Func<IDataRecord, T> extractResult,
+           Func<T> getEmptyResult);
     }
 }
