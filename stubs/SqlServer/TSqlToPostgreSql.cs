@@ -49,9 +49,10 @@ namespace Stubs.SqlServer
 			// Table hints (WITH (TABLOCKX) and the like): PostgreSQL takes its row locks itself.
 			sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*" + TableHint + @"(?:\s*,\s*" + TableHint + @")*\s*\)", "", Options);
 
-			// [name] identifiers outside string literals.
+			// [name] identifiers outside string literals, lower-cased as PostgreSQL folds unquoted
+			// names, so [Name] and Name (alike to SQL Server) name one column.
 			return Regex.Replace(sql, @"'(?:[^']|'')*'|\[([^\]]*)\]",
-				match => match.Groups[1].Success ? "\"" + match.Groups[1].Value + "\"" : match.Value);
+				match => match.Groups[1].Success ? "\"" + match.Groups[1].Value.ToLowerInvariant() + "\"" : match.Value);
 		}
 	}
 }

@@ -21,8 +21,8 @@ using Xunit;
 
 namespace Security.Tests.Statistics
 {
-	// Runs on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run). The names are lower
-	// case because the loader's GROUP BY and ORDER BY leave them unquoted, which PostgreSQL folds.
+	// Runs on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run). The loader names
+	// columns bracketed and unbracketed, so mixed-case names rest on the stand-in folding both alike.
 	public class StatisticsDatabaseTests : IQueuedJobExecuterFactory, IStatisticsSchemaRegistry, IConfigurationManager
 	{
 		sealed class ReportList : IReportStorageRegistrySubset3
@@ -40,12 +40,12 @@ namespace Security.Tests.Statistics
 
 		public enum Verdict { Clean, Infected }
 
-		[StatisticsComponent("statsjobs")]
+		[StatisticsComponent("StatsJobs")]
 		public sealed class Jobs
 		{
 			[Key] public Verdict verdict { get; set; }
 			[Key] public string server { get; set; }
-			[Accumulator] public long count { get; set; }
+			[Accumulator] public long Count { get; set; }
 		}
 
 		sealed class Clock : CurrentTimeProvider
@@ -83,7 +83,7 @@ namespace Security.Tests.Statistics
 				foreach (var (minutes, verdict, server, count) in new[] { (5, Verdict.Infected, "a", 1), (40, Verdict.Infected, "a", 2), (50, Verdict.Clean, "b", 7), (70, Verdict.Clean, "a", 4) })
 				{
 					clock.Now = Ten.AddMinutes(minutes);
-					sink.PutData(new Jobs { verdict = verdict, server = server, count = count });
+					sink.PutData(new Jobs { verdict = verdict, server = server, Count = count });
 				}
 				dataSink.Flush();
 			}
@@ -96,7 +96,7 @@ namespace Security.Tests.Statistics
 			Assert.Equal("0/a:4", hours[1].Data.Select(d => $"{d.EnumKeyFields[0].Value}/{d.StringKeyFields[0].Value}:{d.AccumulatorFields[0].Value}").Single());
 
 			var top = loader.LoadTopOrderedData(Schema, new TimeFrame(Ten, Ten.AddHours(2), TimeSpan.FromHours(2)), 1,
-				new[] { new StatisticsSortingField("count", descending: true) }, new StatisticsFilteringField("server", "a"));
+				new[] { new StatisticsSortingField("Count", descending: true) }, new StatisticsFilteringField("server", "a"));
 			Assert.Equal(4, top.Single().Data.Single().AccumulatorFields[0].Value);
 			// Names go into the SQL text, so anything but letters and digits is refused.
 			Assert.Throws<ArgumentException>(() => loader.LoadTopOrderedData(Schema, frame, 1, new[] { new StatisticsSortingField("count;drop") }, new StatisticsFilteringField("server", "a")));
