@@ -22,6 +22,19 @@ namespace Enterprise.Common
         {
             return string.IsNullOrEmpty(value);
         }
+
+        /// <summary>
+        /// The string cut to maxLength characters and ended with "..." where it is longer.
+        /// </summary>
+        public static string TruncateAndAddDots(this string value, int maxLength)
+        {
+            return value == null || value.Length <= maxLength ? value : value.Substring(0, maxLength) + "...";
+        }
+
+        public static string HtmlEncode(this string value)
+        {
+            return System.Net.WebUtility.HtmlEncode(value);
+        }
     }
 
     public static class TimeSpanExtensions

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using Enterprise.Common.Localizing;
 using Enterprise.Notifications.Transformation;
-using Enterprise.Notifications.Transformation.Parameters;
 using PostSharp.Patterns.Diagnostics;
 using LogAttribute = Enterprise.Common.Lifecycle.LogAttribute;
 namespace Enterprise.Statistics.Reports.Dlp.DlpKpiReport

@@ -1,0 +1,88 @@
+namespace Enterprise.Common.Localizing
+{
+	using System;
+
+	/// <summary>
+	/// The HTML templates of the DLP reports (enterprise brand HtmlFiles).
+	/// </summary>
+	public static class EnterpriseResourcesBrandInvariantResourceProviderHelper
+	{
+		/// <summary>
+		/// Resource ID: DlpKpiReportTemplate
+		/// </summary>
+		public static string GetString_DlpKpiReportTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("DlpKpiReportTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: CategoryStatisticsTemplate
+		/// </summary>
+		public static string GetString_CategoryStatisticsTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("CategoryStatisticsTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: KpiErrorsRowTemplate
+		/// </summary>
+		public static string GetString_KpiErrorsRowTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("KpiErrorsRowTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: KpiTimeoutsRowTemplate
+		/// </summary>
+		public static string GetString_KpiTimeoutsRowTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("KpiTimeoutsRowTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: HighlightedModeRowTemplate
+		/// </summary>
+		public static string GetString_HighlightedModeRowTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("HighlightedModeRowTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: NormalModeRowTemplate
+		/// </summary>
+		public static string GetString_NormalModeRowTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("NormalModeRowTemplate");
+		}
+	}
+}
