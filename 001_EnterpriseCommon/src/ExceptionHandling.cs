@@ -319,6 +319,14 @@ namespace Enterprise.Common
       ThrowGettingThroughWcfException(exception);
     }
 
+    /// <summary>
+    /// The fault that carries a human-readable exception with the given message to the caller.
+    /// </summary>
+    public static FaultException<HumanReadableException> CreateGettingThroughWcfHumanReadableException(string message)
+    {
+      return new FaultException<HumanReadableException>(new HumanReadableException(message), new FaultReason(message));
+    }
+
     public static void SafeHandleFileBlockedError(Action code, Action<Exception> onFileSystemException)
     {
       SafeHandleFileBlockedError(

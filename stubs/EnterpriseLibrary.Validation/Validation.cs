@@ -149,6 +149,36 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
         }
     }
 
+    public sealed class RangeValidator : Validator
+    {
+        private readonly IComparable _lowerBound;
+        private readonly RangeBoundaryType _lowerBoundType;
+        private readonly IComparable _upperBound;
+        private readonly RangeBoundaryType _upperBoundType;
+
+        public RangeValidator(IComparable lowerBound, RangeBoundaryType lowerBoundType, IComparable upperBound, RangeBoundaryType upperBoundType)
+            : base("The value must fall within the range \"{3}\" ({4}) - \"{5}\" ({6}).", null)
+        {
+            _lowerBound = lowerBound;
+            _lowerBoundType = lowerBoundType;
+            _upperBound = upperBound;
+            _upperBoundType = upperBoundType;
+        }
+
+        public override void DoValidate(object objectToValidate, object currentTarget, string key, ValidationResults validationResults)
+        {
+            var value = objectToValidate as IComparable;
+            if (value == null || !Satisfies(value.CompareTo(_lowerBound), _lowerBoundType) || !Satisfies(-value.CompareTo(_upperBound), _upperBoundType))
+                LogValidationResult(validationResults, string.Format(MessageTemplate, objectToValidate, key, Tag, _lowerBound, _lowerBoundType, _upperBound, _upperBoundType), currentTarget, key);
+        }
+
+        private static bool Satisfies(int difference, RangeBoundaryType boundaryType)
+        {
+            return boundaryType == RangeBoundaryType.Ignore
+                   || (boundaryType == RangeBoundaryType.Inclusive ? difference >= 0 : difference > 0);
+        }
+    }
+
     public sealed class RegexValidator : Validator
     {
         private readonly Regex _regex;

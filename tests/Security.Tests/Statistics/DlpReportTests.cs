@@ -4,7 +4,17 @@ using System.Globalization;
 using System.Linq;
 using Enterprise.Common;
 using Enterprise.Common.Localizing;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Persistence;
+using Enterprise.Configuration.Subsets;
 using Enterprise.Configuration.Subsets.Dlp;
+using Enterprise.Configuration.Subsets.Dlp.Reports;
+using Enterprise.Statistics;
+using Enterprise.Statistics.Reports.Dlp;
+using Enterprise.Statistics.Reports.Storage;
+using Statistics.Reports.Dlp;
+using System.ServiceModel;
+using System.Threading.Tasks;
 using Enterprise.Notifications.Transformation;
 using Enterprise.Statistics.Reports;
 using Enterprise.Statistics.Reports.Dlp.DlpKpiReport;
@@ -16,6 +26,36 @@ using Xunit;
 
 namespace Security.Tests.Statistics
 {
+	/// <summary>The classes the configuration generator makes for the ready DLP report subsets.</summary>
+	[PersistenceGenerated]
+	public sealed class DlpReadyReport : IDlpReadyReport
+	{
+		private Action _onModify;
+		public string Id { get; set; }
+		public string ReportName { get; set; }
+		public DateTime UtcCreationDate { get; set; }
+		public IAdvancedDateTime ReportPeriodBeginning { get; } = new AdvancedDateTime();
+		public IAdvancedDateTime ReportPeriodEnding { get; } = new AdvancedDateTime();
+		public DlpReportType ReportType { get; set; }
+	}
+
+	[PersistenceGenerated]
+	public sealed class AdvancedDateTime : IAdvancedDateTime
+	{
+		private Action _onModify;
+		public DateTime UtcTime { get; set; }
+		public int LocalTimeOffsetInMinutes { get; set; }
+	}
+
+	[PersistenceGenerated]
+	public sealed class DlpReadyReportList : IDlpReadyReportSubset
+	{
+		private Action _onModify;
+		public List<IDlpReadyReport> Items { get; set; } = new List<IDlpReadyReport>();
+		public bool Compare(ISubsetBase subset) => ((DlpReadyReportList)subset).Items.SequenceEqual(Items);
+		public ISubsetBase Clone() => new DlpReadyReportList { Items = Items.ToList() };
+	}
+
 	public class DlpReportTests
 	{
 		sealed class DataSink : IStatisticsDataSink
@@ -92,6 +132,64 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<tr><td>Objects with no applicable policy</td><td>2</td><td>20.0 %</td></tr>", html);
 			// Every mark is filled: a percent sign is left only where a figure ends with it.
 			Assert.DoesNotContain("%", html.Replace("%<", "<"));
+		}
+	
+		sealed class Settings : IConfigurationManager
+		{
+			public object Subset = new DlpReadyReportList();
+			public object Load(Type subsetType) => Subset;
+			public Task<object> LoadAsync(Type subsetType) => Task.FromResult(Subset);
+			public void Save(object subset) => Subset = subset;
+			public Task SaveAsync(object subset) { Save(subset); return Task.CompletedTask; }
+		}
+
+		// The configuration's object creator gives the generated class of a subset interface (the type manager's
+		// search of the product assembly stops under Mono at a type it cannot load).
+		sealed class Creator : IObjectCreator
+		{
+			public T CreateObject<T>() where T : class => (T)(object)new DlpReadyReport();
+			public object CreateObject(Type subsetInterface) => throw new NotSupportedException();
+			public T CreateObjectWithDefaultValues<T>() where T : class => throw new NotSupportedException();
+			public object CreateObjectWithDefaultValues(Type subsetInterface) => throw new NotSupportedException();
+			public object CloneObjectUntyped(object prototype) => throw new NotSupportedException();
+		}
+
+		sealed class Texts : IReportTextStorage
+		{
+			public readonly Dictionary<string, string> Bodies = new Dictionary<string, string>();
+			public bool Broken;
+			public string GetReportText(string reportId) => Bodies[reportId];
+			public void PutReportText(string reportId, string text) => Bodies.Add(reportId, text);
+			public void DeleteReportText(string reportId) { if (Broken) throw new InvalidOperationException("disk"); Bodies.Remove(reportId); }
+		}
+
+		[Fact]
+		public void ReadyDlpReportIsListedWithItsPeriodAndTypeReadAndDeleted()
+		{
+			var settings = new Settings();
+			var texts = new Texts();
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var storage = new DlpReadyReportStorage(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, texts, settings);
+			var storer = new DlpReadyReportStorer(storage, new ReportMetadataCreator<IDlpReadyReport>(new Clock(), new Creator()));
+			var from = new DateTimeOffset(2026, 3, 1, 0, 0, 0, TimeSpan.FromHours(3));
+
+			storer.StoreReport(new Report("kpi", "<html/>"), new ReportPeriod(from, from.AddDays(7)), DlpReportType.Kpi);
+
+			var listed = ((DlpReadyReportList)settings.Subset).Items.Single();
+			Assert.Equal(new object[] { "kpi", DlpReportType.Kpi, new DateTime(2026, 3, 8, 9, 30, 0), new DateTime(2026, 2, 28, 21, 0, 0), 180, new DateTime(2026, 3, 7, 21, 0, 0) },
+				new object[] { listed.ReportName, listed.ReportType, listed.UtcCreationDate, listed.ReportPeriodBeginning.UtcTime, listed.ReportPeriodBeginning.LocalTimeOffsetInMinutes, listed.ReportPeriodEnding.UtcTime });
+			Assert.Equal("<html/>", storage.GetReportBody(listed.Id));
+
+			var deleter = new DlpReadyReportDeleter(storage, new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0])),
+				new ReportStorageErrorMessagesProvider(resources));
+			storer.StoreReport(new Report("kpi2", "<p/>"), new ReportPeriod(from, from), DlpReportType.Kpi);
+			deleter.Delete(new[] { listed.Id });
+			Assert.Equal(new[] { "kpi2" }, ((DlpReadyReportList)settings.Subset).Items.Select(r => r.ReportName));
+			Assert.Equal(new[] { "<p/>" }, texts.Bodies.Values);
+			// A failed removal reaches the caller as a readable fault.
+			texts.Broken = true;
+			var fault = Assert.Throws<FaultException<HumanReadableException>>(() => deleter.Delete(texts.Bodies.Keys.ToArray()));
+			Assert.Equal(resources.GetString_Reports_ReportRemovingErrorMessage(), fault.Detail.Message);
 		}
 	}
 }

@@ -30,6 +30,7 @@ using Enterprise.Notifications;
 using Enterprise.Notifications.Notifiers;
 using Xunit;
 using static Security.Tests.Statistics.StatisticsTests;
+using IReport = Statistics.IReport;
 
 namespace Security.Tests.Statistics
 {

@@ -1,0 +1,12 @@
+using System.ServiceModel;
+
+namespace Enterprise.Statistics.Reports.Dlp
+{
+	/// <summary>
+	/// Deletes ready DLP reports.
+	/// </summary>
+	[ServiceContract]
+	public interface IDlpReadyReportDeleter : IReportDeleter
+	{
+	}
+}
