@@ -19,6 +19,9 @@ using Enterprise.Notifications.Transformation;
 using Enterprise.Statistics.Reports;
 using Enterprise.Statistics.Reports.Dlp.DlpKpiReport;
 using Enterprise.Common.Logging;
+using Enterprise.Common.Logging.Reactive;
+using Enterprise.Common.Mailing;
+using Enterprise.Common.Threading;
 using Enterprise.Statistics.Core;
 using Enterprise.Statistics.Dlp;
 using Enterprise.Statistics.Schema;
@@ -99,8 +102,19 @@ namespace Security.Tests.Statistics
 			public override DateTime GetCurrentUtcTime() => new DateTime(2026, 3, 8, 9, 30, 0, DateTimeKind.Utc);
 		}
 
+		sealed class KpiSettings : ICommonDlpReportSettings, IDlpReportNotificationSettings, IDlpCommonNotificationSettingsSubset, IEmailSender
+		{
+			public IDlpReportNotificationSettings NotificationSettings => this;
+			public bool SendToSecurityOfficer => true;
+			public bool SendToAdditionalEmailAddresses => true;
+			public string AdditionalEmailAddresses => "boss@test.local; audit@test.local";
+			public string SecurityOfficersEmails => "officer@test.local";
+			public readonly List<IEmailMessage> Sent = new List<IEmailMessage>();
+			public void SendEmail(IEmailMessage message) => Sent.Add(message);
+		}
+
 		[Fact]
-		public void KpiReportIsHtmlOfTheProcessingCountsAndTheDetectsOfEachWatchedCategory()
+		public void KpiReportIsHtmlOfTheProcessingCountsAndDetectsOfEachWatchedCategoryStoredAndMailed()
 		{
 			// The processing events as the writer gives them to the statistics, each summed as the database does.
 			var converter = new StatisticsSchemaConverter();
@@ -112,12 +126,19 @@ namespace Security.Tests.Statistics
 			var policies = new IDlpPolicy[] { new Policy { CategoryId = DlpSettings.Passports, Enabled = true }, new Policy { CategoryId = DlpSettings.Unwatched } };
 			var modelBuilder = new DlpKpiReportModelBuilder(settings, new DlpProcessingStatisticsProvider(() => new StatisticsTests.Loader(rows), schema),
 				() => settings, () => policies, new CurrentTimeProviderFactory(new Clock()));
-			var resources = new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
+			var templates = new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
 				typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()).CreateResourceProvider(CultureInfo.InvariantCulture);
-			var builder = new DlpKpiReportBuilder(new DlpKpiReportEntityValueProviderParams(new TemplateTransformer(), CultureInfo.InvariantCulture, CultureInfo.InvariantCulture, resources));
+			var builder = new DlpKpiReportBuilder(new DlpKpiReportEntityValueProviderParams(new TemplateTransformer(), CultureInfo.InvariantCulture, CultureInfo.InvariantCulture, templates));
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var reportSettings = new KpiSettings();
+			var storage = new Storage();
+			var logger = new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]);
+			var mailer = new DlpReportEmailSender(reportSettings, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
+				logger, resources, () => reportSettings);
+			var creator = new DlpKpiReportCreator(modelBuilder, builder, new EmptyReactiveEventPublisher<ReportLoggingEvents>(),
+				new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard()));
 
-			var model = modelBuilder.Build(new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
-			var report = builder.Build("kpi", model);
+			var report = creator.CreateReport("kpi", reportSettings, new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
 			Assert.Equal("kpi", report.Name);
 			var html = report.Body;
@@ -132,8 +153,14 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<tr><td>Objects with no applicable policy</td><td>2</td><td>20.0 %</td></tr>", html);
 			// Every mark is filled: a percent sign is left only where a figure ends with it.
 			Assert.DoesNotContain("%", html.Replace("%<", "<"));
+			Assert.Equal(DlpReportType.Kpi, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+			var mail = reportSettings.Sent.Single();
+			Assert.Equal(new[] { "boss@test.local", "audit@test.local", "officer@test.local" }, mail.ToRecipients);
+			Assert.Equal("DLP report of 03/08/2026 09:30", mail.Subject);
+			Assert.Equal("kpi.html", mail.Attachments.Single().FileName);
+			Assert.Equal(html, System.Text.Encoding.UTF8.GetString(mail.Attachments.Single().Content));
 		}
-	
+
 		sealed class Settings : IConfigurationManager
 		{
 			public object Subset = new DlpReadyReportList();
@@ -163,14 +190,29 @@ namespace Security.Tests.Statistics
 			public void DeleteReportText(string reportId) { if (Broken) throw new InvalidOperationException("disk"); Bodies.Remove(reportId); }
 		}
 
+		// The ready DLP reports as the program joins them: the list in the settings, the texts apart.
+		sealed class Storage
+		{
+			public readonly Settings Settings = new Settings();
+			public readonly Texts Texts = new Texts();
+			public readonly DlpReadyReportStorage ReportStorage;
+			public readonly DlpReadyReportStorer Storer;
+			public readonly SupportInformationLogger Support = new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0]));
+
+			public Storage()
+			{
+				ReportStorage = new DlpReadyReportStorage(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]),
+					new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en")), Texts, Settings);
+				Storer = new DlpReadyReportStorer(ReportStorage, new ReportMetadataCreator<IDlpReadyReport>(new Clock(), new Creator()));
+			}
+		}
+
 		[Fact]
 		public void ReadyDlpReportIsListedWithItsPeriodAndTypeReadAndDeleted()
 		{
-			var settings = new Settings();
-			var texts = new Texts();
+			var all = new Storage();
+			var (settings, texts, storage, storer) = (all.Settings, all.Texts, all.ReportStorage, all.Storer);
 			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
-			var storage = new DlpReadyReportStorage(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, texts, settings);
-			var storer = new DlpReadyReportStorer(storage, new ReportMetadataCreator<IDlpReadyReport>(new Clock(), new Creator()));
 			var from = new DateTimeOffset(2026, 3, 1, 0, 0, 0, TimeSpan.FromHours(3));
 
 			storer.StoreReport(new Report("kpi", "<html/>"), new ReportPeriod(from, from.AddDays(7)), DlpReportType.Kpi);
@@ -180,8 +222,7 @@ namespace Security.Tests.Statistics
 				new object[] { listed.ReportName, listed.ReportType, listed.UtcCreationDate, listed.ReportPeriodBeginning.UtcTime, listed.ReportPeriodBeginning.LocalTimeOffsetInMinutes, listed.ReportPeriodEnding.UtcTime });
 			Assert.Equal("<html/>", storage.GetReportBody(listed.Id));
 
-			var deleter = new DlpReadyReportDeleter(storage, new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0])),
-				new ReportStorageErrorMessagesProvider(resources));
+			var deleter = new DlpReadyReportDeleter(storage, all.Support, new ReportStorageErrorMessagesProvider(resources));
 			storer.StoreReport(new Report("kpi2", "<p/>"), new ReportPeriod(from, from), DlpReportType.Kpi);
 			deleter.Delete(new[] { listed.Id });
 			Assert.Equal(new[] { "kpi2" }, ((DlpReadyReportList)settings.Subset).Items.Select(r => r.ReportName));

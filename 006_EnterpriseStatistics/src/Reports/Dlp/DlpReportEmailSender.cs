@@ -77,7 +77,7 @@ namespace Enterprise.Statistics.Reports.Dlp
             }
 
             message.Subject = _reportSubjectProvider.GetReportSubject(localCreationDate.DateTime);
-            message.Attachments.Add(new EmailAttachment(ReportFileNameBuilder.BuildHtmlFileName(report.Name), Text.Encoding.UTF8.GetBytes(report.Body)));
+            message.Attachments.Add(new EmailAttachment(ReportFileNameBuilder.BuildFileName(report.Name, ".html"), Text.Encoding.UTF8.GetBytes(report.Body)));
             return message;
         }
 

@@ -1,6 +1,5 @@
 using System;
 using Enterprise.Common;
-using Enterprise.Configuration.Dlp.Reports;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
 using PostSharp.Patterns.Contracts;
 

@@ -1,0 +1,10 @@
+namespace Enterprise.Configuration.Subsets.Dlp
+{
+	/// <summary>
+	/// DLP notification settings common to all reports: the security officers' addresses.
+	/// </summary>
+	public interface IDlpCommonNotificationSettingsSubset
+	{
+		string SecurityOfficersEmails { get; }
+	}
+}
