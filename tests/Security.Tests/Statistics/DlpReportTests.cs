@@ -18,6 +18,12 @@ using System.Threading.Tasks;
 using Enterprise.Notifications.Transformation;
 using Enterprise.Statistics.Reports;
 using Enterprise.Statistics.Reports.Dlp.DlpKpiReport;
+using Enterprise.Statistics.Reports.Dlp.ReportGenerationTasks;
+using Enterprise.Configuration.Subsets.Scheduling;
+using Enterprise.Configuration.Subsets.Statistics;
+using Configuration.SecurityForExchange.Dlp;
+using Enterprise.Scheduling;
+using Enterprise.Common.Scheduling;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Logging.Reactive;
 using Enterprise.Common.Mailing;
@@ -113,8 +119,8 @@ namespace Security.Tests.Statistics
 			public void SendEmail(IEmailMessage message) => Sent.Add(message);
 		}
 
-		[Fact]
-		public void KpiReportIsHtmlOfTheProcessingCountsAndDetectsOfEachWatchedCategoryStoredAndMailed()
+		// The KPI report creator as the program joins it, over the processing statistics of one week.
+		static (DlpKpiReportCreator, KpiSettings, Storage) Kpi()
 		{
 			// The processing events as the writer gives them to the statistics, each summed as the database does.
 			var converter = new StatisticsSchemaConverter();
@@ -137,6 +143,14 @@ namespace Security.Tests.Statistics
 				logger, resources, () => reportSettings);
 			var creator = new DlpKpiReportCreator(modelBuilder, builder, new EmptyReactiveEventPublisher<ReportLoggingEvents>(),
 				new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard()));
+
+			return (creator, reportSettings, storage);
+		}
+
+		[Fact]
+		public void KpiReportIsHtmlOfTheProcessingCountsAndDetectsOfEachWatchedCategoryStoredAndMailed()
+		{
+			var (creator, reportSettings, storage) = Kpi();
 
 			var report = creator.CreateReport("kpi", reportSettings, new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
@@ -231,6 +245,64 @@ namespace Security.Tests.Statistics
 			texts.Broken = true;
 			var fault = Assert.Throws<FaultException<HumanReadableException>>(() => deleter.Delete(texts.Bodies.Keys.ToArray()));
 			Assert.Equal(resources.GetString_Reports_ReportRemovingErrorMessage(), fault.Detail.Message);
+		}
+	
+		sealed class KpiTask : IDlpKpiReportGenerationTaskSettings, IDlpReportGenerationTaskScheduleSettings, IPeriodOfDaysSchedule, ITimeZoneInfoSubset
+		{
+			public KpiTask(ICommonDlpReportSettings settings) { DlpReportSettings = settings; }
+			public string Id => "k1";
+			public string Name => "weekly kpi";
+			public bool IsEnabled => true;
+			public ICommonDlpReportSettings DlpReportSettings { get; }
+			public IDlpReportGenerationTaskScheduleSettings ReportGenerationTaskScheduleSettings => this;
+			IReportGenerationTaskScheduleSettings IReportGenerationTaskSettingsBase.ReportGenerationTaskScheduleSettings => this;
+			public ITimeZoneInfoSubset ScheduleTimeZone => this;
+			public string TimeZoneId => "UTC";
+			public ReportGenerationTaskScheduleType ScheduleType => ReportGenerationTaskScheduleType.PeriodOfDays;
+			public DateTime ModificationTime => new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc);
+			public IPeriodOfDaysSchedule PeriodOfDaysSchedule => this;
+			public DayOfWeekSchedule WeeklySchedule => null;
+			public IMonthlySchedule MonthlySchedule => null;
+			public int PeriodOfDaysScheduleLength => 7;
+			public int Hour => 6;
+			public int Minute => 0;
+		}
+
+		sealed class KpiTasks : IDlpKpiReportGenerationTaskSettingsSubset { public List<IDlpKpiReportGenerationTaskSettings> Items { get; } = new List<IDlpKpiReportGenerationTaskSettings>(); }
+		sealed class IncidentTasks : IDlpIncidentsBasedReportGenerationTaskSettingsSubset { public List<IDlpIncidentsBasedReportGenerationTaskSettings> Items { get; } = new List<IDlpIncidentsBasedReportGenerationTaskSettings>(); }
+		sealed class Server : IDlpManagementServerSubset { public string ServerFqdn { get; set; } }
+
+		[Fact]
+		public void KpiTaskIsScheduledOnTheDlpServerOnlyAndRunsByScheduleAndByHand()
+		{
+			var (creator, reportSettings, storage) = Kpi();
+			var tasks = new KpiTasks();
+			tasks.Items.Add(new KpiTask(reportSettings));
+			var timeZones = new TimeZoneInfoSubsetManager(new CurrentTimeProviderFactory(new Clock()));
+			var generators = new DlpKpiReportGeneratorFactory(timeZones, CultureInfo.InvariantCulture, creator);
+			var schedules = new DlpReportGenerationTasksSchedulesProvider(new NextTimeCalculatorFactory(new Clock()), "dlp.test.local", timeZones)
+				{ DlpKpiReportBasedTasksSubset = tasks, DlpIncidentBasedReportBasedTasksSubset = new IncidentTasks() };
+
+			schedules.DlpManagementServerSubset = new Server { ServerFqdn = "other.test.local" };
+			Assert.Empty(schedules.TaskSchedules);
+			schedules.DlpManagementServerSubset = new Server { ServerFqdn = "DLP.test.local" };
+			var schedule = schedules.TaskSchedules.Single();
+			Assert.Equal("k1", schedule.TaskId);
+			Assert.Equal(new DateTime(2026, 3, 9, 6, 0, 0), schedule.NextTimeCalculator.GetNextTime(new DateTime(2026, 3, 8, 9, 30, 0, DateTimeKind.Local)));
+
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var factory = new DlpKpiReportTaskFactory(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => tasks, generators);
+			Assert.True(factory.Supports("k1"));
+			factory.CreateTask("k1").Execute(TaskStartReason.Scheduled);
+			var stored = ((DlpReadyReportList)storage.Settings.Subset).Items.Single();
+			Assert.Equal("weekly kpi", stored.ReportName);
+			Assert.Equal(new[] { new DateTime(2026, 3, 1), new DateTime(2026, 3, 8) }, new[] { stored.ReportPeriodBeginning.UtcTime, stored.ReportPeriodEnding.UtcTime });
+
+			// By hand: the runner finds the task by its id; an unknown id is refused in words.
+			var runner = new DlpReportGenerationTaskRunnerService(resources, new DlpKpiReportGenerationTaskRunner(() => tasks.Items, generators));
+			Assert.Equal("weekly kpi", runner.CreateAndStoreReport("k1").Name);
+			Assert.Equal(2, ((DlpReadyReportList)storage.Settings.Subset).Items.Count);
+			Assert.Throws<HumanReadableException>(() => runner.CreateAndStoreReport("gone"));
 		}
 	}
 }
