@@ -29,9 +29,10 @@ namespace Enterprise.Common.Services.ChannelPooling
 		public virtual bool IsAcquired { get; private set; }
 
 		/// <summary>
-		/// Reading Value creates the channel if none exists yet.
+		/// Reading Value creates the channel if none exists yet. Compared by reference: Mono's WCF
+		/// client proxies do not answer Equals for themselves.
 		/// </summary>
-		public bool IsSameChannel(TChannel channel) => Channel.Value.Equals(channel);
+		public bool IsSameChannel(TChannel channel) => ReferenceEquals(Channel.Value, channel);
 
 		public virtual void Acquire()
 		{
