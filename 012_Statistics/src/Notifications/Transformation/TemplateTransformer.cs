@@ -4,11 +4,11 @@ using Enterprise.Notifications.Providers;
 namespace Enterprise.Notifications.Transformation
 {
 	/// <summary>
-	/// Fills a notification template with entity values.
+	/// Fills a template with entity values.
 	/// </summary>
 	public interface ITemplateTransformer
 	{
-		string Transform(string template, IEntityValueProvider valueProvider);
+		string Transform(string template, IEntityValueProvider entityValueProvider);
 	}
 
 	/// <summary>
@@ -16,9 +16,10 @@ namespace Enterprise.Notifications.Transformation
 	/// </summary>
 	public sealed class TemplateTransformer : ITemplateTransformer
 	{
-		public string Transform(string template, IEntityValueProvider valueProvider)
+		public string Transform(string template, IEntityValueProvider entityValueProvider)
 		{
-			return Regex.Replace(template, "%([A-Za-z0-9_]+)%", mark => valueProvider.TryGetValue(mark.Groups[1].Value, out var value) ? value : mark.Value);
+			return template == null ? null : Regex.Replace(template, "%([A-Za-z0-9_]+)%",
+				mark => entityValueProvider.TryGetValue(mark.Groups[1].Value, out var value) ? value : mark.Value);
 		}
 	}
 }

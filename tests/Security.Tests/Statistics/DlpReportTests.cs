@@ -1,0 +1,308 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Enterprise.Common;
+using Enterprise.Common.Localizing;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Persistence;
+using Enterprise.Configuration.Subsets;
+using Enterprise.Configuration.Subsets.Dlp;
+using Enterprise.Configuration.Subsets.Dlp.Reports;
+using Enterprise.Statistics;
+using Enterprise.Statistics.Reports.Dlp;
+using Enterprise.Statistics.Reports.Storage;
+using Statistics.Reports.Dlp;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using Enterprise.Notifications.Transformation;
+using Enterprise.Statistics.Reports;
+using Enterprise.Statistics.Reports.Dlp.DlpKpiReport;
+using Enterprise.Statistics.Reports.Dlp.ReportGenerationTasks;
+using Enterprise.Configuration.Subsets.Scheduling;
+using Enterprise.Configuration.Subsets.Statistics;
+using Configuration.SecurityForExchange.Dlp;
+using Enterprise.Scheduling;
+using Enterprise.Common.Scheduling;
+using Enterprise.Common.Logging;
+using Enterprise.Common.Logging.Reactive;
+using Enterprise.Common.Mailing;
+using Enterprise.Common.Threading;
+using Enterprise.Statistics.Core;
+using Enterprise.Statistics.Dlp;
+using Enterprise.Statistics.Schema;
+using Xunit;
+
+namespace Security.Tests.Statistics
+{
+	/// <summary>The classes the configuration generator makes for the ready DLP report subsets.</summary>
+	[PersistenceGenerated]
+	public sealed class DlpReadyReport : IDlpReadyReport
+	{
+		private Action _onModify;
+		public string Id { get; set; }
+		public string ReportName { get; set; }
+		public DateTime UtcCreationDate { get; set; }
+		public IAdvancedDateTime ReportPeriodBeginning { get; } = new AdvancedDateTime();
+		public IAdvancedDateTime ReportPeriodEnding { get; } = new AdvancedDateTime();
+		public DlpReportType ReportType { get; set; }
+	}
+
+	[PersistenceGenerated]
+	public sealed class AdvancedDateTime : IAdvancedDateTime
+	{
+		private Action _onModify;
+		public DateTime UtcTime { get; set; }
+		public int LocalTimeOffsetInMinutes { get; set; }
+	}
+
+	[PersistenceGenerated]
+	public sealed class DlpReadyReportList : IDlpReadyReportSubset
+	{
+		private Action _onModify;
+		public List<IDlpReadyReport> Items { get; set; } = new List<IDlpReadyReport>();
+		public bool Compare(ISubsetBase subset) => ((DlpReadyReportList)subset).Items.SequenceEqual(Items);
+		public ISubsetBase Clone() => new DlpReadyReportList { Items = Items.ToList() };
+	}
+
+	public class DlpReportTests
+	{
+		sealed class DataSink : IStatisticsDataSink
+		{
+			public readonly List<Func<StatisticsData>> Data = new List<Func<StatisticsData>>();
+			public void PutData(Func<StatisticsData> data) => Data.Add(data);
+		}
+
+		[Fact]
+		public void ProcessingEventIsWrittenAsOneCountOfTheDlpProcessingSchema()
+		{
+			var dataSink = new DataSink();
+			var writer = new DlpProcessingStatisticsWriter(new StatisticsComponentDataSink(dataSink, new StatisticsSchemaConverter(), new TrivialVerboseLogger(new EmptyComponentLogger())));
+
+			writer.WriteStatistics(DlpProcessingEventForStatistics.IncidentOpened);
+
+			var data = dataSink.Data.Single()();
+			var schema = new DlpStatisticsSchemaRegistry(new StatisticsSchemaConverter()).DlpProcessingStatisticsSchema;
+			Assert.Equal(schema.Name, data.ComponentName);
+			Assert.Equal((int)DlpProcessingEventForStatistics.IncidentOpened, data.EnumKeyFields.Single().Value);
+			Assert.Equal(1L, data.AccumulatorFields.Single().Value);
+		}
+	
+		sealed class Category : IDlpCategory { public Guid Id { get; set; } public string Name { get; set; } }
+		sealed class Policy : IDlpPolicy { public Guid Id { get; set; } public string Name { get; set; } public Guid CategoryId { get; set; } public bool Enabled { get; set; } }
+
+		sealed class DlpSettings : IDlpSettingsContainer, IDlpCategoriesDetectStatisticsProvider
+		{
+			public static readonly Guid Cards = Guid.NewGuid(), Passports = Guid.NewGuid(), Unwatched = Guid.NewGuid();
+			public IDlpCategory[] GetAllCategories() => new IDlpCategory[] { new Category { Id = Cards, Name = "Card numbers" }, new Category { Id = Passports, Name = "Passports" }, new Category { Id = Unwatched, Name = "Unwatched" } };
+			public string GetCategoryDescription(Guid categoryId) => categoryId == Cards ? "Cards & PANs" : "";
+			public IEnumerable<DlpCategoriesDetectStatisticsDataItem> GetStatistics(ReportPeriod reportPeriod) => new[]
+			{
+				new DlpCategoriesDetectStatisticsDataItem { CategoryId = Cards.ToString(), CategoryName = "Old name", Count = 2 },
+				new DlpCategoriesDetectStatisticsDataItem { CategoryId = Cards.ToString(), CategoryName = "Old name", Count = 1 },
+			};
+		}
+
+		sealed class Clock : CurrentTimeProvider
+		{
+			public override DateTime GetCurrentUtcTime() => new DateTime(2026, 3, 8, 9, 30, 0, DateTimeKind.Utc);
+		}
+
+		sealed class KpiSettings : ICommonDlpReportSettings, IDlpReportNotificationSettings, IDlpCommonNotificationSettingsSubset, IEmailSender
+		{
+			public IDlpReportNotificationSettings NotificationSettings => this;
+			public bool SendToSecurityOfficer => true;
+			public bool SendToAdditionalEmailAddresses => true;
+			public string AdditionalEmailAddresses => "boss@test.local; audit@test.local";
+			public string SecurityOfficersEmails => "officer@test.local";
+			public readonly List<IEmailMessage> Sent = new List<IEmailMessage>();
+			public void SendEmail(IEmailMessage message) => Sent.Add(message);
+		}
+
+		// The KPI report creator as the program joins it, over the processing statistics of one week.
+		static (DlpKpiReportCreator, KpiSettings, Storage) Kpi()
+		{
+			// The processing events as the writer gives them to the statistics, each summed as the database does.
+			var converter = new StatisticsSchemaConverter();
+			var rows = new[] { (DlpProcessingEventForStatistics.ProcessingStarted, 10), (DlpProcessingEventForStatistics.ScanStarted, 8),
+				(DlpProcessingEventForStatistics.Detected, 3), (DlpProcessingEventForStatistics.ScanEndedWithError, 1) }
+				.Select(e => converter.ToUniformStatisticsData(new DlpProcessingStatisticsComponentData(e.Item1, e.Item2))).ToArray();
+			var schema = new DlpStatisticsSchemaRegistry(converter).DlpProcessingStatisticsSchema;
+			var settings = new DlpSettings();
+			var policies = new IDlpPolicy[] { new Policy { CategoryId = DlpSettings.Passports, Enabled = true }, new Policy { CategoryId = DlpSettings.Unwatched } };
+			var modelBuilder = new DlpKpiReportModelBuilder(settings, new DlpProcessingStatisticsProvider(() => new StatisticsTests.Loader(rows), schema),
+				() => settings, () => policies, new CurrentTimeProviderFactory(new Clock()));
+			var templates = new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
+				typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()).CreateResourceProvider(CultureInfo.InvariantCulture);
+			var builder = new DlpKpiReportBuilder(new DlpKpiReportEntityValueProviderParams(new TemplateTransformer(), CultureInfo.InvariantCulture, CultureInfo.InvariantCulture, templates));
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var reportSettings = new KpiSettings();
+			var storage = new Storage();
+			var logger = new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]);
+			var mailer = new DlpReportEmailSender(reportSettings, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
+				logger, resources, () => reportSettings);
+			var creator = new DlpKpiReportCreator(modelBuilder, builder, new EmptyReactiveEventPublisher<ReportLoggingEvents>(),
+				new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard()));
+
+			return (creator, reportSettings, storage);
+		}
+
+		[Fact]
+		public void KpiReportIsHtmlOfTheProcessingCountsAndDetectsOfEachWatchedCategoryStoredAndMailed()
+		{
+			var (creator, reportSettings, storage) = Kpi();
+
+			var report = creator.CreateReport("kpi", reportSettings, new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+
+			Assert.Equal("kpi", report.Name);
+			var html = report.Body;
+			Assert.StartsWith("<html>", html);
+			Assert.Contains("Period: 01 March 2026 - 07 March 2026", html);
+			Assert.Contains("<tr><td>Card numbers</td><td>Cards &amp; PANs</td><td>3</td><td>100%</td></tr>", html);
+			Assert.Contains("<tr><td>Passports</td><td></td><td>0</td>", html);
+			Assert.DoesNotContain("Unwatched", html);
+			Assert.Contains("<tr><td>Clean objects</td><td>4</td><td>40.0 %</td></tr>", html);
+			Assert.Contains("<tr class=\"highlighted\"><td>Errors</td><td>1</td><td>10.0 %</td></tr>", html);
+			Assert.Contains("<tr><td>Timeouts</td><td>0</td><td>0.0 %</td></tr>", html);
+			Assert.Contains("<tr><td>Objects with no applicable policy</td><td>2</td><td>20.0 %</td></tr>", html);
+			// Every mark is filled: a percent sign is left only where a figure ends with it.
+			Assert.DoesNotContain("%", html.Replace("%<", "<"));
+			Assert.Equal(DlpReportType.Kpi, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+			var mail = reportSettings.Sent.Single();
+			Assert.Equal(new[] { "boss@test.local", "audit@test.local", "officer@test.local" }, mail.ToRecipients);
+			Assert.Equal("DLP report of 03/08/2026 09:30", mail.Subject);
+			Assert.Equal("kpi.html", mail.Attachments.Single().FileName);
+			Assert.Equal(html, System.Text.Encoding.UTF8.GetString(mail.Attachments.Single().Content));
+		}
+
+		sealed class Settings : IConfigurationManager
+		{
+			public object Subset = new DlpReadyReportList();
+			public object Load(Type subsetType) => Subset;
+			public Task<object> LoadAsync(Type subsetType) => Task.FromResult(Subset);
+			public void Save(object subset) => Subset = subset;
+			public Task SaveAsync(object subset) { Save(subset); return Task.CompletedTask; }
+		}
+
+		// The configuration's object creator gives the generated class of a subset interface (the type manager's
+		// search of the product assembly stops under Mono at a type it cannot load).
+		sealed class Creator : IObjectCreator
+		{
+			public T CreateObject<T>() where T : class => (T)(object)new DlpReadyReport();
+			public object CreateObject(Type subsetInterface) => throw new NotSupportedException();
+			public T CreateObjectWithDefaultValues<T>() where T : class => throw new NotSupportedException();
+			public object CreateObjectWithDefaultValues(Type subsetInterface) => throw new NotSupportedException();
+			public object CloneObjectUntyped(object prototype) => throw new NotSupportedException();
+		}
+
+		sealed class Texts : IReportTextStorage
+		{
+			public readonly Dictionary<string, string> Bodies = new Dictionary<string, string>();
+			public bool Broken;
+			public string GetReportText(string reportId) => Bodies[reportId];
+			public void PutReportText(string reportId, string text) => Bodies.Add(reportId, text);
+			public void DeleteReportText(string reportId) { if (Broken) throw new InvalidOperationException("disk"); Bodies.Remove(reportId); }
+		}
+
+		// The ready DLP reports as the program joins them: the list in the settings, the texts apart.
+		sealed class Storage
+		{
+			public readonly Settings Settings = new Settings();
+			public readonly Texts Texts = new Texts();
+			public readonly DlpReadyReportStorage ReportStorage;
+			public readonly DlpReadyReportStorer Storer;
+			public readonly SupportInformationLogger Support = new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0]));
+
+			public Storage()
+			{
+				ReportStorage = new DlpReadyReportStorage(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]),
+					new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en")), Texts, Settings);
+				Storer = new DlpReadyReportStorer(ReportStorage, new ReportMetadataCreator<IDlpReadyReport>(new Clock(), new Creator()));
+			}
+		}
+
+		[Fact]
+		public void ReadyDlpReportIsListedWithItsPeriodAndTypeReadAndDeleted()
+		{
+			var all = new Storage();
+			var (settings, texts, storage, storer) = (all.Settings, all.Texts, all.ReportStorage, all.Storer);
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var from = new DateTimeOffset(2026, 3, 1, 0, 0, 0, TimeSpan.FromHours(3));
+
+			storer.StoreReport(new Report("kpi", "<html/>"), new ReportPeriod(from, from.AddDays(7)), DlpReportType.Kpi);
+
+			var listed = ((DlpReadyReportList)settings.Subset).Items.Single();
+			Assert.Equal(new object[] { "kpi", DlpReportType.Kpi, new DateTime(2026, 3, 8, 9, 30, 0), new DateTime(2026, 2, 28, 21, 0, 0), 180, new DateTime(2026, 3, 7, 21, 0, 0) },
+				new object[] { listed.ReportName, listed.ReportType, listed.UtcCreationDate, listed.ReportPeriodBeginning.UtcTime, listed.ReportPeriodBeginning.LocalTimeOffsetInMinutes, listed.ReportPeriodEnding.UtcTime });
+			Assert.Equal("<html/>", storage.GetReportBody(listed.Id));
+
+			var deleter = new DlpReadyReportDeleter(storage, all.Support, new ReportStorageErrorMessagesProvider(resources));
+			storer.StoreReport(new Report("kpi2", "<p/>"), new ReportPeriod(from, from), DlpReportType.Kpi);
+			deleter.Delete(new[] { listed.Id });
+			Assert.Equal(new[] { "kpi2" }, ((DlpReadyReportList)settings.Subset).Items.Select(r => r.ReportName));
+			Assert.Equal(new[] { "<p/>" }, texts.Bodies.Values);
+			// A failed removal reaches the caller as a readable fault.
+			texts.Broken = true;
+			var fault = Assert.Throws<FaultException<HumanReadableException>>(() => deleter.Delete(texts.Bodies.Keys.ToArray()));
+			Assert.Equal(resources.GetString_Reports_ReportRemovingErrorMessage(), fault.Detail.Message);
+		}
+	
+		sealed class KpiTask : IDlpKpiReportGenerationTaskSettings, IDlpReportGenerationTaskScheduleSettings, IPeriodOfDaysSchedule, ITimeZoneInfoSubset
+		{
+			public KpiTask(ICommonDlpReportSettings settings) { DlpReportSettings = settings; }
+			public string Id => "k1";
+			public string Name => "weekly kpi";
+			public bool IsEnabled => true;
+			public ICommonDlpReportSettings DlpReportSettings { get; }
+			public IDlpReportGenerationTaskScheduleSettings ReportGenerationTaskScheduleSettings => this;
+			IReportGenerationTaskScheduleSettings IReportGenerationTaskSettingsBase.ReportGenerationTaskScheduleSettings => this;
+			public ITimeZoneInfoSubset ScheduleTimeZone => this;
+			public string TimeZoneId => "UTC";
+			public ReportGenerationTaskScheduleType ScheduleType => ReportGenerationTaskScheduleType.PeriodOfDays;
+			public DateTime ModificationTime => new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc);
+			public IPeriodOfDaysSchedule PeriodOfDaysSchedule => this;
+			public DayOfWeekSchedule WeeklySchedule => null;
+			public IMonthlySchedule MonthlySchedule => null;
+			public int PeriodOfDaysScheduleLength => 7;
+			public int Hour => 6;
+			public int Minute => 0;
+		}
+
+		sealed class KpiTasks : IDlpKpiReportGenerationTaskSettingsSubset { public List<IDlpKpiReportGenerationTaskSettings> Items { get; } = new List<IDlpKpiReportGenerationTaskSettings>(); }
+		sealed class IncidentTasks : IDlpIncidentsBasedReportGenerationTaskSettingsSubset { public List<IDlpIncidentsBasedReportGenerationTaskSettings> Items { get; } = new List<IDlpIncidentsBasedReportGenerationTaskSettings>(); }
+		sealed class Server : IDlpManagementServerSubset { public string ServerFqdn { get; set; } }
+
+		[Fact]
+		public void KpiTaskIsScheduledOnTheDlpServerOnlyAndRunsByScheduleAndByHand()
+		{
+			var (creator, reportSettings, storage) = Kpi();
+			var tasks = new KpiTasks();
+			tasks.Items.Add(new KpiTask(reportSettings));
+			var timeZones = new TimeZoneInfoSubsetManager(new CurrentTimeProviderFactory(new Clock()));
+			var generators = new DlpKpiReportGeneratorFactory(timeZones, CultureInfo.InvariantCulture, creator);
+			var schedules = new DlpReportGenerationTasksSchedulesProvider(new NextTimeCalculatorFactory(new Clock()), "dlp.test.local", timeZones)
+				{ DlpKpiReportBasedTasksSubset = tasks, DlpIncidentBasedReportBasedTasksSubset = new IncidentTasks() };
+
+			schedules.DlpManagementServerSubset = new Server { ServerFqdn = "other.test.local" };
+			Assert.Empty(schedules.TaskSchedules);
+			schedules.DlpManagementServerSubset = new Server { ServerFqdn = "DLP.test.local" };
+			var schedule = schedules.TaskSchedules.Single();
+			Assert.Equal("k1", schedule.TaskId);
+			Assert.Equal(new DateTime(2026, 3, 9, 6, 0, 0), schedule.NextTimeCalculator.GetNextTime(new DateTime(2026, 3, 8, 9, 30, 0, DateTimeKind.Local)));
+
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var factory = new DlpKpiReportTaskFactory(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => tasks, generators);
+			Assert.True(factory.Supports("k1"));
+			factory.CreateTask("k1").Execute(TaskStartReason.Scheduled);
+			var stored = ((DlpReadyReportList)storage.Settings.Subset).Items.Single();
+			Assert.Equal("weekly kpi", stored.ReportName);
+			Assert.Equal(new[] { new DateTime(2026, 3, 1), new DateTime(2026, 3, 8) }, new[] { stored.ReportPeriodBeginning.UtcTime, stored.ReportPeriodEnding.UtcTime });
+
+			// By hand: the runner finds the task by its id; an unknown id is refused in words.
+			var runner = new DlpReportGenerationTaskRunnerService(resources, new DlpKpiReportGenerationTaskRunner(() => tasks.Items, generators));
+			Assert.Equal("weekly kpi", runner.CreateAndStoreReport("k1").Name);
+			Assert.Equal(2, ((DlpReadyReportList)storage.Settings.Subset).Items.Count);
+			Assert.Throws<HumanReadableException>(() => runner.CreateAndStoreReport("gone"));
+		}
+	}
+}
