@@ -1,7 +1,8 @@
-// Stand-in for the product's settings subset (Enterprise.Configuration.Subsets.Integration), which the
-// product's configuration assemblies declare, not this repo: the two flags the connector's providers set.
 namespace Enterprise.Configuration.Subsets.Integration
 {
+	/// <summary>
+	/// What the administration server has done with the product: the flags the connector's providers set.
+	/// </summary>
 	public interface IIntegrationWithExternalServicesHistorySubset
 	{
 		bool IsLicenseInstalledViaKsc { get; set; }
