@@ -170,6 +170,21 @@ namespace Security.Tests.Connector
 		}
 
 		[Fact]
+		public void DaemonTellsTheRefresherWhenTheProductStartsRunning()
+		{
+			const int port = ConnectorFixture.WatchdogPort + 20;
+			using (var facade = ConnectorFixture.CreateFacade(port))
+			using (new WatchdogService(port, _fixture.Resources, new CurrentTimeProvider()))
+			{
+				var refresher = new RecordingRefresher();
+
+				facade.InitializeRequestInformationDaemon(refresher, new RecordingNotifier());
+
+				Assert.True(refresher.RunningStateRefreshed.Wait(TimeSpan.FromSeconds(20)));
+			}
+		}
+
+		[Fact]
 		public void ProductLicenceNotificationBecomesAnAdministrationServerEvent()
 		{
 			var queue = new KscEventsProvider(new CurrentTimeProvider(), new ComponentLoggerAggregator<KscEventsStorage>(new IComponentLogger<KscEventsStorage>[0]),
@@ -206,9 +221,11 @@ namespace Security.Tests.Connector
 		private sealed class RecordingRefresher : IInformationRefresher
 		{
 			public volatile bool ChangesNotified;
+			public readonly ManualResetEventSlim RunningStateRefreshed = new ManualResetEventSlim();
 
 			public void RefreshApplicationRunningState()
 			{
+				RunningStateRefreshed.Set();
 			}
 
 			public void NotifyAboutApplicationChanges()
