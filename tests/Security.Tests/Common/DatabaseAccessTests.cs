@@ -15,6 +15,7 @@ namespace Security.Tests.Common
 {
 	// Runs on the SQL Server stand-in: PostgreSQL on localhost, database security_test, role
 	// security (.ci/run makes them).
+	[Collection("Database")]
 	public class DatabaseAccessTests
 	{
 		static IDatabaseConnectionFactory Factory()

@@ -13,6 +13,7 @@ using Xunit;
 namespace Security.Tests.Configuration
 {
 	// G3 on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run).
+	[Collection("Database")]
 	public sealed class SqlStorageTests
 	{
 		private static ConfigurationManager CreateManager(IDatabaseConnectionFactory database)

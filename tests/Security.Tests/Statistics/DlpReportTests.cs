@@ -65,6 +65,7 @@ namespace Security.Tests.Statistics
 		public ISubsetBase Clone() => new DlpReadyReportList { Items = Items.ToList() };
 	}
 
+	[Collection("Database")]
 	public class DlpReportTests
 	{
 		sealed class DataSink : IStatisticsDataSink

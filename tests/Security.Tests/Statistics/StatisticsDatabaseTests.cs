@@ -23,6 +23,7 @@ namespace Security.Tests.Statistics
 {
 	// Runs on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run). The loader names
 	// columns bracketed and unbracketed, so mixed-case names rest on the stand-in folding both alike.
+	[Collection("Database")]
 	public class StatisticsDatabaseTests : IQueuedJobExecuterFactory, IStatisticsSchemaRegistry, IConfigurationManager
 	{
 		sealed class ReportList : IReportStorageRegistrySubset3
