@@ -66,7 +66,7 @@ namespace Security.Tests.Statistics
 	}
 
 	[Collection("Database")]
-	public class DlpReportTests
+	public partial class DlpReportTests
 	{
 		sealed class DataSink : IStatisticsDataSink
 		{

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using Enterprise.Common.Dlp;
-using Enterprise.Common.Resources.Dlp.Reports;
 using Enterprise.Configuration.Subsets.Dlp;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.Configuration.Subsets.Settings.Categories;
 
 using PostSharp.Patterns.Contracts;
 

@@ -3,20 +3,15 @@ using Enterprise.Configuration.Subsets.Dlp.Reports;
 
 namespace Enterprise.Statistics.Reports.Dlp
 {
-    public interface IReportSelectedCategoriesProvider<in TReportModel> where TReportModel : DlpReportModel
-    {
-        string[] GetSelectedCategoriesNames(TReportModel reportModel);
-    }
-
     public abstract class DlpReportSelectedCategoriesProvider<TReportModel> : IReportSelectedCategoriesProvider<TReportModel> where TReportModel : DlpReportModel
     {
         public string[] GetSelectedCategoriesNames(TReportModel reportModel)
         {
             switch (reportModel.CategoriesAndPoliciesFiltrationMode)
             {
-                case CategoriesAndPoliciesFiltrationMode.ShowAllCategoriesAndPolicies:
+                case CategoriesAndPoliciesFiltrationMode.AllCategoriesAndPolicies:
                     return new[] {GetMessageForAllCategoriesAndPoliciesFiltrationMode()};
-                case CategoriesAndPoliciesFiltrationMode.ShowSelectedCategoriesAndPolicies:
+                case CategoriesAndPoliciesFiltrationMode.SpecificCategoriesAndPolicies:
                     return GetCategoriesAndPoliciesSpecificModeDescription(reportModel);
                 default:
                     throw new InvalidEnumValueException(reportModel.CategoriesAndPoliciesFiltrationMode);

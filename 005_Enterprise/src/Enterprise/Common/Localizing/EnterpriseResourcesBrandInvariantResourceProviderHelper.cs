@@ -84,5 +84,109 @@ namespace Enterprise.Common.Localizing
 
 			return (string)resourceProvider.GetResource("NormalModeRowTemplate");
 		}
+
+		/// <summary>
+		/// Resource ID: DlpReportTemplate
+		/// </summary>
+		public static string GetString_DlpReportTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("DlpReportTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: PoliciesStatisticsReportBody
+		/// </summary>
+		public static string GetString_PoliciesStatisticsReportBody(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("PoliciesStatisticsReportBody");
+		}
+
+		/// <summary>
+		/// Resource ID: CategoriesStatisticsTableTemplate
+		/// </summary>
+		public static string GetString_CategoriesStatisticsTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("CategoriesStatisticsTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: PoliciesStatisticsTableTemplate
+		/// </summary>
+		public static string GetString_PoliciesStatisticsTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("PoliciesStatisticsTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: TotalIncidentsStatisticsTableTemplate
+		/// </summary>
+		public static string GetString_TotalIncidentsStatisticsTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("TotalIncidentsStatisticsTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: IncidentsCountReportPartTemplate
+		/// </summary>
+		public static string GetString_IncidentsCountReportPartTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("IncidentsCountReportPartTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: IncidentsCountReportPartWhenLimitExceededTemplate
+		/// </summary>
+		public static string GetString_IncidentsCountReportPartWhenLimitExceededTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("IncidentsCountReportPartWhenLimitExceededTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: SelectedCategoriesListItemTemplate
+		/// </summary>
+		public static string GetString_SelectedCategoriesListItemTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("SelectedCategoriesListItemTemplate");
+		}
 	}
 }

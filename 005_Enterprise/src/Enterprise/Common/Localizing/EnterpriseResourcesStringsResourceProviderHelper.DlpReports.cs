@@ -19,5 +19,37 @@ namespace Enterprise.Common.Localizing
 
             return resourceProvider.GetResource<string>("DlpReports_EmailSendingFail").Replace("##recipients##", recipients).Replace("##reportName##", reportName);
         }
+
+        public static string GetString_DlpReports_PoliciesStatisticsReport(this IResourceProvider resourceProvider)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpReports_PoliciesStatisticsReport");
+        }
+
+        public static string GetString_DlpReports_CategoriesListHeader(this IResourceProvider resourceProvider)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpReports_CategoriesListHeader");
+        }
+
+        public static string GetString_DlpReport_AllCategories(this IResourceProvider resourceProvider)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpReport_AllCategories");
+        }
+
+        public static string GetString_DlpIncidentDetailedReport_IncidentsCountLimitExceeded(this IResourceProvider resourceProvider, string incidentsCount)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return string.Format(resourceProvider.GetResource<string>("DlpIncidentDetailedReport_IncidentsCountLimitExceeded"), incidentsCount);
+        }
     }
 }

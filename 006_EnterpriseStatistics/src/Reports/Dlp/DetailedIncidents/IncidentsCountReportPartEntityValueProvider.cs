@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Enterprise.Common.Localizing;
 using Enterprise.Notifications;
+using Enterprise.Notifications.Providers;
 
 namespace Enterprise.Statistics.Reports.Dlp.DetailedIncidents
 {

@@ -5,8 +5,6 @@
 using System;
 
 using Enterprise.Common;
-using Enterprise.Diagnostics;
-using Enterprise.Diagnostics.Aspects;
 using PostSharp.Patterns.Contracts;
 
 namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics

@@ -8,8 +8,6 @@ using Enterprise.Common;
 using Enterprise.Common.Localizing;
 using Enterprise.Notifications;
 using Enterprise.Notifications.Providers;
-using Enterprise.Diagnostics;
-using Enterprise.Diagnostics.Aspects;
 
 namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
 {

@@ -11,9 +11,6 @@ using PostSharp.Patterns.Contracts;
 using Enterprise.Common.Logging.Reactive;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
 using Enterprise.Configuration.Subsets.Scheduling;
-using Enterprise.Configuration.Subsets.Scheduling.Definition;
-using Enterprise.Diagnostics;
-using Enterprise.Diagnostics.Aspects;
 
 namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
 {

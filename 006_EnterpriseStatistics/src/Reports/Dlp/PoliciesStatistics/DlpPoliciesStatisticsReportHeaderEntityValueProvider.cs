@@ -27,7 +27,7 @@ namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
             {
                 { "ReportCaption",  arguments.ReportHeader },
                 { "IncidentsCountReportPart",  arguments.ReportCommonPartsCreator.CreateIncidentsCountReportPart(reportModel.IsIncidentsLimitReached, reportModel.TotalIncidentsCount) },
-                { "TimeFrame",  Enterprise.Statistics.Reports.Dlp.PoliciesStatistics.PeriodFormattingUtils.FormatTimeFrame(reportModel.Period.FromDate, reportModel.Period.ToDate, arguments.FormatProvider) }, 
+                { "TimeFrame",  Enterprise.Statistics.Reports.PeriodFormattingUtils.FormatTimeFrame(reportModel.Period.FromDate, reportModel.Period.ToDate, arguments.FormatProvider) }, 
                 { "SelectedIncidentStatusesAndUsersReportPart", string.Empty }, 
                 { "DlpReportSelectedCategoriesAndPolicies",  arguments.CategoriesListHeader },
                 { "SelectedCategoriesAndPolicies", arguments.SelectedCategoriesProvider.GetSelectedCategoriesNames(reportModel).Select(category => arguments.ReportCommonPartsCreator.GetSelectedCategoryListItem(category)).JoinToString(String.Empty) }

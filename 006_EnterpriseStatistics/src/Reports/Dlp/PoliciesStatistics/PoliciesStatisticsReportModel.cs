@@ -8,9 +8,8 @@ using System;
 
 using PostSharp.Patterns.Contracts;
 
+using Enterprise.Common;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.Diagnostics;
-using Enterprise.Diagnostics.Aspects;
 
 namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
 {

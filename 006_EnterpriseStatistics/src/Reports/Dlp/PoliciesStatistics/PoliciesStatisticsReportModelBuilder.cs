@@ -7,13 +7,11 @@ using Enterprise.Backup.MetadataStore.MetadataFiltering;
 using Enterprise.Common;
 using Enterprise.Common.Collections;
 using Enterprise.Common.Dlp;
-using Enterprise.Common.Exceptions.ErrorIds;
 using Enterprise.Common.Helpers;
 using Enterprise.Common.Helpers.FlaggedEnum;
 using Enterprise.Common.Threading;
 using Enterprise.Configuration.Subsets.Dlp;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.ErrorIds;
 using Enterprise.Statistics.Reports;
 using Enterprise.Statistics.Reports.Dlp;
 using Enterprise.Statistics.Reports.Dlp.UsersStatistics;
@@ -31,6 +29,18 @@ namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
 	    private readonly IDlpIncidentDeserializer _incidentDeserializer;
 	    private readonly ICurrentTimeProviderFactory _currentTimeProviderFactory;
 	    private readonly IDlpIncidentsForReportProvider<DlpIncidentForReportModel> _incidentsForReportProvider;
+
+		public PoliciesStatisticsReportModelBuilder(Func<IDlpCategory[]> getAllCategories, Func<IDlpPolicy[]> getAllPolicies,
+			Func<IDlpSettingsContainer> getDlpSettingContainer, IMetadataProvider metadataProvider, IDlpIncidentDeserializer incidentDeserializer,
+			ICurrentTimeProviderFactory currentTimeProviderFactory)
+			: base(getAllCategories)
+		{
+			_getAllPolicies = getAllPolicies;
+			_getDlpSettingContainer = getDlpSettingContainer;
+			_incidentDeserializer = incidentDeserializer;
+			_currentTimeProviderFactory = currentTimeProviderFactory;
+			_incidentsForReportProvider = new DlpIncidentsForReportProvider<DlpIncidentForReportModel>(metadataProvider, MaxIncidentsCount);
+		}
 
         /// <summary>
         /// Builds a policies statistics report model from the settings.
@@ -141,9 +151,9 @@ namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
 	    {
 	        switch (categoriesFilter.FiltrationMode)
 	        {
-	            case CategoriesAndPoliciesFiltrationMode.AllCategories:
+	            case CategoriesAndPoliciesFiltrationMode.AllCategoriesAndPolicies:
 	                return true;
-	            case CategoriesAndPoliciesFiltrationMode.SelectedCategories:
+	            case CategoriesAndPoliciesFiltrationMode.SpecificCategoriesAndPolicies:
 	                return categoriesFilter.SelectedCategoryIds.Contains(categoryId);
 	            default:
 	                throw new InvalidEnumValueException(categoriesFilter.FiltrationMode);

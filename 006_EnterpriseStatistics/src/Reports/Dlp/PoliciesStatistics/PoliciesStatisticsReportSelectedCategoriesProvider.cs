@@ -1,8 +1,6 @@
 using Enterprise.Common;
 using Enterprise.Common.Localizing;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.ErrorIds;
-using Enterprise.Resources.Strings.ErrorIds;
 
 namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
 {
@@ -21,9 +19,9 @@ namespace Enterprise.Statistics.Reports.Dlp.PoliciesStatistics
         {
             switch (reportModel.CategoriesAndPoliciesFiltrationMode)
             {
-                case CategoriesAndPoliciesFiltrationMode.AllCategories:
+                case CategoriesAndPoliciesFiltrationMode.AllCategoriesAndPolicies:
                     return new[] { _resourceProvider.GetString_DlpReport_AllCategories() };
-                case CategoriesAndPoliciesFiltrationMode.SelectedCategories:
+                case CategoriesAndPoliciesFiltrationMode.SpecificCategoriesAndPolicies:
                     return reportModel.SelectedCategoriesNames;
                 default:
                     throw new InvalidEnumValueException(reportModel.CategoriesAndPoliciesFiltrationMode);

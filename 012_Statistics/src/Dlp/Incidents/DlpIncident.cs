@@ -1,0 +1,14 @@
+using System;
+using Enterprise.Common.Dlp;
+
+namespace Renvilia.Dlp.Incidents
+{
+	/// <summary>
+	/// A DLP incident of a mail message, as the metadata store keeps it in XML.
+	/// </summary>
+	[Serializable]
+	public class DlpIncident : DlpIncidentBase
+	{
+		public string SenderName { get; set; }
+	}
+}

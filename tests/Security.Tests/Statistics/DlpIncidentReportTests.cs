@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Enterprise.Common;
+using Enterprise.Common.Localizing;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Persistence;
+using Enterprise.Configuration.Subsets;
+using Enterprise.Configuration.Subsets.Dlp;
+using Enterprise.Configuration.Subsets.Dlp.Reports;
+using Enterprise.Statistics;
+using Enterprise.Statistics.Reports.Dlp;
+using Enterprise.Statistics.Reports.Storage;
+using Statistics.Reports.Dlp;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using Enterprise.Notifications.Transformation;
+using Enterprise.Statistics.Reports;
+using Enterprise.Statistics.Reports.Dlp.DlpKpiReport;
+using Enterprise.Statistics.Reports.Dlp.ReportGenerationTasks;
+using Enterprise.Configuration.Subsets.Scheduling;
+using Enterprise.Configuration.Subsets.Statistics;
+using Configuration.SecurityForExchange.Dlp;
+using Enterprise.Scheduling;
+using Enterprise.Common.Scheduling;
+using Enterprise.Common.Logging;
+using Enterprise.Common.Logging.Reactive;
+using Enterprise.Common.Mailing;
+using Enterprise.Common.Threading;
+using Enterprise.Statistics.Core;
+using Enterprise.Statistics.Dlp;
+using Enterprise.Statistics.Schema;
+using Xunit;
+using Enterprise.Backup.MetadataStore;
+using Enterprise.Common.Dlp;
+using Enterprise.Common.XmlSerialization;
+using Enterprise.Statistics.Reports.Dlp.PoliciesStatistics;
+using Renvilia.Dlp.Incidents;
+
+namespace Security.Tests.Statistics
+{
+	public partial class DlpReportTests
+	{
+		sealed class IncidentReportSettings : IDlpIncidentsBasedReportSettings, IDlpCategoriesAndPoliciesFilter
+		{
+			public IDlpReportNotificationSettings NotificationSettings => new KpiSettings();
+			public IDlpCategoriesAndPoliciesFilter CategoriesAndPoliciesFilter => this;
+			public AdUsersFiltrationMode AdUsersFiltrationMode => AdUsersFiltrationMode.AllUsers;
+			public IEnumerable<IDlpAdObject> SelectedUsersAndGroups => new IDlpAdObject[0];
+			public bool IncludeNonAdUsers => true;
+			public IEnumerable<DlpIncidentStatus> SelectedStatuses { get; set; } = (DlpIncidentStatus[])Enum.GetValues(typeof(DlpIncidentStatus));
+			public IEnumerable<ISortedProperty> SortedProperties => new ISortedProperty[0];
+			public CategoriesAndPoliciesFiltrationMode FiltrationMode { get; set; }
+			public IEnumerable<Guid> SelectedCategoryIds { get; set; } = new Guid[0];
+			public IEnumerable<Guid> SelectedPolicyIds { get; set; } = new Guid[0];
+		}
+
+		static readonly Guid CardPolicy = Guid.NewGuid(), PassportPolicy = Guid.NewGuid();
+		static readonly IDlpPolicy[] IncidentPolicies = { new Policy { Id = CardPolicy, Name = "Card policy", CategoryId = DlpSettings.Cards }, new Policy { Id = PassportPolicy, Name = "Passport policy", CategoryId = DlpSettings.Passports } };
+
+		// The incidents as the metadata store keeps them: the incident's XML and its property values.
+		static IMetadataProvider Incidents(params (int Id, Guid Category, Guid Policy, string PolicyName, DlpIncidentStatus Status, int Day)[] incidents)
+		{
+			var store = new InMemoryMetadataProvider();
+			var serializer = new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident));
+			foreach (var i in incidents)
+			{
+				var incident = new DlpIncident { IncidentDisplayId = i.Id, CategoryId = i.Category, CategoryName = "Old category name", PolicyId = i.Policy, PolicyName = i.PolicyName,
+					Status = i.Status, DetectionTimeUtc = StatisticsTests.Day.AddDays(i.Day), SenderName = "user" + i.Id };
+				store.Add(new Metadata(serializer.Serialize(incident, false), typeof(DlpIncident).GetProperties().ToDictionary(p => p.Name, p => p.GetValue(incident))));
+			}
+			return store;
+		}
+
+		static DlpPoliciesStatisticsReportCreator PoliciesStatistics(IMetadataProvider store, Storage storage)
+		{
+			var settings = new DlpSettings();
+			var modelBuilder = new PoliciesStatisticsReportModelBuilder(settings.GetAllCategories, () => IncidentPolicies, () => settings, store,
+				new DlpIncidentsDeserializer(new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident))), new CurrentTimeProviderFactory(new Clock()));
+			// The templates and the report's texts through one provider.
+			var templates = new ResourceProviderFactoryAggregator(new IResourceProviderFactory[] { new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
+				typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()), new EnterpriseResources.EnterpriseResourcesProviderFactory() }).CreateResourceProvider(new CultureInfo("en"));
+			var builder = new DlpPoliciesStatisticsReportBuilder(new DlpPoliciesStatisticsReportEntityValueProviderArguments(new TemplateTransformer(), CultureInfo.InvariantCulture, templates));
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var mail = new KpiSettings();
+			var mailer = new DlpReportEmailSender(mail, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
+				new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => mail);
+			return new DlpPoliciesStatisticsReportCreator(new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard()),
+				builder, modelBuilder, new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+		}
+
+		[Fact]
+		public void PoliciesStatisticsReportCountsThePeriodsIncidentsByStatusForEachPolicyOfEachCategory()
+		{
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1), (2, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 2),
+				(3, DlpSettings.Passports, Guid.NewGuid(), "Deleted policy", DlpIncidentStatus.FalsePositive, 3), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 9));
+			var storage = new Storage();
+
+			var report = PoliciesStatistics(store, storage).CreateReport("policies", new IncidentReportSettings(),
+				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+
+			var html = report.Body;
+			Assert.StartsWith("<html>", html);
+			Assert.Contains("<p>Incidents: 3</p>", html);
+			// Categories by name; in each, its policies by name, with the counts: total, new, in progress, false positive, resolved, not an incident, other.
+			Assert.Contains("<h2>Card numbers</h2><p>Cards &amp; PANs</p><table><tr><th>Policy</th>", html);
+			Assert.Contains("<tr><td>Card policy</td><td>2</td><td>1</td><td>0</td><td>0</td><td>1</td><td>0</td><td>0</td></tr></table><h2>Passports</h2>", html);
+			// A deleted policy shows under the name its incidents carry; a policy with no incidents shows zeros.
+			Assert.Contains("<tr><td>Deleted policy</td><td>1</td><td>0</td><td>0</td><td>1</td><td>0</td><td>0</td><td>0</td></tr><tr><td>Passport policy</td><td>0</td>", html);
+			Assert.Contains("<h2>Unwatched</h2><p></p><table><tr><th>Policy</th>", html);
+			Assert.Contains("<h2>Total</h2><table><tr><th></th><th>Total</th><th>New</th><th>In progress</th><th>False positive</th><th>Resolved</th><th>Not an incident</th><th>Closed for other reason</th></tr><tr><td></td><td>3</td><td>1</td><td>0</td><td>1</td><td>1</td><td>0</td><td>0</td></tr></table>", html);
+			Assert.Equal(DlpReportType.PoliciesStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+		}
+	}
+}
