@@ -44,6 +44,11 @@ namespace Enterprise.Common.ActiveDirectory
 			return directoryEntry.GetStringAttribute("displayName", null) ?? directoryEntry.GetMandatoryPropertyValue("cn").GetString();
 		}
 
+		public static string GetDepartment(this IDirectoryEntry directoryEntry)
+		{
+			return directoryEntry.GetStringAttribute("department", string.Empty);
+		}
+
 		public static bool IsSecurityGroup(this IDirectoryEntry directoryEntry)
 		{
 			return IsSecurityGroup(

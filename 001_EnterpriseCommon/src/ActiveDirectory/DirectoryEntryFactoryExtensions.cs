@@ -42,6 +42,14 @@ namespace Enterprise.Common.ActiveDirectory
 			}
 		}
 
+		public static string GetAdMemberDepartment(this IDirectoryEntryFactory directoryEntryFactory, Guid guid)
+		{
+			using (var directoryEntry = directoryEntryFactory.SearchInGlobalCatalogByGuid(guid))
+			{
+				return directoryEntry.GetDepartment();
+			}
+		}
+
 		/// <summary>
 		/// Returns the localized "cannot be resolved" text instead of throwing when the string is
 		/// not a GUID.

@@ -36,6 +36,8 @@ using Enterprise.Backup.MetadataStore;
 using Enterprise.Common.Dlp;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.Statistics.Reports.Dlp.PoliciesStatistics;
+using Enterprise.Statistics.Reports.Dlp.UsersStatistics;
+using Enterprise.Common.ActiveDirectory;
 using Renvilia.Dlp.Incidents;
 
 namespace Security.Tests.Statistics
@@ -60,14 +62,14 @@ namespace Security.Tests.Statistics
 		static readonly IDlpPolicy[] IncidentPolicies = { new Policy { Id = CardPolicy, Name = "Card policy", CategoryId = DlpSettings.Cards }, new Policy { Id = PassportPolicy, Name = "Passport policy", CategoryId = DlpSettings.Passports } };
 
 		// The incidents as the metadata store keeps them: the incident's XML and its property values.
-		static IMetadataProvider Incidents(params (int Id, Guid Category, Guid Policy, string PolicyName, DlpIncidentStatus Status, int Day)[] incidents)
+		static IMetadataProvider Incidents(params (int Id, Guid Category, Guid Policy, string PolicyName, DlpIncidentStatus Status, int Day, string Sender)[] incidents)
 		{
 			var store = new InMemoryMetadataProvider();
 			var serializer = new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident));
 			foreach (var i in incidents)
 			{
 				var incident = new DlpIncident { IncidentDisplayId = i.Id, CategoryId = i.Category, CategoryName = "Old category name", PolicyId = i.Policy, PolicyName = i.PolicyName,
-					Status = i.Status, DetectionTimeUtc = StatisticsTests.Day.AddDays(i.Day), SenderName = "user" + i.Id };
+					Status = i.Status, DetectionTimeUtc = StatisticsTests.Day.AddDays(i.Day), SenderName = i.Sender };
 				store.Add(new Metadata(serializer.Serialize(incident, false), typeof(DlpIncident).GetProperties().ToDictionary(p => p.Name, p => p.GetValue(incident))));
 			}
 			return store;
@@ -78,23 +80,28 @@ namespace Security.Tests.Statistics
 			var settings = new DlpSettings();
 			var modelBuilder = new PoliciesStatisticsReportModelBuilder(settings.GetAllCategories, () => IncidentPolicies, () => settings, store,
 				new DlpIncidentsDeserializer(new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident))), new CurrentTimeProviderFactory(new Clock()));
-			// The templates and the report's texts through one provider.
-			var templates = new ResourceProviderFactoryAggregator(new IResourceProviderFactory[] { new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
-				typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()), new EnterpriseResources.EnterpriseResourcesProviderFactory() }).CreateResourceProvider(new CultureInfo("en"));
+			var templates = Resources();
 			var builder = new DlpPoliciesStatisticsReportBuilder(new DlpPoliciesStatisticsReportEntityValueProviderArguments(new TemplateTransformer(), CultureInfo.InvariantCulture, templates));
-			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			return new DlpPoliciesStatisticsReportCreator(CreatorArguments(storage, templates), builder, modelBuilder, new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+		}
+
+		// The templates and the report's texts through one provider.
+		static IResourceProvider Resources() => new ResourceProviderFactoryAggregator(new IResourceProviderFactory[] { new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
+			typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()), new EnterpriseResources.EnterpriseResourcesProviderFactory() }).CreateResourceProvider(new CultureInfo("en"));
+
+		static DlpReportCreatorArguments CreatorArguments(Storage storage, IResourceProvider resources)
+		{
 			var mail = new KpiSettings();
 			var mailer = new DlpReportEmailSender(mail, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
 				new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => mail);
-			return new DlpPoliciesStatisticsReportCreator(new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard()),
-				builder, modelBuilder, new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+			return new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard());
 		}
 
 		[Fact]
 		public void PoliciesStatisticsReportCountsThePeriodsIncidentsByStatusForEachPolicyOfEachCategory()
 		{
-			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1), (2, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 2),
-				(3, DlpSettings.Passports, Guid.NewGuid(), "Deleted policy", DlpIncidentStatus.FalsePositive, 3), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 9));
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 2, "ann"),
+				(3, DlpSettings.Passports, Guid.NewGuid(), "Deleted policy", DlpIncidentStatus.FalsePositive, 3, "bob"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 9, "ann"));
 			var storage = new Storage();
 
 			var report = PoliciesStatistics(store, storage).CreateReport("policies", new IncidentReportSettings(),
@@ -111,6 +118,32 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<h2>Unwatched</h2><p></p><table><tr><th>Policy</th>", html);
 			Assert.Contains("<h2>Total</h2><table><tr><th></th><th>Total</th><th>New</th><th>In progress</th><th>False positive</th><th>Resolved</th><th>Not an incident</th><th>Closed for other reason</th></tr><tr><td></td><td>3</td><td>1</td><td>0</td><td>1</td><td>1</td><td>0</td><td>0</td></tr></table>", html);
 			Assert.Equal(DlpReportType.PoliciesStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+		}
+	
+		[Fact]
+		public void UsersStatisticsReportCountsTheIncidentsOfTheSelectedStatusesByViolatorAndCategory()
+		{
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.FalsePositive, 2, "ann"),
+				(3, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 3, "bob"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 4, "bob"));
+			var storage = new Storage();
+			var settings = new DlpSettings();
+			var resources = Resources();
+			IDirectoryEntryFactory noAd = null; // no AD violators nor selected AD users here
+			var modelBuilder = new DlpUsersStatisticsReportModelBuilder(settings.GetAllCategories, store, new RenviliaAdObjectsFilteringExpressionProvider(null),
+				new DlpIncidentsDeserializer(new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident))), noAd, storage.Support, new CurrentTimeProviderFactory(new Clock()));
+			var builder = new DlpUsersStatisticsReportBuilder(new DlpUsersStatisticsEntityValueProviderParams(CultureInfo.InvariantCulture, resources, new CultureInfo("en"), new TemplateTransformer(), null,
+				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new UsersStatisticsReportSelectedCategoriesProvider(resources), "Users statistics", "Categories:"), CultureInfo.InvariantCulture);
+			var creator = new DlpUsersStatisticsReportCreator(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+
+			var report = creator.CreateReport("users", new IncidentReportSettings { SelectedStatuses = new[] { DlpIncidentStatus.New, DlpIncidentStatus.FalsePositive } },
+				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+
+			// The resolved incident is left out: one row a violator, one column a category (by name), empty where none.
+			Assert.Contains("<h1>Users statistics</h1>", report.Body);
+			Assert.Contains("<tr><th>User</th><th>Department</th><th>Incidents</th><th>Card numbers</th><th>Passports</th></tr>" +
+				"<tr><td>ann</td><td></td><td>2</td><td>1</td><td>1</td></tr><tr><td>bob</td><td></td><td>1</td><td></td><td>1</td></tr>" +
+				"<tr><td>Total</td><td></td><td>3</td><td>1</td><td>2</td></tr>", report.Body);
+			Assert.Equal(DlpReportType.UsersStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
 		}
 	}
 }

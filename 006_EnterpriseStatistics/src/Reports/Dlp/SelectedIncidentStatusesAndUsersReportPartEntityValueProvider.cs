@@ -4,7 +4,7 @@ using Enterprise.Common.Collections;
 using Enterprise.Common.Dlp;
 using Enterprise.Common.Localizing;
 using Enterprise.Notifications;
-using Enterprise.Statistics.Common;
+using Enterprise.Notifications.Providers;
 
 namespace Enterprise.Statistics.Reports.Dlp
 {

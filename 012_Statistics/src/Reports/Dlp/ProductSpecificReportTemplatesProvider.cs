@@ -1,9 +1,7 @@
 namespace Statistics.Reports.Dlp
 {
-    using Statistics.Properties;
 
     using Enterprise.Common.Localizing;
-    using Enterprise.Statistics.Properties;
     using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
 
     using BrandResources.Invariant;

@@ -188,5 +188,83 @@ namespace Enterprise.Common.Localizing
 
 			return (string)resourceProvider.GetResource("SelectedCategoriesListItemTemplate");
 		}
+
+		/// <summary>
+		/// Resource ID: SelectedIncidentStatusesAndUsersReportPartTemplate
+		/// </summary>
+		public static string GetString_SelectedIncidentStatusesAndUsersReportPartTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("SelectedIncidentStatusesAndUsersReportPartTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: UsersStatisticsReportBody
+		/// </summary>
+		public static string GetString_UsersStatisticsReportBody(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("UsersStatisticsReportBody");
+		}
+
+		/// <summary>
+		/// Resource ID: UsersStatisticsColumnHeaderTemplate
+		/// </summary>
+		public static string GetString_UsersStatisticsColumnHeaderTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("UsersStatisticsColumnHeaderTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: UsersStatisticsColumnHeaderChineseTemplate
+		/// </summary>
+		public static string GetString_UsersStatisticsColumnHeaderChineseTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("UsersStatisticsColumnHeaderChineseTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: DataForUsersTableTemplate
+		/// </summary>
+		public static string GetString_DataForUsersTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("DataForUsersTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: CategoriesDataForUsersTemplate
+		/// </summary>
+		public static string GetString_CategoriesDataForUsersTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("CategoriesDataForUsersTemplate");
+		}
 	}
 }

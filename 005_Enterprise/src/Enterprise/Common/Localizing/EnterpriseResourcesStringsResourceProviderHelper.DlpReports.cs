@@ -51,5 +51,13 @@ namespace Enterprise.Common.Localizing
 
             return string.Format(resourceProvider.GetResource<string>("DlpIncidentDetailedReport_IncidentsCountLimitExceeded"), incidentsCount);
         }
+
+        public static string GetString_DlpIncidentDetailedReport_AllUsers(this IResourceProvider resourceProvider)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpIncidentDetailedReport_AllUsers");
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.Globalization;
 using Enterprise.Common;
 using Enterprise.Common.Localizing;
 using Enterprise.Notifications.Transformation;
-using Enterprise.Statistics.Common;
 using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
 using PostSharp.Patterns.Diagnostics;
 

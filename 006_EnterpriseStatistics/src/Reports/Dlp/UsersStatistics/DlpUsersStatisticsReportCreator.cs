@@ -20,7 +20,7 @@ namespace Enterprise.Statistics.Reports.Dlp.UsersStatistics
             _reportBuilder = reportBuilder;
         }
 
-        protected override DlpReportType ReportType => DlpReportType.DlpUsersStatisticsReport;
+        protected override DlpReportType ReportType => DlpReportType.UsersStatistics;
 
         protected override DlpUsersStatisticsReportModel BuildReportModel(IDlpIncidentsBasedReportSettings reportSettings,
                                                                           ReportPeriod reportPeriodWithOnlyDateComponent,

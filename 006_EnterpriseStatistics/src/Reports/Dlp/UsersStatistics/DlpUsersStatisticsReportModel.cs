@@ -5,7 +5,6 @@ using Enterprise.Common;
 using Enterprise.Common.Dlp;
 using Enterprise.Configuration.Subsets.Dlp;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.Statistics.Common;
 using PostSharp.Patterns.Contracts;
 using PostSharp.Patterns.Diagnostics;
 

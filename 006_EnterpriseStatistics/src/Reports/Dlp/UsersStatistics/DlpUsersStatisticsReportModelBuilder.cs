@@ -13,7 +13,6 @@ using Enterprise.Common.Logging;
 using Enterprise.Common.Threading;
 using Enterprise.Configuration.Subsets.Dlp;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.Statistics.Reports.Dlp.DlpIncidentsForReportProviding;
 using static Enterprise.Common.ExceptionHandling;
 
 namespace Enterprise.Statistics.Reports.Dlp.UsersStatistics
@@ -97,7 +96,7 @@ namespace Enterprise.Statistics.Reports.Dlp.UsersStatistics
 
       private static object GetOrderByKey(UserStatisticsModel userStatistics, ISortedProperty sortedProperty)
       {
-         var dlpByUsersReportSortedProperty = FlaggedEnum.EnumExtensions.Parse<DlpByUsersReportSortedProperties>(sortedProperty.Name);
+         var dlpByUsersReportSortedProperty = EnumExtensions.Parse<DlpByUsersReportSortedProperties>(sortedProperty.Name);
          switch (dlpByUsersReportSortedProperty)
          {
             case DlpByUsersReportSortedProperties.TotalIncidents: return userStatistics.TotalIncidentsCount;

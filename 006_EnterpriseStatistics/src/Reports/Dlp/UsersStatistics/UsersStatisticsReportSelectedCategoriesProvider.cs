@@ -15,7 +15,7 @@ namespace Enterprise.Statistics.Reports.Dlp.UsersStatistics
       
       protected override string GetMessageForAllCategoriesAndPoliciesFiltrationMode()
       {
-         return GetString_DlpReport_AllCategories(_resourceProvider);
+         return _resourceProvider.GetString_DlpReport_AllCategories();
       }
 
       protected override string[] GetCategoriesAndPoliciesSpecificModeDescription(DlpUsersStatisticsReportModel reportModel)

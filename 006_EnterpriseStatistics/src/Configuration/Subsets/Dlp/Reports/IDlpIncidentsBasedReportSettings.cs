@@ -58,6 +58,16 @@ namespace Enterprise.Configuration.Subsets.Dlp.Reports
 	}
 
 	/// <summary>
+	/// The names of the properties the users statistics rows can be sorted by.
+	/// </summary>
+	public enum DlpByUsersReportSortedProperties
+	{
+		TotalIncidents,
+		UserName,
+		Department
+	}
+
+	/// <summary>
 	/// A property the report rows are sorted by, by name.
 	/// </summary>
 	public interface ISortedProperty
