@@ -37,6 +37,7 @@ using Enterprise.Common.Dlp;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.Statistics.Reports.Dlp.PoliciesStatistics;
 using Enterprise.Statistics.Reports.Dlp.UsersStatistics;
+using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
 using Enterprise.Common.ActiveDirectory;
 using Renvilia.Dlp.Incidents;
 
@@ -59,7 +60,7 @@ namespace Security.Tests.Statistics
 		}
 
 		static readonly Guid CardPolicy = Guid.NewGuid(), PassportPolicy = Guid.NewGuid();
-		static readonly IDlpPolicy[] IncidentPolicies = { new Policy { Id = CardPolicy, Name = "Card policy", CategoryId = DlpSettings.Cards }, new Policy { Id = PassportPolicy, Name = "Passport policy", CategoryId = DlpSettings.Passports } };
+		static readonly Policy[] IncidentPolicies = { new Policy { Id = CardPolicy, Name = "Card policy", CategoryId = DlpSettings.Cards }, new Policy { Id = PassportPolicy, Name = "Passport policy", CategoryId = DlpSettings.Passports } };
 
 		// The incidents as the metadata store keeps them: the incident's XML and its property values.
 		static IMetadataProvider Incidents(params (int Id, Guid Category, Guid Policy, string PolicyName, DlpIncidentStatus Status, int Day, string Sender)[] incidents)
@@ -69,7 +70,7 @@ namespace Security.Tests.Statistics
 			foreach (var i in incidents)
 			{
 				var incident = new DlpIncident { IncidentDisplayId = i.Id, CategoryId = i.Category, CategoryName = "Old category name", PolicyId = i.Policy, PolicyName = i.PolicyName,
-					Status = i.Status, DetectionTimeUtc = StatisticsTests.Day.AddDays(i.Day), SenderName = i.Sender };
+					Status = i.Status, DetectionTimeUtc = StatisticsTests.Day.AddDays(i.Day), SenderName = i.Sender, Subject = "Q" + i.Id + " <plan>", ToAddresses = "boss@test.local" };
 				store.Add(new Metadata(serializer.Serialize(incident, false), typeof(DlpIncident).GetProperties().ToDictionary(p => p.Name, p => p.GetValue(incident))));
 			}
 			return store;
@@ -85,9 +86,10 @@ namespace Security.Tests.Statistics
 			return new DlpPoliciesStatisticsReportCreator(CreatorArguments(storage, templates), builder, modelBuilder, new EmptyReactiveEventPublisher<ReportLoggingEvents>());
 		}
 
-		// The templates and the report's texts through one provider.
-		static IResourceProvider Resources() => new ResourceProviderFactoryAggregator(new IResourceProviderFactory[] { new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
-			typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()), new EnterpriseResources.EnterpriseResourcesProviderFactory() }).CreateResourceProvider(new CultureInfo("en"));
+		// The enterprise and product templates and the report's texts through one provider.
+		static IResourceProvider Resources() => new ResourceProviderFactoryAggregator(new[] { Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName, BrandResources.Invariant.Properties.HtmlFiles.ResourceManager.BaseName }
+			.Select(templates => (IResourceProviderFactory)new HtmlFilesResourceProviderFactory(templates, typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()))
+			.Concat(new[] { new EnterpriseResources.EnterpriseResourcesProviderFactory() })).CreateResourceProvider(new CultureInfo("en"));
 
 		static DlpReportCreatorArguments CreatorArguments(Storage storage, IResourceProvider resources)
 		{
@@ -144,6 +146,33 @@ namespace Security.Tests.Statistics
 				"<tr><td>ann</td><td></td><td>2</td><td>1</td><td>1</td></tr><tr><td>bob</td><td></td><td>1</td><td></td><td>1</td></tr>" +
 				"<tr><td>Total</td><td></td><td>3</td><td>1</td><td>2</td></tr>", report.Body);
 			Assert.Equal(DlpReportType.UsersStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+		}
+	
+		[Fact]
+		public void DetailedIncidentsReportListsTheIncidentsOfTheSelectedPoliciesHtmlEncoded()
+		{
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 2, "bob"),
+				(3, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.InProgress, 3, "carl"));
+			var storage = new Storage();
+			var settings = new DlpSettings();
+			var resources = Resources();
+			IDirectoryEntryFactory noAd = null; // no selected AD users here
+			var modelBuilder = new DetailedIncidentsReportModelBuilder(settings.GetAllCategories, () => IncidentPolicies, store,
+				new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident)), new RenviliaAdObjectsFilteringExpressionProvider(null), new CurrentTimeProviderFactory(new Clock()));
+			var builder = new DlpIncidentsDetailedReportBuilder<RenviliaIncidentModel>(new IncidentsReportModelEntityValueProviderParams<RenviliaIncidentModel>(CultureInfo.InvariantCulture, resources,
+				new TemplateTransformer(), new IncidentPropertiesEntityValueProviderFactory(resources, CultureInfo.InvariantCulture), new ProductSpecificReportTemplatesProvider(),
+				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new DetailedIncidentsReportSelectedCategoriesProvider<RenviliaIncidentModel>(resources), "Detailed incidents", "Categories:"), CultureInfo.InvariantCulture);
+			var creator = new DlpIncidentsDetailedReportCreator<RenviliaIncidentModel>(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+
+			var report = creator.CreateReport("detailed", new IncidentReportSettings { FiltrationMode = CategoriesAndPoliciesFiltrationMode.SpecificCategoriesAndPolicies, SelectedPolicyIds = new[] { CardPolicy } },
+				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+
+			// Only the selected policy's incidents, under "category: policy", each row's values HTML-encoded.
+			Assert.Contains("<p>Incidents: 2</p>", report.Body);
+			Assert.Contains("<ul><li>Card numbers: Card policy</li></ul><h2>Card numbers: Card policy</h2>", report.Body);
+			Assert.Contains("<tr><td>1</td><td>03/02/2026 00:00</td><td>DlpIncidents_Status_New</td><td>DlpIncidentsList_Action_Allow</td><td>0</td><td></td><td>ann</td><td>boss@test.local</td><td>Q1 &lt;plan&gt;</td><td></td></tr><tr><td>3</td>", report.Body);
+			Assert.DoesNotContain("bob", report.Body);
+			Assert.Equal(DlpReportType.DetailedIncidents, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
 		}
 	}
 }

@@ -90,7 +90,7 @@ namespace Security.Tests.Statistics
 		}
 	
 		sealed class Category : IDlpCategory { public Guid Id { get; set; } public string Name { get; set; } }
-		sealed class Policy : IDlpPolicy { public Guid Id { get; set; } public string Name { get; set; } public Guid CategoryId { get; set; } public bool Enabled { get; set; } }
+		sealed class Policy : IRenviliaDlpPolicy { public Guid Id { get; set; } public string Name { get; set; } public Guid CategoryId { get; set; } public bool Enabled { get; set; } }
 
 		sealed class DlpSettings : IDlpSettingsContainer, IDlpCategoriesDetectStatisticsProvider
 		{

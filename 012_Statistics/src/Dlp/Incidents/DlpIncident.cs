@@ -10,5 +10,11 @@ namespace Renvilia.Dlp.Incidents
 	public class DlpIncident : DlpIncidentBase
 	{
 		public string SenderName { get; set; }
+
+		public string MessageId { get; set; }
+
+		public string ToAddresses { get; set; }
+
+		public string Subject { get; set; }
 	}
 }

@@ -4,6 +4,8 @@ namespace Statistics.Reports.Dlp
 
     using Enterprise.Notifications;
 
+    using Enterprise.Notifications.Providers;
+
     public sealed class IncidentPropertiesEntityValueProvider : EntityValueProvider
     {
         public IncidentPropertiesEntityValueProvider(RenviliaIncidentModel incidentModel)

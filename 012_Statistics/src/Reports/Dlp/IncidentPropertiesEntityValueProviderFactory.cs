@@ -5,10 +5,8 @@ namespace Statistics.Reports.Dlp
     using Enterprise.Common.Localizing;
     using Enterprise.Notifications;
     using Enterprise.Notifications.Providers;
-    using Enterprise.Statistics.Properties;
     using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;    
 
-    using Statistics.Properties;
 
     public sealed class IncidentPropertiesEntityValueProviderFactory : IIncidentPropertiesEntityValueProviderFactory<RenviliaIncidentModel>
     {

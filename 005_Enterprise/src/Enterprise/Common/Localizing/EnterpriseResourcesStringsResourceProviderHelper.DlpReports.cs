@@ -49,7 +49,7 @@ namespace Enterprise.Common.Localizing
             if (resourceProvider == null)
                 throw new ArgumentNullException("resourceProvider");
 
-            return string.Format(resourceProvider.GetResource<string>("DlpIncidentDetailedReport_IncidentsCountLimitExceeded"), incidentsCount);
+            return resourceProvider.GetResource<string>("DlpIncidentDetailedReport_IncidentsCountLimitExceeded").Replace("##incidentsCount##", incidentsCount);
         }
 
         public static string GetString_DlpIncidentDetailedReport_AllUsers(this IResourceProvider resourceProvider)
@@ -58,6 +58,38 @@ namespace Enterprise.Common.Localizing
                 throw new ArgumentNullException("resourceProvider");
 
             return resourceProvider.GetResource<string>("DlpIncidentDetailedReport_AllUsers");
+        }
+
+        public static string GetString_DlpIncident_ArchivedSubStatus(this IResourceProvider resourceProvider)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpIncident_ArchivedSubStatus");
+        }
+
+        public static string GetString_DlpReport_AllCategoriesAndPolicies(this IResourceProvider resourceProvider)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpReport_AllCategoriesAndPolicies");
+        }
+
+        public static string GetString_DlpIncidentDetailedReport_AllPolicies(this IResourceProvider resourceProvider)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpIncidentDetailedReport_AllPolicies");
+        }
+
+        public static string GetString_DlpIncidentDetailedReport_DetectedViolationCountMoreThanLimit(this IResourceProvider resourceProvider, string limit)
+        {
+            if (resourceProvider == null)
+                throw new ArgumentNullException("resourceProvider");
+
+            return resourceProvider.GetResource<string>("DlpIncidentDetailedReport_DetectedViolationCountMoreThanLimit").Replace("##limit##", limit);
         }
     }
 }

@@ -4,6 +4,7 @@ using Enterprise.Common;
 using Enterprise.Common.Dlp;
 using Enterprise.Common.Localizing;
 using Enterprise.Notifications;
+using Enterprise.Notifications.Providers;
 using Enterprise.Resources.Strings;
 
 namespace Enterprise.Statistics.Reports.Dlp.DetailedIncidents

@@ -3,7 +3,6 @@ using Enterprise.Common;
 using Enterprise.Common.Logging.Reactive;
 using Enterprise.Configuration.Subsets.Dlp;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.Statistics.Reports.Dlp.Events;
 
 namespace Enterprise.Statistics.Reports.Dlp.DetailedIncidents
 {

@@ -1,4 +1,5 @@
 using Enterprise.Notifications;
+using Enterprise.Notifications.Providers;
 using PostSharp.Patterns.Contracts;
 
 namespace Enterprise.Statistics.Reports.Dlp.DetailedIncidents

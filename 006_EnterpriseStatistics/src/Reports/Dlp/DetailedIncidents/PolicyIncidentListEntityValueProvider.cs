@@ -4,6 +4,7 @@ using Enterprise.Common;
 using Enterprise.Common.Collections;
 using Enterprise.Common.Localizing;
 using Enterprise.Notifications;
+using Enterprise.Notifications.Providers;
 using Enterprise.Notifications.Transformation;
 
 namespace Enterprise.Statistics.Reports.Dlp.DetailedIncidents

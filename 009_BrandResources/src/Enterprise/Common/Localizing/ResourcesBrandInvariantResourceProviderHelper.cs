@@ -903,5 +903,35 @@ namespace Enterprise.Common.Localizing
 
 			return result;
 		}
+
+		/// <summary>
+		/// Resource ID: PolicyIncidentListTemplate
+		/// </summary>
+		public static string GetString_PolicyIncidentListTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProviders!");
+			}
+
+			string result = (string)resourceProvider.GetResource("PolicyIncidentListTemplate");
+
+			return result;
+		}
+
+		/// <summary>
+		/// Resource ID: IncidentPropertiesTemplate
+		/// </summary>
+		public static string GetString_IncidentPropertiesTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProviders!");
+			}
+
+			string result = (string)resourceProvider.GetResource("IncidentPropertiesTemplate");
+
+			return result;
+		}
 	}
 }
