@@ -1,6 +1,5 @@
 namespace Statistics.Reports.Dlp
 {
-    using Statistics.Properties;
 
     using Data = Enterprise.Configuration.Subsets.Dlp.Reports.IDlpIncidentsBasedReportSettings;
 

@@ -1,6 +1,5 @@
 namespace Statistics.Reports.Dlp
 {
-    using Statistics.Properties;
 
     using Enterprise.Common.Logging;
     using Enterprise.Statistics.Reports;

@@ -1,6 +1,5 @@
 namespace Statistics.Reports.Dlp
 {
-    using Statistics.Properties;
     using Enterprise.Statistics.Reports;
     using Enterprise.Statistics.Reports.Dlp;
 

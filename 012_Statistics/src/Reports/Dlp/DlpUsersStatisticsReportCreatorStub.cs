@@ -1,6 +1,5 @@
 namespace Statistics.Reports.Dlp
 {
-    using Statistics.Properties;
 
     using Enterprise.Common;
     using Enterprise.Configuration.Subsets;
