@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using Enterprise.Common.Localizing;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
-using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
 using Enterprise.Backup.MetadataStore;
 using Enterprise.Backup.MetadataStore.MetadataFiltering;
 using Enterprise.Notifications.Transformation;
 using Enterprise.Notifications.Providers;
 using Enterprise.Notifications;
+using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
 
 namespace Enterprise.Statistics.Reports.Dlp
 {
