@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Enterprise.Common.EventLog;
 using Enterprise.Common.Localizing;
-using Enterprise.Common.Localizing.LocalizedStrings;
-using Enterprise.Configuration.Subsets.Dlp.Devices.UsbStorage;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
 using Enterprise.Backup.MetadataStore;
 using Enterprise.Backup.MetadataStore.MetadataFiltering;

@@ -84,5 +84,187 @@ namespace Enterprise.Common.Localizing
 
 			return (string)resourceProvider.GetResource("NormalModeRowTemplate");
 		}
+
+		/// <summary>
+		/// Resource ID: DlpReportTemplate
+		/// </summary>
+		public static string GetString_DlpReportTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("DlpReportTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: PoliciesStatisticsReportBody
+		/// </summary>
+		public static string GetString_PoliciesStatisticsReportBody(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("PoliciesStatisticsReportBody");
+		}
+
+		/// <summary>
+		/// Resource ID: CategoriesStatisticsTableTemplate
+		/// </summary>
+		public static string GetString_CategoriesStatisticsTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("CategoriesStatisticsTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: PoliciesStatisticsTableTemplate
+		/// </summary>
+		public static string GetString_PoliciesStatisticsTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("PoliciesStatisticsTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: TotalIncidentsStatisticsTableTemplate
+		/// </summary>
+		public static string GetString_TotalIncidentsStatisticsTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("TotalIncidentsStatisticsTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: IncidentsCountReportPartTemplate
+		/// </summary>
+		public static string GetString_IncidentsCountReportPartTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("IncidentsCountReportPartTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: IncidentsCountReportPartWhenLimitExceededTemplate
+		/// </summary>
+		public static string GetString_IncidentsCountReportPartWhenLimitExceededTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("IncidentsCountReportPartWhenLimitExceededTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: SelectedCategoriesListItemTemplate
+		/// </summary>
+		public static string GetString_SelectedCategoriesListItemTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("SelectedCategoriesListItemTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: SelectedIncidentStatusesAndUsersReportPartTemplate
+		/// </summary>
+		public static string GetString_SelectedIncidentStatusesAndUsersReportPartTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("SelectedIncidentStatusesAndUsersReportPartTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: UsersStatisticsReportBody
+		/// </summary>
+		public static string GetString_UsersStatisticsReportBody(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("UsersStatisticsReportBody");
+		}
+
+		/// <summary>
+		/// Resource ID: UsersStatisticsColumnHeaderTemplate
+		/// </summary>
+		public static string GetString_UsersStatisticsColumnHeaderTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("UsersStatisticsColumnHeaderTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: UsersStatisticsColumnHeaderChineseTemplate
+		/// </summary>
+		public static string GetString_UsersStatisticsColumnHeaderChineseTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("UsersStatisticsColumnHeaderChineseTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: DataForUsersTableTemplate
+		/// </summary>
+		public static string GetString_DataForUsersTableTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("DataForUsersTableTemplate");
+		}
+
+		/// <summary>
+		/// Resource ID: CategoriesDataForUsersTemplate
+		/// </summary>
+		public static string GetString_CategoriesDataForUsersTemplate(this IResourceProvider resourceProvider)
+		{
+			if (resourceProvider == null)
+			{
+				throw new ArgumentNullException("resourceProvider");
+			}
+
+			return (string)resourceProvider.GetResource("CategoriesDataForUsersTemplate");
+		}
 	}
 }

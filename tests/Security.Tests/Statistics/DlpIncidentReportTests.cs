@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Enterprise.Common;
+using Enterprise.Common.Localizing;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Persistence;
+using Enterprise.Configuration.Subsets;
+using Enterprise.Configuration.Subsets.Dlp;
+using Enterprise.Configuration.Subsets.Dlp.Reports;
+using Enterprise.Statistics;
+using Enterprise.Statistics.Reports.Dlp;
+using Enterprise.Statistics.Reports.Storage;
+using Statistics.Reports.Dlp;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using Enterprise.Notifications.Transformation;
+using Enterprise.Statistics.Reports;
+using Enterprise.Statistics.Reports.Dlp.DlpKpiReport;
+using Enterprise.Statistics.Reports.Dlp.ReportGenerationTasks;
+using Enterprise.Configuration.Subsets.Scheduling;
+using Enterprise.Configuration.Subsets.Statistics;
+using Configuration.SecurityForExchange.Dlp;
+using Enterprise.Scheduling;
+using Enterprise.Common.Scheduling;
+using Enterprise.Common.Logging;
+using Enterprise.Common.Logging.Reactive;
+using Enterprise.Common.Mailing;
+using Enterprise.Common.Threading;
+using Enterprise.Statistics.Core;
+using Enterprise.Statistics.Dlp;
+using Enterprise.Statistics.Schema;
+using Xunit;
+using Enterprise.Backup.MetadataStore;
+using Enterprise.Common.Dlp;
+using Enterprise.Common.XmlSerialization;
+using Enterprise.Statistics.Reports.Dlp.PoliciesStatistics;
+using Enterprise.Statistics.Reports.Dlp.UsersStatistics;
+using Enterprise.Statistics.Reports.Dlp.DetailedIncidents;
+using Enterprise.Common.ActiveDirectory;
+using Renvilia.Dlp.Incidents;
+
+namespace Security.Tests.Statistics
+{
+	public partial class DlpReportTests
+	{
+		sealed class IncidentReportSettings : IDlpIncidentsBasedReportSettings, IDlpCategoriesAndPoliciesFilter
+		{
+			public IDlpReportNotificationSettings NotificationSettings => new KpiSettings();
+			public IDlpCategoriesAndPoliciesFilter CategoriesAndPoliciesFilter => this;
+			public AdUsersFiltrationMode AdUsersFiltrationMode => AdUsersFiltrationMode.AllUsers;
+			public IEnumerable<IDlpAdObject> SelectedUsersAndGroups => new IDlpAdObject[0];
+			public bool IncludeNonAdUsers => true;
+			public IEnumerable<DlpIncidentStatus> SelectedStatuses { get; set; } = (DlpIncidentStatus[])Enum.GetValues(typeof(DlpIncidentStatus));
+			public IEnumerable<ISortedProperty> SortedProperties => new ISortedProperty[0];
+			public CategoriesAndPoliciesFiltrationMode FiltrationMode { get; set; }
+			public IEnumerable<Guid> SelectedCategoryIds { get; set; } = new Guid[0];
+			public IEnumerable<Guid> SelectedPolicyIds { get; set; } = new Guid[0];
+		}
+
+		static readonly Guid CardPolicy = Guid.NewGuid(), PassportPolicy = Guid.NewGuid();
+		static readonly Policy[] IncidentPolicies = { new Policy { Id = CardPolicy, Name = "Card policy", CategoryId = DlpSettings.Cards }, new Policy { Id = PassportPolicy, Name = "Passport policy", CategoryId = DlpSettings.Passports } };
+
+		// The incidents as the metadata store keeps them: the incident's XML and its property values.
+		static IMetadataProvider Incidents(params (int Id, Guid Category, Guid Policy, string PolicyName, DlpIncidentStatus Status, int Day, string Sender)[] incidents)
+		{
+			var store = new InMemoryMetadataProvider();
+			var serializer = new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident));
+			foreach (var i in incidents)
+			{
+				var incident = new DlpIncident { IncidentDisplayId = i.Id, CategoryId = i.Category, CategoryName = "Old category name", PolicyId = i.Policy, PolicyName = i.PolicyName,
+					Status = i.Status, DetectionTimeUtc = StatisticsTests.Day.AddDays(i.Day), SenderName = i.Sender, Subject = "Q" + i.Id + " <plan>", ToAddresses = "boss@test.local" };
+				store.Add(new Metadata(serializer.Serialize(incident, false), typeof(DlpIncident).GetProperties().ToDictionary(p => p.Name, p => p.GetValue(incident))));
+			}
+			return store;
+		}
+
+		static DlpPoliciesStatisticsReportCreator PoliciesStatistics(IMetadataProvider store, Storage storage)
+		{
+			var settings = new DlpSettings();
+			var modelBuilder = new PoliciesStatisticsReportModelBuilder(settings.GetAllCategories, () => IncidentPolicies, () => settings, store,
+				new DlpIncidentsDeserializer(new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident))), new CurrentTimeProviderFactory(new Clock()));
+			var templates = Resources();
+			var builder = new DlpPoliciesStatisticsReportBuilder(new DlpPoliciesStatisticsReportEntityValueProviderArguments(new TemplateTransformer(), CultureInfo.InvariantCulture, templates));
+			return new DlpPoliciesStatisticsReportCreator(CreatorArguments(storage, templates), builder, modelBuilder, new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+		}
+
+		// The enterprise and product templates and the report's texts through one provider.
+		static IResourceProvider Resources() => new ResourceProviderFactoryAggregator(new[] { Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName, BrandResources.Invariant.Properties.HtmlFiles.ResourceManager.BaseName }
+			.Select(templates => (IResourceProviderFactory)new HtmlFilesResourceProviderFactory(templates, typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()))
+			.Concat(new[] { new EnterpriseResources.EnterpriseResourcesProviderFactory() })).CreateResourceProvider(new CultureInfo("en"));
+
+		static DlpReportCreatorArguments CreatorArguments(Storage storage, IResourceProvider resources)
+		{
+			var mail = new KpiSettings();
+			var mailer = new DlpReportEmailSender(mail, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
+				new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => mail);
+			return new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard());
+		}
+
+		[Fact]
+		public void PoliciesStatisticsReportCountsThePeriodsIncidentsByStatusForEachPolicyOfEachCategory()
+		{
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 2, "ann"),
+				(3, DlpSettings.Passports, Guid.NewGuid(), "Deleted policy", DlpIncidentStatus.FalsePositive, 3, "bob"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 9, "ann"));
+			var storage = new Storage();
+
+			var report = PoliciesStatistics(store, storage).CreateReport("policies", new IncidentReportSettings(),
+				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+
+			var html = report.Body;
+			Assert.StartsWith("<html>", html);
+			Assert.Contains("<p>Incidents: 3</p>", html);
+			// Categories by name; in each, its policies by name, with the counts: total, new, in progress, false positive, resolved, not an incident, other.
+			Assert.Contains("<h2>Card numbers</h2><p>Cards &amp; PANs</p><table><tr><th>Policy</th>", html);
+			Assert.Contains("<tr><td>Card policy</td><td>2</td><td>1</td><td>0</td><td>0</td><td>1</td><td>0</td><td>0</td></tr></table><h2>Passports</h2>", html);
+			// A deleted policy shows under the name its incidents carry; a policy with no incidents shows zeros.
+			Assert.Contains("<tr><td>Deleted policy</td><td>1</td><td>0</td><td>0</td><td>1</td><td>0</td><td>0</td><td>0</td></tr><tr><td>Passport policy</td><td>0</td>", html);
+			Assert.Contains("<h2>Unwatched</h2><p></p><table><tr><th>Policy</th>", html);
+			Assert.Contains("<h2>Total</h2><table><tr><th></th><th>Total</th><th>New</th><th>In progress</th><th>False positive</th><th>Resolved</th><th>Not an incident</th><th>Closed for other reason</th></tr><tr><td></td><td>3</td><td>1</td><td>0</td><td>1</td><td>1</td><td>0</td><td>0</td></tr></table>", html);
+			Assert.Equal(DlpReportType.PoliciesStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+		}
+	
+		[Fact]
+		public void UsersStatisticsReportCountsTheIncidentsOfTheSelectedStatusesByViolatorAndCategory()
+		{
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.FalsePositive, 2, "ann"),
+				(3, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 3, "bob"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 4, "bob"));
+			var storage = new Storage();
+			var settings = new DlpSettings();
+			var resources = Resources();
+			IDirectoryEntryFactory noAd = null; // no AD violators nor selected AD users here
+			var modelBuilder = new DlpUsersStatisticsReportModelBuilder(settings.GetAllCategories, store, new RenviliaAdObjectsFilteringExpressionProvider(null),
+				new DlpIncidentsDeserializer(new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident))), noAd, storage.Support, new CurrentTimeProviderFactory(new Clock()));
+			var builder = new DlpUsersStatisticsReportBuilder(new DlpUsersStatisticsEntityValueProviderParams(CultureInfo.InvariantCulture, resources, new CultureInfo("en"), new TemplateTransformer(), null,
+				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new UsersStatisticsReportSelectedCategoriesProvider(resources), "Users statistics", "Categories:"), CultureInfo.InvariantCulture);
+			var creator = new DlpUsersStatisticsReportCreator(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+
+			var report = creator.CreateReport("users", new IncidentReportSettings { SelectedStatuses = new[] { DlpIncidentStatus.New, DlpIncidentStatus.FalsePositive } },
+				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+
+			// The resolved incident is left out: one row a violator, one column a category (by name), empty where none.
+			Assert.Contains("<h1>Users statistics</h1>", report.Body);
+			Assert.Contains("<tr><th>User</th><th>Department</th><th>Incidents</th><th>Card numbers</th><th>Passports</th></tr>" +
+				"<tr><td>ann</td><td></td><td>2</td><td>1</td><td>1</td></tr><tr><td>bob</td><td></td><td>1</td><td></td><td>1</td></tr>" +
+				"<tr><td>Total</td><td></td><td>3</td><td>1</td><td>2</td></tr>", report.Body);
+			Assert.Equal(DlpReportType.UsersStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+		}
+	
+		[Fact]
+		public void DetailedIncidentsReportListsTheIncidentsOfTheSelectedPoliciesHtmlEncoded()
+		{
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 2, "bob"),
+				(3, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.InProgress, 3, "carl"));
+			var storage = new Storage();
+			var settings = new DlpSettings();
+			var resources = Resources();
+			IDirectoryEntryFactory noAd = null; // no selected AD users here
+			var modelBuilder = new DetailedIncidentsReportModelBuilder(settings.GetAllCategories, () => IncidentPolicies, store,
+				new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident)), new RenviliaAdObjectsFilteringExpressionProvider(null), new CurrentTimeProviderFactory(new Clock()));
+			var builder = new DlpIncidentsDetailedReportBuilder<RenviliaIncidentModel>(new IncidentsReportModelEntityValueProviderParams<RenviliaIncidentModel>(CultureInfo.InvariantCulture, resources,
+				new TemplateTransformer(), new IncidentPropertiesEntityValueProviderFactory(resources, CultureInfo.InvariantCulture), new ProductSpecificReportTemplatesProvider(),
+				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new DetailedIncidentsReportSelectedCategoriesProvider<RenviliaIncidentModel>(resources), "Detailed incidents", "Categories:"), CultureInfo.InvariantCulture);
+			var creator = new DlpIncidentsDetailedReportCreator<RenviliaIncidentModel>(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+
+			var report = creator.CreateReport("detailed", new IncidentReportSettings { FiltrationMode = CategoriesAndPoliciesFiltrationMode.SpecificCategoriesAndPolicies, SelectedPolicyIds = new[] { CardPolicy } },
+				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+
+			// Only the selected policy's incidents, under "category: policy", each row's values HTML-encoded.
+			Assert.Contains("<p>Incidents: 2</p>", report.Body);
+			Assert.Contains("<ul><li>Card numbers: Card policy</li></ul><h2>Card numbers: Card policy</h2>", report.Body);
+			Assert.Contains("<tr><td>1</td><td>03/02/2026 00:00</td><td>DlpIncidents_Status_New</td><td>DlpIncidentsList_Action_Allow</td><td>0</td><td></td><td>ann</td><td>boss@test.local</td><td>Q1 &lt;plan&gt;</td><td></td></tr><tr><td>3</td>", report.Body);
+			Assert.DoesNotContain("bob", report.Body);
+			Assert.Equal(DlpReportType.DetailedIncidents, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+		}
+	}
+}
