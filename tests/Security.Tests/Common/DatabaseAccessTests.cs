@@ -33,7 +33,7 @@ namespace Security.Tests.Common
 		}
 
 		[Fact]
-		public void DdlScriptParameterizedInsertSelectRollbackAndStoredFile()
+		public void DdlScriptParameterizedInsertSelectRollbackAndStoredFile() => FreshThread.Run(() =>
 		{
 			var factory = Factory();
 			const string insert = "INSERT INTO [dbo].[Notes] (Id, Name) VALUES (@id, @name)";
@@ -64,13 +64,13 @@ namespace Security.Tests.Common
 				stream.CopyTo(copy);
 				Assert.Equal(new byte[] { 1, 2, 3 }, copy.ToArray());
 			}
-		}
+		});
 
 		[Fact]
-		public async Task ConnectabilityCheckHidesTheSqlPasswordOfAFailedOpen()
+		public void ConnectabilityCheckHidesTheSqlPasswordOfAFailedOpen() => FreshThread.Run(() =>
 		{
 			var connectable = false;
-			await Factory().CheckDatabaseConnectabilityAsync(() => connectable = true, exception => throw exception);
+			Factory().CheckDatabaseConnectabilityAsync(() => connectable = true, exception => throw exception).GetAwaiter().GetResult();
 			Assert.True(connectable);
 
 			var badLogin = new SqlServerDbConnectionFactory(new ConnectionParameters("localhost", "security_test", "", "security", "wrong-secret"),
@@ -80,10 +80,10 @@ namespace Security.Tests.Common
 			Assert.IsType<DatabaseException>(failure);
 			Assert.StartsWith("Schema/Data incompatibility detected", failure.Message);
 			Assert.DoesNotContain("wrong-secret", failure.Message);
-		}
+		});
 
 		[Fact]
-		public void ReferenceCounterCreatesTableThenCountsAddsAndReleases()
+		public void ReferenceCounterCreatesTableThenCountsAddsAndReleases() => FreshThread.Run(() =>
 		{
 			var factory = Factory();
 			using (var executer = factory.CreateDatabaseExecuter())
@@ -94,6 +94,6 @@ namespace Security.Tests.Common
 			counter.Add();
 			Assert.Equal(1, counter.ReleaseAndReturnNewCounterValue());
 			Assert.Equal(0, counter.ReleaseAndReturnNewCounterValue());
-		}
+		});
 	}
 }

@@ -29,7 +29,7 @@ namespace Security.Tests.Configuration
 		}
 
 		[Fact]
-		public void SubsetIsInsertedThenUpdatedInTheTableAndLoadedBackOrDefaultedWhenAbsent()
+		public void SubsetIsInsertedThenUpdatedInTheTableAndLoadedBackOrDefaultedWhenAbsent() => FreshThread.Run(() =>
 		{
 			var database = StatisticsDatabaseTests.Factory();
 			using (var executer = database.CreateDatabaseExecuter())
@@ -44,6 +44,6 @@ namespace Security.Tests.Configuration
 			Assert.Equal(587, loaded.Port);
 			using (var executer = database.CreateDatabaseExecuter())
 				Assert.Equal(1, executer.ExecuteScalar<int>("SELECT COUNT(*) FROM dbo.Subsets"));
-		}
+		});
 	}
 }

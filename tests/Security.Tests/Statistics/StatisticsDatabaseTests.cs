@@ -69,7 +69,7 @@ namespace Security.Tests.Statistics
 		}
 
 		[Fact]
-		public void CollectedStatisticsAreSavedPerHourLoadedPerFrameAndCleaned()
+		public void CollectedStatisticsAreSavedPerHourLoadedPerFrameAndCleaned() => FreshThread.Run(() =>
 		{
 			var factory = Factory();
 			using (var executer = factory.CreateDatabaseExecuter())
@@ -104,10 +104,10 @@ namespace Security.Tests.Statistics
 
 			new StatisticsDataCleaner(this, factory).Clean();
 			Assert.Empty(loader.Load(Schema, frame).SelectMany(h => h.Data));
-		}
+		});
 
 		[Fact]
-		public void ReportIsStoredListedReadAndRemoved()
+		public void ReportIsStoredListedReadAndRemoved() => FreshThread.Run(() =>
 		{
 			var factory = Factory();
 			using (var executer = factory.CreateDatabaseExecuter())
@@ -124,6 +124,6 @@ namespace Security.Tests.Statistics
 			storage.Remove(listed.Id);
 			Assert.Empty(((ReportList)_reportList).Reports);
 			Assert.Throws<InvariantViolationException>(() => storage.GetReportBody(listed.Id));
-		}
+		});
 	}
 }
