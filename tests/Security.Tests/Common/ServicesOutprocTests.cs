@@ -25,7 +25,8 @@ namespace Security.Tests.Common
 		static bool IsRunning(int processId)
 		{
 			var stat = "/proc/" + processId + "/stat";
-			return System.IO.File.Exists(stat) && System.IO.File.ReadAllText(stat).Split(' ')[2] != "Z";
+			try { return System.IO.File.ReadAllText(stat).Split(' ')[2] != "Z"; }
+			catch (System.IO.IOException) { return false; } // gone between the check and the read
 		}
 
 		[Fact]

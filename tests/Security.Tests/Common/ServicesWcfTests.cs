@@ -63,9 +63,9 @@ namespace Security.Tests.Common
 			var services = new[] { PublishedService.CreatePublishedService<IEchoService>(new EchoService(), false, false) };
 			using (new WcfServicesPublisher(services, describer, 0, new EmptyComponentLogger(), new AuthorizingEveryoneAuthorizationManager()))
 			using (var local = new LocalServiceProvider(describer))
-			using (var pooling = new ChannelPoolingClientServiceProvider(describer, WindowsClientSideSecuritySettingsConfigurator.Instance,
-				new ChannelPoolConfiguration(2, () => TimeSpan.MaxValue, TimeSpan.FromSeconds(10), TimeSpan.FromSeconds(5)), new CurrentTimeProvider(), new EmptyComponentLogger()))
 			{
+				var pooling = new ChannelPoolingClientServiceProvider(describer, WindowsClientSideSecuritySettingsConfigurator.Instance,
+					new ChannelPoolConfiguration(2, () => TimeSpan.MaxValue, TimeSpan.FromSeconds(10), TimeSpan.FromSeconds(5)), new CurrentTimeProvider(), new EmptyComponentLogger());
 				var client = local.GetService<IEchoService>();
 				Assert.Equal("echo a", client.Echo("a"));
 				Assert.ThrowsAny<FaultException>(() => client.Fail());
@@ -76,6 +76,8 @@ namespace Security.Tests.Common
 				Assert.Equal("echo d", pooled.Echo("d"));
 				Assert.ThrowsAny<FaultException>(() => pooled.Fail());
 				Assert.Equal("echo e", pooled.Echo("e"));
+				// Mono's NetTcp may find the session's socket already gone when the factory closes it.
+				try { pooling.Dispose(); } catch (ObjectDisposedException) { }
 			}
 		}
 
