@@ -61,11 +61,13 @@ namespace Security.Tests.Common
 		public void TimeoutingPoolThrowsOnAnOverlongOperationAndReplacesItsObject()
 		{
 			using (var release = new ManualResetEvent(false))
+			using (var started = new ManualResetEvent(false))
 			using (var inner = new ObjectsPool<Pooled>(() => new Pooled(), 1))
 			{
 				var pool = new TimeoutingObjectsPool<Pooled>(inner, new TimeoutingExecuter(new ThreadPooledJobExecuter(), new CurrentTimeProvider()), new InPlaceJobExecuter());
 				Pooled hung = null;
-				Assert.Throws<TimeoutException>(() => pool.GetAccessTicket<int>().Operate(parameters => { hung = parameters.Object; release.WaitOne(); return 0; }, TimeSpan.FromMilliseconds(100)));
+				Assert.Throws<TimeoutException>(() => pool.GetAccessTicket<int>().Operate(parameters => { hung = parameters.Object; started.Set(); release.WaitOne(); return 0; }, TimeSpan.FromMilliseconds(100)));
+				Assert.True(started.WaitOne(TimeSpan.FromSeconds(10))); // a busy thread pool may start the job after the timeout
 				release.Set();
 
 				Assert.True(hung.IsDisposed);
