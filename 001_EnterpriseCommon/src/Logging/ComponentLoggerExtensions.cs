@@ -48,5 +48,10 @@ namespace Enterprise.Common.Logging
 		{
 			logger.Write(string.Empty, eventType);
 		}
+
+		public static void WriteWithProcessIdPrefix<T>(this IComponentLogger<T> logger, int processId, T eventType) where T : struct
+		{
+			logger.Write("[" + processId + "] ", eventType);
+		}
 	}
 }

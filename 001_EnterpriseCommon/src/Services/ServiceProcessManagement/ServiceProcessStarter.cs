@@ -2,11 +2,13 @@ using System;
 using System.Diagnostics;
 using System.IO;
 
+using Enterprise.Common.Aop;
 using Enterprise.Common.ProcessUtils;
 using Enterprise.Common.PostMortemDebugging;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Cytazo;
 using Enterprise.Common.Threading;
+using Enterprise.Pelnelix.Interfaces.ZufLight;
 
 namespace Enterprise.Common.Services.ServiceProcessManagement
 {
