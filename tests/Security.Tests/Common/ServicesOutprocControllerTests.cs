@@ -19,6 +19,27 @@ namespace Security.Tests.Common
 			public void SendStatistics(FailureKind failureKind, string additionalInfo = "") { lock (Sent) Sent.Add(failureKind); }
 		}
 
+		sealed class SleepStarter : IServiceProcessStarter
+		{
+			public readonly List<int> Started = new List<int>();
+			public Process InitializeProcess() => new Process { StartInfo = new ProcessStartInfo("/bin/sleep", "60") { UseShellExecute = false }, EnableRaisingEvents = true };
+			public void Start(Process process) { process.Start(); lock (Started) Started.Add(process.Id); }
+		}
+
+		sealed class FailureEvents : IProcessFailureEventSaver
+		{
+			public int Saved;
+			public void SaveFailureEvent() => Saved++;
+		}
+
+		static bool Running(int processId)
+		{
+			try { return System.IO.File.ReadAllText("/proc/" + processId + "/stat").Split(' ')[2] != "Z"; }
+			catch (System.IO.IOException) { return false; }
+		}
+
+		static bool Exits(int processId) => System.Threading.SpinWait.SpinUntil(() => !Running(processId), 10000);
+
 		static readonly IComponentLogger<ProcessLifeCycleEvents> Logger = new ComponentLoggerAggregator<ProcessLifeCycleEvents>(new IComponentLogger<ProcessLifeCycleEvents>[0]);
 
 		static TimeoutingExecuter Executer() => new TimeoutingExecuter(new ThreadPooledJobExecuter(), new CurrentTimeProvider());
@@ -44,6 +65,31 @@ namespace Security.Tests.Common
 				Assert.True(worker.WaitForExit(10000));
 			}
 			Assert.Equal(FailureKind.ProcessKillingByProcessTerminatorFailed, sender.Sent[1]);
+		}
+
+		// A call that times out invalidates the worker: the controller reports a hang, kills the
+		// worker, starts a new one for the next caller, and kills that one when disposed.
+		[Fact]
+		public void ControllerReplacesAWorkerThatTimedOutAndKillsItsWorkersWhenDisposed()
+		{
+			var sender = new RecordingSender();
+			var failures = new FailureEvents();
+			var starter = new SleepStarter();
+			var killer = new RudeOutprocServiceProcessKiller();
+			var factory = new ServiceHolderFactory(starter, new ServiceProviderFromProcess(), killer, new NullProductCrashDumpCreator(), () => 1, killer);
+			var controller = new SingleProcessServiceOutprocController(new ThreadPooledJobExecuter(), new ComponentLoggerAggregator<ProcessServiceInstanceControllerEvents>(new IComponentLogger<ProcessServiceInstanceControllerEvents>[0]),
+				OutprocTimeoutBehaviour.TimeoutIsExpectedBehaviour, factory, sender, failures, true);
+			using (controller)
+			{
+				controller.GetAccessTicket<int>().Operate(p => { p.Invalidator.Invalidate(); return 0; }, TimeSpan.FromSeconds(10));
+				Assert.True(Exits(starter.Started[0]));
+				Assert.Equal(FailureKind.Hang, Assert.Single(sender.Sent));
+				Assert.Equal(1, failures.Saved);
+
+				Assert.Equal(7, controller.GetAccessTicket<int>().Operate(p => 7, TimeSpan.FromSeconds(10)));
+				Assert.True(Running(starter.Started[1]));
+			}
+			Assert.True(Exits(starter.Started[1]));
 		}
 	}
 }
