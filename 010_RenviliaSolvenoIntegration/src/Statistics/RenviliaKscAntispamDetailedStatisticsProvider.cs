@@ -25,7 +25,7 @@ namespace Renvilia.Solveno.Integration.Statistics
 				.MapVerdict(RenviliaAntispamDetailedStatisticsVerdict.Trusted, AntispamVerdictForStatistics.Trusted)
 				.MapVerdict(RenviliaAntispamDetailedStatisticsVerdict.MassMail, AntispamVerdictForStatistics.MassMail)
 				.MapVerdict(RenviliaAntispamDetailedStatisticsVerdict.Phishing, AntispamVerdictForStatistics.Phishing)
-				.MapVerdict(RenviliaAntispamDetailedStatisticsVerdict.Unchecked, AntispamVerdictForStatistics.NotAnalyzed, AntispamVerdictForStatistics.AnalyzedTimeLimitExceeded);
+				.MapVerdict(RenviliaAntispamDetailedStatisticsVerdict.NotScannedByError, AntispamVerdictForStatistics.NotAnalyzed, AntispamVerdictForStatistics.AnalyzedTimeLimitExceeded);
 		}
 
 		protected override RenviliaAntispamDetailedStatistics ConvertToTargetStatistics(GenericReportStatisticsData<ScanResultReportStatisticsDataItem> statisticsData)

@@ -27,7 +27,7 @@ namespace Renvilia.Solveno.Integration.Statistics
 					.MapVerdict(RenviliaAntispamSummaryStatisticsVerdict.Trusted, AntispamVerdictForStatistics.Trusted)
 					.MapVerdict(RenviliaAntispamSummaryStatisticsVerdict.MassMail, AntispamVerdictForStatistics.MassMail)
 					.MapVerdict(RenviliaAntispamSummaryStatisticsVerdict.Phishing, AntispamVerdictForStatistics.Phishing)
-					.MapVerdict(RenviliaAntispamSummaryStatisticsVerdict.Unchecked, AntispamVerdictForStatistics.HamMaybe, AntispamVerdictForStatistics.Unchecked);
+					.MapVerdict(RenviliaAntispamSummaryStatisticsVerdict.NotScannedByError, AntispamVerdictForStatistics.HamMaybe, AntispamVerdictForStatistics.Unchecked);
 		}
 
 		[SuppressMessage("ReSharper", "StyleCop.SA1626")]

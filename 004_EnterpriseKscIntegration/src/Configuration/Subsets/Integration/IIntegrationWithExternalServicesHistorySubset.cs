@@ -8,5 +8,7 @@ namespace Enterprise.Configuration.Subsets.Integration
 		bool IsLicenseInstalledViaKsc { get; set; }
 
 		bool IsProductStatusRequestedByKsc { get; set; }
+
+		bool IsProductStatisticsRequestedByKsc { get; set; }
 	}
 }
