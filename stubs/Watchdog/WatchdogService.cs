@@ -11,7 +11,8 @@
 // - status: problems derived from that licence state by the product's rules (no key: the critical
 //   "no licence key" problem; scanning-module problems are not reported while the licence does not work);
 // - component status: the states the stand-in's host reports (unknown until it reports one).
-// The statistics contracts are not published: the product's statistics need its own data types.
+// - statistics of the four dashboards: when the host gives the product's statistics (a server statistics
+//   loader, the antivirus and anti-spam schemas and the settings), this repo's own providers answer them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,6 +22,8 @@ using Enterprise.Common.Licensing;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
 using Enterprise.Common.ServiceInfrastructure;
+using Enterprise.Configuration;
+using Enterprise.Statistics.Schema;
 using Enterprise.Ksc.Integration.ComponentStatuses;
 using Enterprise.Ksc.Integration.Events;
 using Enterprise.Ksc.Integration.HsdpStatuses;
@@ -28,6 +31,9 @@ using Enterprise.Ksc.Integration.KscApplicationProperties;
 using Enterprise.LicensingPDK.Interfaces;
 using Renvilia.Solveno.Integration;
 using Renvilia.Solveno.Integration.Interfaces;
+using Renvilia.Solveno.Integration.Interfaces.Statistics;
+using Renvilia.Solveno.Integration.Statistics;
+using Statistics.Automation;
 
 namespace Enterprise.Ksc.Integration.Watchdog
 {
@@ -42,21 +48,34 @@ namespace Enterprise.Ksc.Integration.Watchdog
 		private volatile ComponentStatus _antispamStatus = ComponentStatus.NotInstalled;
 
 		public WatchdogService(int port, IResourceProvider resourceProvider, ICurrentTimeProvider currentTimeProvider)
+			: this(port, resourceProvider, currentTimeProvider, null, null, null, null)
+		{
+		}
+
+		public WatchdogService(int port, IResourceProvider resourceProvider, ICurrentTimeProvider currentTimeProvider,
+			IServerReportStatisticsDataLoader statisticsLoader, StatisticsSchema antivirusSchema, StatisticsSchema antispamSchema, IConfigurationManager configurationManager)
 		{
 			_resourceProvider = resourceProvider;
 			_problemsProvider = new RenviliaKscApplicationProblemsProvider(resourceProvider);
 			_installTime = currentTimeProvider.GetCurrentUtcTime();
 			Events = new KscEventsProvider(currentTimeProvider, new ComponentLoggerAggregator<KscEventsStorage>(new IComponentLogger<KscEventsStorage>[0]),
 				KscEventsProvider.DefaultMaximumEventAge, KscEventsProvider.DefaultMaximumQueueSize);
-			_publisher = new WcfServicesPublisher(new[]
+			var services = new List<PublishedService>
 				{
 					PublishedService.CreatePublishedService<IKscApplicationPropertiesProvider>(this, false, false),
 					PublishedService.CreatePublishedService<IKscHsdpProvider>(this, false, false),
 					PublishedService.CreatePublishedService<IKscLicenseProvider>(this, false, false),
 					PublishedService.CreatePublishedService<IRenviliaKscComponentsStatusProvider>(this, false, false),
 					PublishedService.CreatePublishedService<IKscEventsProvider>(Events, false, false)
-				},
-				new WatchdogTcpEndpointDescriber(port, "watchdog"));
+				};
+			if (statisticsLoader != null)
+			{
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntivirusStatisticsProvider>(new RenviliaKscAntivirusStatisticsProvider(statisticsLoader, antivirusSchema, configurationManager), false, false));
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntivirusDetailedStatisticsProvider>(new RenviliaKscAntivirusDetailedStatisticsProvider(statisticsLoader, antivirusSchema, configurationManager), false, false));
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamStatisticsProvider>(new RenviliaKscAntispamStatisticsProvider(statisticsLoader, antispamSchema, configurationManager), false, false));
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamDetailedStatisticsProvider>(new RenviliaKscAntispamDetailedStatisticsProvider(statisticsLoader, antispamSchema, configurationManager), false, false));
+			}
+			_publisher = new WcfServicesPublisher(services.ToArray(), new WatchdogTcpEndpointDescriber(port, "watchdog"));
 		}
 
 		/// <summary>
