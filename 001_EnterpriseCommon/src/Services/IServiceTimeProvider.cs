@@ -3,13 +3,13 @@ using System.ServiceModel;
 
 namespace Enterprise.Common.Services
 {
-    /// <summary>
-    /// The service's UTC clock, read in-process or over WCF.
-    /// </summary>
-    [ServiceContract]
-    public interface IServiceTimeProvider
-    {
-        [OperationContract]
-        DateTime GetCurrentUtcTime();
-    }
+	/// <summary>
+	/// The service's UTC clock, read in-process or over WCF.
+	/// </summary>
+	[ServiceContract]
+	public interface IServiceTimeProvider
+	{
+		[OperationContract]
+		DateTime GetCurrentUtcTime();
+	}
 }

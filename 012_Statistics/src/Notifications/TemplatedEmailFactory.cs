@@ -1,6 +1,6 @@
-using System.Text.RegularExpressions;
 using Enterprise.Common.Mailing;
 using Enterprise.Notifications.Providers;
+using Enterprise.Notifications.Transformation;
 
 namespace Enterprise.Notifications.Notifiers
 {
@@ -13,20 +13,17 @@ namespace Enterprise.Notifications.Notifiers
 	}
 
 	/// <summary>
-	/// Puts the entity values in place of their %NAME% marks; a mark with no value stays as it is.
+	/// Fills the subject and body through the template transformer.
 	/// </summary>
 	public sealed class TemplatedEmailFactory : ITemplatedEmailFactory
 	{
+		private readonly ITemplateTransformer _transformer = new TemplateTransformer();
+
 		public IEmailMessage CreateMessage(EmailTemplate template, string[] recipients, IEntityValueProvider values)
 		{
-			var message = new EmailMessage { Subject = Fill(template.Subject, values), Body = Fill(template.Body, values) };
+			var message = new EmailMessage { Subject = _transformer.Transform(template.Subject, values), Body = _transformer.Transform(template.Body, values) };
 			message.ToRecipients.AddRange(recipients);
 			return message;
-		}
-
-		private static string Fill(string text, IEntityValueProvider values)
-		{
-			return text == null ? null : Regex.Replace(text, "%([A-Za-z0-9_]+)%", mark => values.TryGetValue(mark.Groups[1].Value, out var value) ? value : mark.Value);
 		}
 	}
 }

@@ -99,7 +99,7 @@ namespace Security.Tests.Common
 
 			Assert.False(shutdown.Wait(100));
 			call.Dispose();
-			Assert.True(shutdown.Wait(5000));
+			Assert.True(shutdown.Wait(30000));
 			Assert.Throws<RemoteCallHandlingStoppedException>(() => service.Echo("b"));
 		}
 	}

@@ -2,11 +2,11 @@ using System.ServiceModel;
 
 namespace Enterprise.Statistics.Reports.Dlp
 {
-	/// <summary>
-	/// Deletes ready DLP reports.
-	/// </summary>
-	[ServiceContract]
-	public interface IDlpReadyReportDeleter : IReportDeleter
-	{
-	}
+    /// <summary>
+    /// Deletes ready DLP reports.
+    /// </summary>
+    [ServiceContract]
+    public interface IDlpReadyReportDeleter : IReportDeleter
+    {
+    }
 }
