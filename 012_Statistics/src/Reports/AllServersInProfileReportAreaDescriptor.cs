@@ -21,7 +21,7 @@ namespace Statistics.Reports
             _parameters = parameters;
         }
 
-        public KeyStatisticsReportArea ReportArea => KeyStatisticsReportArea.AllServersInProfile;
+        public KeyStatisticsReportArea ReportArea => KeyStatisticsReportArea.Profile;
 
 
         public string Title => _parameters.ResourceProvider.GetString_Statistics_Area_Profile_Title();

@@ -22,7 +22,7 @@ namespace Statistics.Reports
 
         public Configuration.SecurityForExchange.Statistics.ReportArea ReportArea
         {
-            get { return ReportArea.ExchangeServer; }
+            get { return ReportArea.StandaloneOrCluster; }
         }
 
         public string Title

@@ -66,6 +66,7 @@ namespace Security.Tests.Statistics
 		sealed class Tasks : IRenviliaReportGenerationTaskScheduleSettingsSubset
 		{
 			public List<IRenviliaReportGenerationTaskScheduleSettings> Items { get; } = new List<IRenviliaReportGenerationTaskScheduleSettings> { new Task() };
+			public string ServerIdentifier => "a";
 			public bool Compare(ISubsetBase subset) => false;
 			public ISubsetBase Clone() => this;
 		}
@@ -214,7 +215,7 @@ namespace Security.Tests.Statistics
 			var mail = received.Result;
 			Assert.Equal(new[] { "<admin@example.org>", "<x@example.org>", "<y@example.org>" }, Regex.Matches(mail, "^RCPT TO:(.*)$", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value.Trim()));
 			Assert.Contains("Subject: Report weekly (Report_Detailed)", mail);
-			Assert.Contains("weekly.ReportExtension", mail);
+			Assert.Contains("weekly..html", mail);
 			Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("<html>spam</html>")), mail);
 		}
 

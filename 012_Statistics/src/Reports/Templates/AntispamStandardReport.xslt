@@ -1,5 +1,5 @@
 <?xml version="1.0" encoding="utf-8"?>
-<!-- Antispam standard report: the verdict entries with their amounts, shares and sizes. -->
+<!-- Antispam standard report: the verdict entries with their amounts, shares and sizes, then the CYTAZO verdicts under their category. -->
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform">
 <xsl:output method="html" encoding="utf-8" indent="yes"/>
 <xsl:template match="/AntispamStandardReport">
@@ -7,7 +7,9 @@
 <xsl:call-template name="header"/>
 <table>
 <tr><th><xsl:value-of select="VerdictTitle"/></th><th><xsl:value-of select="AmountOfLettersTitle"/></th><th><xsl:value-of select="PercentageTitle"/></th><th><xsl:value-of select="SizeTitle"/></th></tr>
-<xsl:for-each select="Entries/StandardReportEntry|CytazoDetectedObjects/ChildCategories/StandardReportEntry|Total"><xsl:call-template name="entry"/></xsl:for-each>
+<xsl:for-each select="Entries/StandardReportEntry|Total"><xsl:call-template name="entry"/></xsl:for-each>
+<tr><th colspan="4"><xsl:value-of select="CytazoDetectedObjects/Name"/></th></tr>
+<xsl:for-each select="CytazoDetectedObjects/ChildCategories/StandardReportEntry"><xsl:call-template name="entry"/></xsl:for-each>
 </table>
 </body></html>
 </xsl:template>

@@ -12,8 +12,6 @@ using Enterprise.Common;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
 using Enterprise.Configuration.Subsets.Scheduling;
 using Enterprise.Configuration.Subsets.Statistics;
-using Enterprise.Diagnostics;
-using Enterprise.Diagnostics.Aspects;
 
 namespace Enterprise.Statistics.Reports.Dlp.ReportGenerationTasks
 {

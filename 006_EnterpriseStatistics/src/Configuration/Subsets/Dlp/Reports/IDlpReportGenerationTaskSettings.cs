@@ -38,6 +38,12 @@ namespace Enterprise.Configuration.Subsets.Dlp.Reports
 	/// </summary>
 	public interface IDlpIncidentsBasedReportGenerationTaskSettings : IDlpReportGenerationTaskSettings
 	{
+		/// <summary>
+		/// Which of the incident-based reports the task makes.
+		/// </summary>
+		DlpReportType ReportType { get; }
+
+		IDlpIncidentsBasedReportSettings DlpReportSettings { get; }
 	}
 
 	public interface IDlpIncidentsBasedReportGenerationTaskSettingsSubset : IItemsSubset<IDlpIncidentsBasedReportGenerationTaskSettings>
