@@ -131,19 +131,36 @@ namespace Enterprise.Configuration
 			return interfaceType.GetInterfaces().Concat(new[] { interfaceType }).SelectMany(type => type.GetProperties());
 		}
 
+		/// <summary>
+		/// A subset interface that no persistence-generated class implements gets a <see cref="GeneratedSubset"/> class.
+		/// </summary>
 		private Type FindImplementationType(Type subsetInterface)
 		{
-			var assemblies = new[] { subsetInterface.Assembly }.Concat(AppDomain.CurrentDomain.GetAssemblies().Where(assembly => assembly != subsetInterface.Assembly));
+			var assemblies = new[] { subsetInterface.Assembly }.Concat(AppDomain.CurrentDomain.GetAssemblies().Where(assembly => assembly != subsetInterface.Assembly && !assembly.IsDynamic));
 			var implementationType = assemblies.SelectMany(GetLoadableTypes)
-				.FirstOrDefault(type => type.IsClass && !type.IsAbstract && subsetInterface.IsAssignableFrom(type)
-					&& type.IsDefined(typeof(PersistenceGeneratedAttribute), false) && GetImplementedInterface(type) == subsetInterface);
+				.FirstOrDefault(type => IsImplementationType(type, subsetInterface));
 
-			return implementationType ?? throw new ArgumentException("No persistence-generated class implements " + subsetInterface + ".");
+			return implementationType ?? (subsetInterface.IsInterface ? GeneratedSubset.CreateType(subsetInterface)
+				: throw new ArgumentException("No persistence-generated class implements " + subsetInterface + "."));
+		}
+
+		private bool IsImplementationType(Type type, Type subsetInterface)
+		{
+			try
+			{
+				return type.IsClass && !type.IsAbstract && subsetInterface.IsAssignableFrom(type)
+					&& type.IsDefined(typeof(PersistenceGeneratedAttribute), false) && GetImplementedInterface(type) == subsetInterface;
+			}
+			catch (TypeLoadException)
+			{
+				return false;
+			}
 		}
 
 		/// <summary>
 		/// The interface of the nearest persistence-generated class in the type's hierarchy that no
-		/// other interface of that class derives from (so descendant types map to their subset).
+		/// other interface of that class derives from (so descendant types map to their subset); the
+		/// interfaces of its base class do not count.
 		/// </summary>
 		private static Type FindImplementedInterface(Type subsetImplementationType)
 		{
@@ -153,7 +170,7 @@ namespace Enterprise.Configuration
 				generatedType = generatedType.BaseType ?? throw new ArgumentException(subsetImplementationType + " is not a persistence-generated subset.");
 			}
 
-			var interfaces = generatedType.GetInterfaces().Where(type => type != typeof(ISubsetBase)).ToArray();
+			var interfaces = generatedType.GetInterfaces().Except(generatedType.BaseType.GetInterfaces()).Where(type => type != typeof(ISubsetBase)).ToArray();
 			return interfaces.Single(type => !interfaces.Any(other => other != type && type.IsAssignableFrom(other)));
 		}
 

@@ -45,7 +45,7 @@ namespace Enterprise.Configuration.Storage
             // the delegate.
             return new SubsetLoadingResult(RegistryContainsSubset(), () =>
             {
-                var result = _objectCreator.CreateObject(SettingsType);
+                var result = _objectCreator.CreateObjectWithDefaultValues(SettingsType);
                 var properties = result.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
                 var propertyValues = this.GetPropertiesValues(properties);
 

@@ -24,6 +24,7 @@ using Enterprise.Configuration.Editing;
 using Enterprise.Configuration.FormatRecognizer;
 using Enterprise.Configuration.UpdateNotifications;
 using Enterprise.Configuration.Validation;
+using Enterprise.Configuration.Subsets.Dlp.Reports;
 using Enterprise.LicensingPDK.Interfaces;
 using Microsoft.Win32;
 using Xunit;
@@ -46,27 +47,6 @@ namespace Security.Tests.Configuration
 		string Password { get; set; }
 	}
 
-	/// <summary>The classes the configuration generator makes for the subset interfaces.</summary>
-	[PersistenceGenerated]
-	public sealed class MailSettings : IMailSettings
-	{
-		private Action _onModify;
-		private string _server;
-		public string Server { get => _server; set { _server = value; _onModify?.Invoke(); } }
-		public int Port { get; set; }
-		public bool Compare(ISubsetBase subset) => subset is IMailSettings other && other.Server == Server && other.Port == Port;
-		public ISubsetBase Clone() => (ISubsetBase)MemberwiseClone();
-	}
-
-	[PersistenceGenerated]
-	public sealed class SecretSettings : ISecretSettings
-	{
-		private Action _onModify;
-		public string Password { get; set; }
-		public bool Compare(ISubsetBase subset) => subset is ISecretSettings other && other.Password == Password;
-		public ISubsetBase Clone() => (ISubsetBase)MemberwiseClone();
-	}
-
 	public sealed class ConfigurationTests : IDisposable
 	{
 		private readonly string _folder = Path.Combine(Path.GetTempPath(), "cfg-tests-" + Guid.NewGuid().ToString("N"));
@@ -79,6 +59,14 @@ namespace Security.Tests.Configuration
 			if (Directory.Exists(_folder)) Directory.Delete(_folder, true);
 			using (var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32))
 				hklm.DeleteSubKeyTree(_registryPath, false);
+		}
+
+		private IMailSettings Mail(string server, int port = 25)
+		{
+			var mail = _typeManager.CreateObject<IMailSettings>();
+			mail.Server = server;
+			mail.Port = port;
+			return mail;
 		}
 
 		private ConfigurationManager CreateManager(ISubsetsProvider defaults = null, bool mailInRegistry = false, ISubsetUpdatedEventRaiser raiser = null)
@@ -97,16 +85,26 @@ namespace Security.Tests.Configuration
 		}
 
 		[Fact]
-		public void SavedSubsetIsWrittenToItsFileAndLoadedBackByAnotherManager()
+		public void SavedSubsetIsWrittenToItsFileAndLoadedBackByAnotherManagerThenComparedAndCloned()
 		{
-			CreateManager().Save(new MailSettings { Server = "smtp.example.org", Port = 587 });
+			var reports = _typeManager.CreateObject<IDlpReadyReportSubset>();
+			var report = _typeManager.CreateObject<IDlpReadyReport>();
+			report.Id = "r1";
+			report.ReportType = DlpReportType.UsersStatistics;
+			report.ReportPeriodEnding.LocalTimeOffsetInMinutes = 180;
+			reports.Items.Add(report);
+			CreateManager().Save(reports);
 
-			var loaded = (IMailSettings)CreateManager().Load(typeof(IMailSettings));
+			var loaded = (IDlpReadyReportSubset)CreateManager().Load(typeof(IDlpReadyReportSubset));
+			var clone = (IDlpReadyReportSubset)loaded.Clone();
+			clone.Items.Single().ReportPeriodEnding.LocalTimeOffsetInMinutes = 120;
 
-			Assert.True(File.Exists(Path.Combine(_folder, "Mail.config")));
-			Assert.Equal("smtp.example.org", loaded.Server);
-			Assert.Equal(587, loaded.Port);
-			Assert.Contains(_log, line => line.Contains("smtp.example.org"));
+			Assert.True(File.Exists(Path.Combine(_folder, "DlpReadyReport.config")));
+			Assert.Contains(_log, line => line.Contains("r1"));
+			Assert.True(loaded.Compare(reports));
+			Assert.Equal(DlpReportType.UsersStatistics, loaded.Items.Single().ReportType);
+			Assert.False(clone.Compare(loaded));
+			Assert.Equal(180, loaded.Items.Single().ReportPeriodEnding.LocalTimeOffsetInMinutes);
 		}
 
 		[Fact]
@@ -114,14 +112,16 @@ namespace Security.Tests.Configuration
 		{
 			Assert.Equal(25, ((IMailSettings)CreateManager().Load(typeof(IMailSettings))).Port);
 
-			var configured = new DefaultSubsetsProvider(_typeManager, new MailSettings { Port = 2525 });
+			var configured = new DefaultSubsetsProvider(_typeManager, Mail(null, 2525));
 			Assert.Equal(2525, ((IMailSettings)CreateManager(configured).Load(typeof(IMailSettings))).Port);
 		}
 
 		[Fact]
 		public void SensitiveSubsetIsEncryptedOnDiskAndMaskedInTheLog()
 		{
-			CreateManager().Save(new SecretSettings { Password = "p4ssw0rd" });
+			var secret = _typeManager.CreateObject<ISecretSettings>();
+			secret.Password = "p4ssw0rd";
+			CreateManager().Save(secret);
 
 			Assert.DoesNotContain("p4ssw0rd", File.ReadAllText(Path.Combine(_folder, "Secret.config")));
 			Assert.DoesNotContain(_log, line => line.Contains("p4ssw0rd"));
@@ -175,15 +175,17 @@ namespace Security.Tests.Configuration
 		}
 
 		[Fact]
-		public void RegistryStoredSubsetIsSavedAsValuesUnderItsKey()
+		public void RegistryStoredSubsetIsSavedAsValuesUnderItsKeyAndAnUnstoredValueKeepsItsDefault()
 		{
-			CreateManager(mailInRegistry: true).Save(new MailSettings { Server = "relay.example.org", Port = 465 });
-
-			using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(_registryPath))
-				Assert.Equal("relay.example.org", key.GetValue("Server"));
+			using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).CreateSubKey(_registryPath))
+				key.SetValue("Server", "relay.example.org");
 			var loaded = (IMailSettings)CreateManager(mailInRegistry: true).Load(typeof(IMailSettings));
+			CreateManager(mailInRegistry: true).Save(Mail("smtp.example.org", 465));
+
 			Assert.Equal("relay.example.org", loaded.Server);
-			Assert.Equal(465, loaded.Port);
+			Assert.Equal(25, loaded.Port);
+			using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(_registryPath))
+				Assert.Equal(465, key.GetValue("Port"));
 		}
 
 		[Fact]
@@ -195,9 +197,9 @@ namespace Security.Tests.Configuration
 			var updated = notifier.SubscribeToSubsetUpdatedEvent<IMailSettings>(() => events.Add("updated"));
 			notifier.SubscribeToSubsetUpdatedEvent<ISecretSettings>(() => events.Add("secret updated"));
 
-			CreateManager(raiser: notifier).Save(new MailSettings { Server = "a" });
+			CreateManager(raiser: notifier).Save(Mail("a"));
 			updated.Dispose();
-			CreateManager(raiser: notifier).Save(new MailSettings { Server = "b" });
+			CreateManager(raiser: notifier).Save(Mail("b"));
 
 			Assert.Equal(new[] { "updating a", "updated", "updating b" }, events);
 		}
@@ -206,12 +208,12 @@ namespace Security.Tests.Configuration
 		public void CachingManagerServesClonesUntilASaveThroughItEvictsTheSubset()
 		{
 			var caching = new CachingConfigurationManager(raiser => CreateManager(raiser: raiser), new CurrentTimeProvider(), TimeSpan.FromHours(1), new SubsetUpdatingNotifier());
-			caching.Save(new MailSettings { Server = "a" });
+			caching.Save(Mail("a"));
 			var first = caching.Load(typeof(IMailSettings));
 
-			CreateManager().Save(new MailSettings { Server = "b" });
+			CreateManager().Save(Mail("b"));
 			var cached = (IMailSettings)caching.Load(typeof(IMailSettings));
-			caching.Save(new MailSettings { Server = "c" });
+			caching.Save(Mail("c"));
 
 			Assert.NotSame(first, cached);
 			Assert.Equal("a", cached.Server);
@@ -222,14 +224,14 @@ namespace Security.Tests.Configuration
 		public void AuditLogNamesTheActingUserAndOnlyTheChangedProperties()
 		{
 			var manager = CreateManager();
-			manager.Save(new MailSettings { Server = "a", Port = 25 });
+			manager.Save(Mail("a", 25));
 			var differences = new SubsetsDifferenceProvider(_typeManager, new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider()),
 				new Dictionary<System.Reflection.PropertyInfo, Func<object, string>>(), new Dictionary<Type, ICollectionItemDescriber>(), new Type[0]);
 			var audit = new AuditLog();
 			var executer = new SubsetChangingOperationExecuter<IMailSettings>(manager,
 				new SubsetChangesAuditLogger(differences, audit, audit, _typeManager, new DummySubsetNameExtractor()));
 
-			executer.ExecuteWithLogging(() => manager.Save(new MailSettings { Server = "b", Port = 25 }), "alice");
+			executer.ExecuteWithLogging(() => manager.Save(Mail("b", 25)), "alice");
 
 			var entry = Assert.Single(audit.Entries);
 			Assert.StartsWith("alice|IMailSettings|", entry);
@@ -243,11 +245,11 @@ namespace Security.Tests.Configuration
 			var notifier = new SubsetUpdatingNotifier();
 			var switcher = new CytazoSwitcher(notifier) { Level = FunctionalityLevel.FunctionWithoutUpdates };
 
-			CreateManager(raiser: notifier).Save(new MailSettings { Server = "a" });
+			CreateManager(raiser: notifier).Save(Mail("a"));
 			switcher.Level = FunctionalityLevel.FullFunctionality;
-			CreateManager(raiser: notifier).Save(new MailSettings { Server = "b" });
+			CreateManager(raiser: notifier).Save(Mail("b"));
 			switcher.Dispose();
-			CreateManager(raiser: notifier).Save(new MailSettings { Server = "c" });
+			CreateManager(raiser: notifier).Save(Mail("c"));
 
 			Assert.Equal(new[] { false, true }, switcher.States);
 		}
@@ -265,9 +267,9 @@ namespace Security.Tests.Configuration
 
 			using (new SubsetsVersionWatcher(new SubsetsVersionWatcherParams(local, remote, jobs, logger, manager, TimeSpan.FromMinutes(1)), new[] { typeof(IMailSettings) }))
 			{
-				manager.Save(new MailSettings { Server = "local" });
+				manager.Save(Mail("local"));
 				jobs.RunDue();
-				CreateManager().Save(new MailSettings { Server = "elsewhere" });
+				CreateManager().Save(Mail("elsewhere"));
 				jobs.RunDue();
 				jobs.RunDue();
 			}
@@ -286,7 +288,7 @@ namespace Security.Tests.Configuration
 			notifier.SubscribeToSubsetUpdatedEvent<IMailSettings>(() => updates++);
 			var remote = new RemoteConfigManager(service, serializers, notifier, _typeManager);
 
-			remote.Save(new MailSettings { Server = "remote.example.org" });
+			remote.Save(Mail("remote.example.org"));
 
 			Assert.Equal(1, updates);
 			Assert.Equal("remote.example.org", ((IMailSettings)server.Load(typeof(IMailSettings))).Server);

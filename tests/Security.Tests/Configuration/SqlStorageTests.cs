@@ -6,6 +6,7 @@ using Enterprise.Configuration;
 using Enterprise.Configuration.Cryptography;
 using Enterprise.Configuration.Loader;
 using Enterprise.Configuration.Storage;
+using Enterprise.Configuration.Subsets.Integration;
 using Enterprise.Configuration.UpdateNotifications;
 using Security.Tests.Statistics;
 using Xunit;
@@ -34,14 +35,14 @@ namespace Security.Tests.Configuration
 			var database = StatisticsDatabaseTests.Factory();
 			using (var executer = database.CreateDatabaseExecuter())
 				executer.ExecuteNonQuery("DROP TABLE IF EXISTS dbo.Subsets; CREATE TABLE dbo.Subsets (TypeName varchar(255) PRIMARY KEY, Data text NOT NULL)");
-			Assert.Equal(25, ((IMailSettings)CreateManager(database).Load(typeof(IMailSettings))).Port);
+			Assert.False(CreateManager(database).Load<IIntegrationWithExternalServicesHistorySubset>().IsLicenseInstalledViaKsc);
 
-			CreateManager(database).Save(new MailSettings { Server = "old.example.org", Port = 25 });
-			CreateManager(database).Save(new MailSettings { Server = "smtp.example.org", Port = 587 });
+			CreateManager(database).Modify<IIntegrationWithExternalServicesHistorySubset>(history => history.IsLicenseInstalledViaKsc = true);
+			CreateManager(database).Modify<IIntegrationWithExternalServicesHistorySubset>(history => history.IsProductStatusRequestedByKsc = true);
 
-			var loaded = (IMailSettings)CreateManager(database).Load(typeof(IMailSettings));
-			Assert.Equal("smtp.example.org", loaded.Server);
-			Assert.Equal(587, loaded.Port);
+			var loaded = CreateManager(database).Load<IIntegrationWithExternalServicesHistorySubset>();
+			Assert.True(loaded.IsLicenseInstalledViaKsc);
+			Assert.True(loaded.IsProductStatusRequestedByKsc);
 			using (var executer = database.CreateDatabaseExecuter())
 				Assert.Equal(1, executer.ExecuteScalar<int>("SELECT COUNT(*) FROM dbo.Subsets"));
 		});

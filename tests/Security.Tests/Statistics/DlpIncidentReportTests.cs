@@ -45,19 +45,11 @@ namespace Security.Tests.Statistics
 {
 	public partial class DlpReportTests
 	{
-		sealed class IncidentReportSettings : IDlpIncidentsBasedReportSettings, IDlpCategoriesAndPoliciesFilter
-		{
-			public IDlpReportNotificationSettings NotificationSettings => new KpiSettings();
-			public IDlpCategoriesAndPoliciesFilter CategoriesAndPoliciesFilter => this;
-			public AdUsersFiltrationMode AdUsersFiltrationMode => AdUsersFiltrationMode.AllUsers;
-			public IEnumerable<IDlpAdObject> SelectedUsersAndGroups => new IDlpAdObject[0];
-			public bool IncludeNonAdUsers => true;
-			public IEnumerable<DlpIncidentStatus> SelectedStatuses { get; set; } = (DlpIncidentStatus[])Enum.GetValues(typeof(DlpIncidentStatus));
-			public IEnumerable<ISortedProperty> SortedProperties => new ISortedProperty[0];
-			public CategoriesAndPoliciesFiltrationMode FiltrationMode { get; set; }
-			public IEnumerable<Guid> SelectedCategoryIds { get; set; } = new Guid[0];
-			public IEnumerable<Guid> SelectedPolicyIds { get; set; } = new Guid[0];
-		}
+		// The incident-based report settings as their subset file holds them: the selected statuses (all by default), then what else is given.
+		static IDlpIncidentsBasedReportSettings IncidentReportSettings(Storage storage, DlpIncidentStatus[] statuses = null, string filter = "") =>
+			storage.Settings.Put<IDlpIncidentsBasedReportSettings>("<IncludeNonAdUsers>true</IncludeNonAdUsers><SelectedStatuses>"
+				+ string.Concat((statuses ?? (DlpIncidentStatus[])Enum.GetValues(typeof(DlpIncidentStatus))).Select(status => $"<DlpIncidentStatus>{(int)status}</DlpIncidentStatus>"))
+				+ "</SelectedStatuses>" + filter);
 
 		static readonly Guid CardPolicy = Guid.NewGuid(), PassportPolicy = Guid.NewGuid();
 		static readonly Policy[] IncidentPolicies = { new Policy { Id = CardPolicy, Name = "Card policy", CategoryId = DlpSettings.Cards }, new Policy { Id = PassportPolicy, Name = "Passport policy", CategoryId = DlpSettings.Passports } };
@@ -93,9 +85,9 @@ namespace Security.Tests.Statistics
 
 		static DlpReportCreatorArguments CreatorArguments(Storage storage, IResourceProvider resources)
 		{
-			var mail = new KpiSettings();
-			var mailer = new DlpReportEmailSender(mail, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
-				new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => mail);
+			var officers = Officers(storage);
+			var mailer = new DlpReportEmailSender(new Mail(), new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
+				new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => officers);
 			return new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard());
 		}
 
@@ -106,7 +98,7 @@ namespace Security.Tests.Statistics
 				(3, DlpSettings.Passports, Guid.NewGuid(), "Deleted policy", DlpIncidentStatus.FalsePositive, 3, "bob"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 9, "ann"));
 			var storage = new Storage();
 
-			var report = PoliciesStatistics(store, storage).CreateReport("policies", new IncidentReportSettings(),
+			var report = PoliciesStatistics(store, storage).CreateReport("policies", IncidentReportSettings(storage),
 				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
 			var html = report.Body;
@@ -119,7 +111,7 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<tr><td>Deleted policy</td><td>1</td><td>0</td><td>0</td><td>1</td><td>0</td><td>0</td><td>0</td></tr><tr><td>Passport policy</td><td>0</td>", html);
 			Assert.Contains("<h2>Unwatched</h2><p></p><table><tr><th>Policy</th>", html);
 			Assert.Contains("<h2>Total</h2><table><tr><th></th><th>Total</th><th>New</th><th>In progress</th><th>False positive</th><th>Resolved</th><th>Not an incident</th><th>Closed for other reason</th></tr><tr><td></td><td>3</td><td>1</td><td>0</td><td>1</td><td>1</td><td>0</td><td>0</td></tr></table>", html);
-			Assert.Equal(DlpReportType.PoliciesStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+			Assert.Equal(DlpReportType.PoliciesStatistics, storage.Ready.Single().ReportType);
 		}
 	
 		[Fact]
@@ -137,7 +129,7 @@ namespace Security.Tests.Statistics
 				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new UsersStatisticsReportSelectedCategoriesProvider(resources), "Users statistics", "Categories:"), CultureInfo.InvariantCulture);
 			var creator = new DlpUsersStatisticsReportCreator(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
 
-			var report = creator.CreateReport("users", new IncidentReportSettings { SelectedStatuses = new[] { DlpIncidentStatus.New, DlpIncidentStatus.FalsePositive } },
+			var report = creator.CreateReport("users", IncidentReportSettings(storage, new[] { DlpIncidentStatus.New, DlpIncidentStatus.FalsePositive }),
 				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
 			// The resolved incident is left out: one row a violator, one column a category (by name), empty where none.
@@ -145,7 +137,7 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<tr><th>User</th><th>Department</th><th>Incidents</th><th>Card numbers</th><th>Passports</th></tr>" +
 				"<tr><td>ann</td><td></td><td>2</td><td>1</td><td>1</td></tr><tr><td>bob</td><td></td><td>1</td><td></td><td>1</td></tr>" +
 				"<tr><td>Total</td><td></td><td>3</td><td>1</td><td>2</td></tr>", report.Body);
-			Assert.Equal(DlpReportType.UsersStatistics, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+			Assert.Equal(DlpReportType.UsersStatistics, storage.Ready.Single().ReportType);
 		}
 	
 		[Fact]
@@ -164,7 +156,7 @@ namespace Security.Tests.Statistics
 				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new DetailedIncidentsReportSelectedCategoriesProvider<RenviliaIncidentModel>(resources), "Detailed incidents", "Categories:"), CultureInfo.InvariantCulture);
 			var creator = new DlpIncidentsDetailedReportCreator<RenviliaIncidentModel>(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
 
-			var report = creator.CreateReport("detailed", new IncidentReportSettings { FiltrationMode = CategoriesAndPoliciesFiltrationMode.SpecificCategoriesAndPolicies, SelectedPolicyIds = new[] { CardPolicy } },
+			var report = creator.CreateReport("detailed", IncidentReportSettings(storage, filter: $"<CategoriesAndPoliciesFilter><FiltrationMode>SpecificCategoriesAndPolicies</FiltrationMode><SelectedPolicyIds><guid>{CardPolicy}</guid></SelectedPolicyIds></CategoriesAndPoliciesFilter>"),
 				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
 			// Only the selected policy's incidents, under "category: policy", each row's values HTML-encoded.
@@ -172,7 +164,7 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<ul><li>Card numbers: Card policy</li></ul><h2>Card numbers: Card policy</h2>", report.Body);
 			Assert.Contains("<tr><td>1</td><td>03/02/2026 00:00</td><td>DlpIncidents_Status_New</td><td>DlpIncidentsList_Action_Allow</td><td>0</td><td></td><td>ann</td><td>boss@test.local</td><td>Q1 &lt;plan&gt;</td><td></td></tr><tr><td>3</td>", report.Body);
 			Assert.DoesNotContain("bob", report.Body);
-			Assert.Equal(DlpReportType.DetailedIncidents, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
+			Assert.Equal(DlpReportType.DetailedIncidents, storage.Ready.Single().ReportType);
 		}
 	}
 }

@@ -35,36 +35,6 @@ using Xunit;
 
 namespace Security.Tests.Statistics
 {
-	/// <summary>The classes the configuration generator makes for the ready DLP report subsets.</summary>
-	[PersistenceGenerated]
-	public sealed class DlpReadyReport : IDlpReadyReport
-	{
-		private Action _onModify;
-		public string Id { get; set; }
-		public string ReportName { get; set; }
-		public DateTime UtcCreationDate { get; set; }
-		public IAdvancedDateTime ReportPeriodBeginning { get; } = new AdvancedDateTime();
-		public IAdvancedDateTime ReportPeriodEnding { get; } = new AdvancedDateTime();
-		public DlpReportType ReportType { get; set; }
-	}
-
-	[PersistenceGenerated]
-	public sealed class AdvancedDateTime : IAdvancedDateTime
-	{
-		private Action _onModify;
-		public DateTime UtcTime { get; set; }
-		public int LocalTimeOffsetInMinutes { get; set; }
-	}
-
-	[PersistenceGenerated]
-	public sealed class DlpReadyReportList : IDlpReadyReportSubset
-	{
-		private Action _onModify;
-		public List<IDlpReadyReport> Items { get; set; } = new List<IDlpReadyReport>();
-		public bool Compare(ISubsetBase subset) => ((DlpReadyReportList)subset).Items.SequenceEqual(Items);
-		public ISubsetBase Clone() => new DlpReadyReportList { Items = Items.ToList() };
-	}
-
 	[Collection("Database")]
 	public partial class DlpReportTests
 	{
@@ -109,19 +79,21 @@ namespace Security.Tests.Statistics
 			public override DateTime GetCurrentUtcTime() => new DateTime(2026, 3, 8, 9, 30, 0, DateTimeKind.Utc);
 		}
 
-		sealed class KpiSettings : ICommonDlpReportSettings, IDlpReportNotificationSettings, IDlpCommonNotificationSettingsSubset, IEmailSender
+		sealed class Mail : IEmailSender
 		{
-			public IDlpReportNotificationSettings NotificationSettings => this;
-			public bool SendToSecurityOfficer => true;
-			public bool SendToAdditionalEmailAddresses => true;
-			public string AdditionalEmailAddresses => "boss@test.local; audit@test.local";
-			public string SecurityOfficersEmails => "officer@test.local";
 			public readonly List<IEmailMessage> Sent = new List<IEmailMessage>();
 			public void SendEmail(IEmailMessage message) => Sent.Add(message);
 		}
 
+		// The notification settings of the DLP reports as their subset files hold them.
+		static IDlpCommonNotificationSettingsSubset Officers(Storage storage) =>
+			storage.Settings.Put<IDlpCommonNotificationSettingsSubset>("<SecurityOfficersEmails>officer@test.local</SecurityOfficersEmails>");
+
+		const string Notification = "<NotificationSettings><SendToSecurityOfficer>true</SendToSecurityOfficer><SendToAdditionalEmailAddresses>true</SendToAdditionalEmailAddresses>"
+			+ "<AdditionalEmailAddresses>boss@test.local; audit@test.local</AdditionalEmailAddresses></NotificationSettings>";
+
 		// The KPI report creator as the program joins it, over the processing statistics of one week.
-		static (DlpKpiReportCreator, KpiSettings, Storage) Kpi()
+		static (DlpKpiReportCreator, Mail, Storage) Kpi()
 		{
 			// The processing events as the writer gives them to the statistics, each summed as the database does.
 			var converter = new StatisticsSchemaConverter();
@@ -137,23 +109,24 @@ namespace Security.Tests.Statistics
 				typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()).CreateResourceProvider(CultureInfo.InvariantCulture);
 			var builder = new DlpKpiReportBuilder(new DlpKpiReportEntityValueProviderParams(new TemplateTransformer(), CultureInfo.InvariantCulture, CultureInfo.InvariantCulture, templates));
 			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
-			var reportSettings = new KpiSettings();
+			var mail = new Mail();
 			var storage = new Storage();
+			var officers = Officers(storage);
 			var logger = new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]);
-			var mailer = new DlpReportEmailSender(reportSettings, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
-				logger, resources, () => reportSettings);
+			var mailer = new DlpReportEmailSender(mail, new InPlaceJobExecuter(), new DlpReportSubjectProvider(date => "DLP report of " + date, CultureInfo.InvariantCulture),
+				logger, resources, () => officers);
 			var creator = new DlpKpiReportCreator(modelBuilder, builder, new EmptyReactiveEventPublisher<ReportLoggingEvents>(),
 				new DlpReportCreatorArguments(storage.Storer, mailer, storage.Support, null, new ReportStorageErrorMessagesProvider(resources), new NotSynchronizingGuard()));
 
-			return (creator, reportSettings, storage);
+			return (creator, mail, storage);
 		}
 
 		[Fact]
 		public void KpiReportIsHtmlOfTheProcessingCountsAndDetectsOfEachWatchedCategoryStoredAndMailed()
 		{
-			var (creator, reportSettings, storage) = Kpi();
+			var (creator, mail, storage) = Kpi();
 
-			var report = creator.CreateReport("kpi", reportSettings, new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
+			var report = creator.CreateReport("kpi", storage.Settings.Put<ICommonDlpReportSettings>(Notification), new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
 			Assert.Equal("kpi", report.Name);
 			var html = report.Body;
@@ -168,32 +141,12 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<tr><td>Objects with no applicable policy</td><td>2</td><td>20.0 %</td></tr>", html);
 			// Every mark is filled: a percent sign is left only where a figure ends with it.
 			Assert.DoesNotContain("%", html.Replace("%<", "<"));
-			Assert.Equal(DlpReportType.Kpi, ((DlpReadyReportList)storage.Settings.Subset).Items.Single().ReportType);
-			var mail = reportSettings.Sent.Single();
-			Assert.Equal(new[] { "boss@test.local", "audit@test.local", "officer@test.local" }, mail.ToRecipients);
-			Assert.Equal("DLP report of 03/08/2026 09:30", mail.Subject);
-			Assert.Equal("kpi.html", mail.Attachments.Single().FileName);
-			Assert.Equal(html, System.Text.Encoding.UTF8.GetString(mail.Attachments.Single().Content));
-		}
-
-		sealed class Settings : IConfigurationManager
-		{
-			public object Subset = new DlpReadyReportList();
-			public object Load(Type subsetType) => Subset;
-			public Task<object> LoadAsync(Type subsetType) => Task.FromResult(Subset);
-			public void Save(object subset) => Subset = subset;
-			public Task SaveAsync(object subset) { Save(subset); return Task.CompletedTask; }
-		}
-
-		// The configuration's object creator gives the generated class of a subset interface (the type manager's
-		// search of the product assembly stops under Mono at a type it cannot load).
-		sealed class Creator : IObjectCreator
-		{
-			public T CreateObject<T>() where T : class => (T)(object)new DlpReadyReport();
-			public object CreateObject(Type subsetInterface) => throw new NotSupportedException();
-			public T CreateObjectWithDefaultValues<T>() where T : class => throw new NotSupportedException();
-			public object CreateObjectWithDefaultValues(Type subsetInterface) => throw new NotSupportedException();
-			public object CloneObjectUntyped(object prototype) => throw new NotSupportedException();
+			Assert.Equal(DlpReportType.Kpi, storage.Ready.Single().ReportType);
+			var sent = mail.Sent.Single();
+			Assert.Equal(new[] { "boss@test.local", "audit@test.local", "officer@test.local" }, sent.ToRecipients);
+			Assert.Equal("DLP report of 03/08/2026 09:30", sent.Subject);
+			Assert.Equal("kpi.html", sent.Attachments.Single().FileName);
+			Assert.Equal(html, System.Text.Encoding.UTF8.GetString(sent.Attachments.Single().Content));
 		}
 
 		sealed class Texts : IReportTextStorage
@@ -208,7 +161,7 @@ namespace Security.Tests.Statistics
 		// The ready DLP reports as the program joins them: the list in the settings, the texts apart.
 		sealed class Storage
 		{
-			public readonly Settings Settings = new Settings();
+			public readonly TestSettings Settings = new TestSettings();
 			public readonly Texts Texts = new Texts();
 			public readonly DlpReadyReportStorage ReportStorage;
 			public readonly DlpReadyReportStorer Storer;
@@ -217,22 +170,24 @@ namespace Security.Tests.Statistics
 			public Storage()
 			{
 				ReportStorage = new DlpReadyReportStorage(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]),
-					new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en")), Texts, Settings);
-				Storer = new DlpReadyReportStorer(ReportStorage, new ReportMetadataCreator<IDlpReadyReport>(new Clock(), new Creator()));
+					new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en")), Texts, Settings.Manager);
+				Storer = new DlpReadyReportStorer(ReportStorage, new ReportMetadataCreator<IDlpReadyReport>(new Clock(), Settings.TypeManager));
 			}
+
+			public IList<IDlpReadyReport> Ready => Settings.Manager.Load<IDlpReadyReportSubset>().Items;
 		}
 
 		[Fact]
 		public void ReadyDlpReportIsListedWithItsPeriodAndTypeReadAndDeleted()
 		{
 			var all = new Storage();
-			var (settings, texts, storage, storer) = (all.Settings, all.Texts, all.ReportStorage, all.Storer);
+			var (texts, storage, storer) = (all.Texts, all.ReportStorage, all.Storer);
 			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
 			var from = new DateTimeOffset(2026, 3, 1, 0, 0, 0, TimeSpan.FromHours(3));
 
 			storer.StoreReport(new Report("kpi", "<html/>"), new ReportPeriod(from, from.AddDays(7)), DlpReportType.Kpi);
 
-			var listed = ((DlpReadyReportList)settings.Subset).Items.Single();
+			var listed = all.Ready.Single();
 			Assert.Equal(new object[] { "kpi", DlpReportType.Kpi, new DateTime(2026, 3, 8, 9, 30, 0), new DateTime(2026, 2, 28, 21, 0, 0), 180, new DateTime(2026, 3, 7, 21, 0, 0) },
 				new object[] { listed.ReportName, listed.ReportType, listed.UtcCreationDate, listed.ReportPeriodBeginning.UtcTime, listed.ReportPeriodBeginning.LocalTimeOffsetInMinutes, listed.ReportPeriodEnding.UtcTime });
 			Assert.Equal("<html/>", storage.GetReportBody(listed.Id));
@@ -240,7 +195,7 @@ namespace Security.Tests.Statistics
 			var deleter = new DlpReadyReportDeleter(storage, all.Support, new ReportStorageErrorMessagesProvider(resources));
 			storer.StoreReport(new Report("kpi2", "<p/>"), new ReportPeriod(from, from), DlpReportType.Kpi);
 			deleter.Delete(new[] { listed.Id });
-			Assert.Equal(new[] { "kpi2" }, ((DlpReadyReportList)settings.Subset).Items.Select(r => r.ReportName));
+			Assert.Equal(new[] { "kpi2" }, all.Ready.Select(r => r.ReportName));
 			Assert.Equal(new[] { "<p/>" }, texts.Bodies.Values);
 			// A failed removal reaches the caller as a readable fault.
 			texts.Broken = true;
@@ -248,45 +203,22 @@ namespace Security.Tests.Statistics
 			Assert.Equal(resources.GetString_Reports_ReportRemovingErrorMessage(), fault.Detail.Message);
 		}
 	
-		sealed class KpiTask : IDlpKpiReportGenerationTaskSettings, IDlpReportGenerationTaskScheduleSettings, IPeriodOfDaysSchedule, ITimeZoneInfoSubset
-		{
-			public KpiTask(ICommonDlpReportSettings settings) { DlpReportSettings = settings; }
-			public string Id => "k1";
-			public string Name => "weekly kpi";
-			public bool IsEnabled => true;
-			public ICommonDlpReportSettings DlpReportSettings { get; }
-			public IDlpReportGenerationTaskScheduleSettings ReportGenerationTaskScheduleSettings => this;
-			IReportGenerationTaskScheduleSettings IReportGenerationTaskSettingsBase.ReportGenerationTaskScheduleSettings => this;
-			public ITimeZoneInfoSubset ScheduleTimeZone => this;
-			public string TimeZoneId => "UTC";
-			public ReportGenerationTaskScheduleType ScheduleType => ReportGenerationTaskScheduleType.PeriodOfDays;
-			public DateTime ModificationTime => new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc);
-			public IPeriodOfDaysSchedule PeriodOfDaysSchedule => this;
-			public DayOfWeekSchedule WeeklySchedule => null;
-			public IMonthlySchedule MonthlySchedule => null;
-			public int PeriodOfDaysScheduleLength => 7;
-			public int Hour => 6;
-			public int Minute => 0;
-		}
-
-		sealed class KpiTasks : IDlpKpiReportGenerationTaskSettingsSubset { public List<IDlpKpiReportGenerationTaskSettings> Items { get; } = new List<IDlpKpiReportGenerationTaskSettings>(); }
-		sealed class IncidentTasks : IDlpIncidentsBasedReportGenerationTaskSettingsSubset { public List<IDlpIncidentsBasedReportGenerationTaskSettings> Items { get; } = new List<IDlpIncidentsBasedReportGenerationTaskSettings>(); }
-		sealed class Server : IDlpManagementServerSubset { public string ServerFqdn { get; set; } }
-
 		[Fact]
 		public void KpiTaskIsScheduledOnTheDlpServerOnlyAndRunsByScheduleAndByHand()
 		{
-			var (creator, reportSettings, storage) = Kpi();
-			var tasks = new KpiTasks();
-			tasks.Items.Add(new KpiTask(reportSettings));
+			var (creator, _, storage) = Kpi();
+			var tasks = storage.Settings.Put<IDlpKpiReportGenerationTaskSettingsSubset>("<Items><IDlpKpiReportGenerationTaskSettings><Id>k1</Id><Name>weekly kpi</Name><IsEnabled>true</IsEnabled>"
+				+ $"<DlpReportSettings>{Notification}</DlpReportSettings><ReportGenerationTaskScheduleSettings><ScheduleTimeZone><TimeZoneId>UTC</TimeZoneId></ScheduleTimeZone>"
+				+ "<ScheduleType>PeriodOfDays</ScheduleType><ModificationTime>2026-03-01T12:00:00Z</ModificationTime><PeriodOfDaysSchedule><PeriodOfDaysScheduleLength>7</PeriodOfDaysScheduleLength>"
+				+ "<Hour>6</Hour></PeriodOfDaysSchedule></ReportGenerationTaskScheduleSettings></IDlpKpiReportGenerationTaskSettings></Items>");
 			var timeZones = new TimeZoneInfoSubsetManager(new CurrentTimeProviderFactory(new Clock()));
 			var generators = new DlpKpiReportGeneratorFactory(timeZones, CultureInfo.InvariantCulture, creator);
 			var schedules = new DlpReportGenerationTasksSchedulesProvider(new NextTimeCalculatorFactory(new Clock()), "dlp.test.local", timeZones)
-				{ DlpKpiReportBasedTasksSubset = tasks, DlpIncidentBasedReportBasedTasksSubset = new IncidentTasks() };
+				{ DlpKpiReportBasedTasksSubset = tasks, DlpIncidentBasedReportBasedTasksSubset = storage.Settings.Manager.Load<IDlpIncidentsBasedReportGenerationTaskSettingsSubset>() };
 
-			schedules.DlpManagementServerSubset = new Server { ServerFqdn = "other.test.local" };
+			schedules.DlpManagementServerSubset = storage.Settings.Put<IDlpManagementServerSubset>("<ServerFqdn>other.test.local</ServerFqdn>");
 			Assert.Empty(schedules.TaskSchedules);
-			schedules.DlpManagementServerSubset = new Server { ServerFqdn = "DLP.test.local" };
+			schedules.DlpManagementServerSubset = storage.Settings.Put<IDlpManagementServerSubset>("<ServerFqdn>DLP.test.local</ServerFqdn>");
 			var schedule = schedules.TaskSchedules.Single();
 			Assert.Equal("k1", schedule.TaskId);
 			Assert.Equal(new DateTime(2026, 3, 9, 6, 0, 0), schedule.NextTimeCalculator.GetNextTime(new DateTime(2026, 3, 8, 9, 30, 0, DateTimeKind.Local)));
@@ -295,14 +227,14 @@ namespace Security.Tests.Statistics
 			var factory = new DlpKpiReportTaskFactory(new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]), resources, () => tasks, generators);
 			Assert.True(factory.Supports("k1"));
 			factory.CreateTask("k1").Execute(TaskStartReason.Scheduled);
-			var stored = ((DlpReadyReportList)storage.Settings.Subset).Items.Single();
+			var stored = storage.Ready.Single();
 			Assert.Equal("weekly kpi", stored.ReportName);
 			Assert.Equal(new[] { new DateTime(2026, 3, 1), new DateTime(2026, 3, 8) }, new[] { stored.ReportPeriodBeginning.UtcTime, stored.ReportPeriodEnding.UtcTime });
 
 			// By hand: the runner finds the task by its id; an unknown id is refused in words.
 			var runner = new DlpReportGenerationTaskRunnerService(resources, new DlpKpiReportGenerationTaskRunner(() => tasks.Items, generators));
 			Assert.Equal("weekly kpi", runner.CreateAndStoreReport("k1").Name);
-			Assert.Equal(2, ((DlpReadyReportList)storage.Settings.Subset).Items.Count);
+			Assert.Equal(2, storage.Ready.Count);
 			Assert.Throws<HumanReadableException>(() => runner.CreateAndStoreReport("gone"));
 		}
 	}

@@ -65,7 +65,7 @@ namespace Security.Tests.Statistics
 
 		sealed class Tasks : IRenviliaReportGenerationTaskScheduleSettingsSubset
 		{
-			public List<IRenviliaReportGenerationTaskScheduleSettings> Items { get; } = new List<IRenviliaReportGenerationTaskScheduleSettings> { new Task() };
+			public IList<IRenviliaReportGenerationTaskScheduleSettings> Items { get; } = new List<IRenviliaReportGenerationTaskScheduleSettings> { new Task() };
 			public bool Compare(ISubsetBase subset) => false;
 			public ISubsetBase Clone() => this;
 		}

@@ -28,7 +28,7 @@ namespace Security.Tests.Statistics
 	{
 		sealed class ReportList : IReportStorageRegistrySubset3
 		{
-			public List<ReportDescriptor2> Reports { get; set; } = new List<ReportDescriptor2>();
+			public IList<ReportDescriptor2> Reports { get; set; } = new List<ReportDescriptor2>();
 			public bool Compare(ISubsetBase subset) => ((ReportList)subset).Reports.SequenceEqual(Reports);
 			public ISubsetBase Clone() => new ReportList { Reports = Reports.ToList() };
 		}

@@ -7,6 +7,6 @@ namespace Enterprise.Configuration.Subsets
 	/// </summary>
 	public interface IItemsSubset<T>
 	{
-		List<T> Items { get; }
+		IList<T> Items { get; }
 	}
 }

@@ -8,10 +8,13 @@ namespace Enterprise.Configuration.Subsets
 		/// <summary>
 		/// Removes the items whose ids are given.
 		/// </summary>
-		public static void RemoveByIds<T>(this List<T> items, IEnumerable<string> ids) where T : IIdentifiable
+		public static void RemoveByIds<T>(this IList<T> items, IEnumerable<string> ids) where T : IIdentifiable
 		{
 			var removed = new HashSet<string>(ids);
-			items.RemoveAll(item => removed.Contains(item.Id));
+			foreach (var item in items.Where(item => removed.Contains(item.Id)).ToArray())
+			{
+				items.Remove(item);
+			}
 		}
 	}
 }

@@ -8,6 +8,6 @@ namespace Configuration.SecurityForExchange.Statistics
 	/// </summary>
 	public interface IReportStorageRegistrySubset3 : ISubsetBase
 	{
-		List<ReportDescriptor2> Reports { get; set; }
+		IList<ReportDescriptor2> Reports { get; set; }
 	}
 }
