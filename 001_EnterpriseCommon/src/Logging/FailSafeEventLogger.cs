@@ -7,7 +7,7 @@ namespace Enterprise.Common.Logging
 	/// Writes to the system event log under the given log and source names, creating the source on
 	/// first use. A failure to create the source or to write is swallowed, so logging never throws.
 	/// </summary>
-	public sealed class FailSafeEventLogger : IDisposable
+	public sealed class FailSafeEventLogger : IEventLogLogger, IDisposable
 	{
 		public FailSafeEventLogger(string eventLogName, string sourceName)
 		{
@@ -32,6 +32,11 @@ namespace Enterprise.Common.Logging
 			catch (Exception)
 			{
 			}
+		}
+
+		public void Write(string message, EventLogParameters parameters)
+		{
+			WriteMessage(message, parameters.Severity);
 		}
 
 		public void Dispose()

@@ -39,5 +39,11 @@ namespace Enterprise.Common.Logging
 	/// </summary>
 	public sealed class EventLogParameters
 	{
+		public EventLogParameters(EventSeverity severity)
+		{
+			Severity = severity;
+		}
+
+		public EventSeverity Severity { get; }
 	}
 }

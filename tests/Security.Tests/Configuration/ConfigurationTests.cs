@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -27,6 +28,10 @@ using Enterprise.Configuration.Validation;
 using Enterprise.Configuration.Subsets.Dlp.Reports;
 using Enterprise.LicensingPDK.Interfaces;
 using Microsoft.Win32;
+using Enterprise.Ksc.Integration.Events;
+using Enterprise.Ksc.Integration.Interfaces;
+using Renvilia.Solveno.Integration.Interfaces;
+using Renvilia.Solveno.Integration.Events;
 using Xunit;
 
 namespace Security.Tests.Configuration
@@ -221,22 +226,38 @@ namespace Security.Tests.Configuration
 		}
 
 		[Fact]
-		public void AuditLogNamesTheActingUserAndOnlyTheChangedProperties()
+		public void AuditRecordInTheEventLogAndTheServersEventNameTheActingUserAndOnlyTheChangedProperties()
 		{
+			// Mono's event log is its emulation: a local store in a folder.
+			Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(_folder, "eventlog"));
+			var source = "SecurityTests" + Guid.NewGuid().ToString("N");
 			var manager = CreateManager();
 			manager.Save(Mail("a", 25));
 			var differences = new SubsetsDifferenceProvider(_typeManager, new XmlSubsetSerializerProvider(_typeManager, new RunTimeGenerationXmlSerializerProvider()),
 				new Dictionary<System.Reflection.PropertyInfo, Func<object, string>>(), new Dictionary<Type, ICollectionItemDescriber>(), new Type[0]);
-			var audit = new AuditLog();
-			var executer = new SubsetChangingOperationExecuter<IMailSettings>(manager,
-				new SubsetChangesAuditLogger(differences, audit, audit, _typeManager, new DummySubsetNameExtractor()));
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var events = new ServerEvents();
 
-			executer.ExecuteWithLogging(() => manager.Save(Mail("b", 25)), "alice");
+			using (var eventLog = new FailSafeEventLogger("Application", source))
+			{
+				var changes = new SubsetChangedLogger(eventLog, new EventLogParameters(EventSeverity.Information), resources,
+					new RenviliaProductSpecificSolvenoEventsNotifier(events, new RenviliaKscEventSettingsFactory(resources)));
+				new SubsetChangingOperationExecuter<IMailSettings>(manager, new SubsetChangesAuditLogger(differences,
+					new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0])), changes, _typeManager, new DummySubsetNameExtractor()))
+					.ExecuteWithLogging(() => manager.Save(Mail("b", 25)), "alice");
+			}
 
-			var entry = Assert.Single(audit.Entries);
-			Assert.StartsWith("alice|IMailSettings|", entry);
+			var entry = new EventLog("Application").Entries.Cast<EventLogEntry>().Single(record => record.Source == source).Message;
+			Assert.Contains("alice", entry);
+			Assert.Contains("IMailSettings", entry);
 			Assert.Contains("\"a\" => \"b\"", entry);
 			Assert.DoesNotContain("Port", entry);
+			Assert.Equal(entry, Assert.Single(events).Description);
+		}
+
+		private sealed class ServerEvents : List<KscEvent>, IKscEventsNotifier
+		{
+			public void Notify(KscEvent kscEvent) => Add(kscEvent);
 		}
 
 		[Fact]
@@ -359,14 +380,6 @@ namespace Security.Tests.Configuration
 			protected override void SetCytazoState(bool enabled) => States.Add(enabled);
 			protected override bool DoUseCytazoCloud() => true;
 			protected override FunctionalityLevel GetLicenseFunctionalityLevel() => Level;
-		}
-
-		private sealed class AuditLog : ISubsetChangedLogger, ISupportInformationLogger
-		{
-			public List<string> Entries { get; } = new List<string>();
-			public void LogSubsetChanged(string userLogin, string changeDescription, string subsetCaption) => Entries.Add(userLogin + "|" + subsetCaption + "|" + changeDescription);
-			public string GetEventDescription(string userLogin, string changeDescription, string subsetCaption) => changeDescription;
-			public void Log(string message) => Entries.Add(message);
 		}
 
 		private sealed class Descriptions : SubsetDescriptionProviderBase
