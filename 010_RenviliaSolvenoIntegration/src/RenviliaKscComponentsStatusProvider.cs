@@ -31,7 +31,7 @@ namespace Renvilia.Solveno.Integration
 				AsComponentStatus = GetComponentsStatus(productDeploymentDetails.Antispam.State)
 			};
 
-			_reactiveEventPublisher.Publish(KscApplicationInformationRequestEvents.ComponentStatusCheck, statusInfo);
+			_reactiveEventPublisher.Publish(KscApplicationInformationRequestEvents.ComponentsStatusRequested, statusInfo);
 
 			return statusInfo;
 		}
@@ -39,34 +39,34 @@ namespace Renvilia.Solveno.Integration
 		private ComponentStatus GetAvComponentState(
 			params ComponentStatus[] statuses)
 		{
-			if (statuses.Contains(ComponentStatus.NotOk))
+			if (statuses.Contains(ComponentStatus.Failure))
 			{
-				return ComponentStatus.NotOk;
+				return ComponentStatus.Failure;
 			}
-			if (statuses.Contains(ComponentStatus.Ok))
+			if (statuses.Contains(ComponentStatus.Running))
 			{
-				return ComponentStatus.Ok;
+				return ComponentStatus.Running;
 			}
-			if (statuses.Contains(ComponentStatus.Warning))
+			if (statuses.Contains(ComponentStatus.Stopped))
 			{
-				return ComponentStatus.Warning;
+				return ComponentStatus.Stopped;
 			}
 			return ComponentStatus.Unknown;
 		}
 
 		private ComponentStatus GetComponentsStatus(ProductComponentState componentState)
 		{
-			if (componentState == ProductComponentState.Gray)
+			if (componentState == ProductComponentState.Disabled)
 			{
-				return ComponentStatus.Warning;
+				return ComponentStatus.Stopped;
 			}
-			if (componentState == ProductComponentState.Green)
+			if (componentState == ProductComponentState.Good)
 			{
-				return ComponentStatus.Ok;
+				return ComponentStatus.Running;
 			}
-			if (componentState == ProductComponentState.Red)
+			if (componentState == ProductComponentState.BadState)
 			{
-				return ComponentStatus.NotOk;
+				return ComponentStatus.Failure;
 			}
 			return ComponentStatus.Unknown;
 		}

@@ -142,9 +142,9 @@ namespace Renvilia.Solveno.Integration
 		{
 			if (baseLicensingDetails.LicenseIsFullyFunctional)
 			{
-				if (baseLicensingDetails.LastTicketRefreshCode != Enterprise.LicensingPDK.Interfaces.LicenseOperationStatusCode.Success)
+				if (baseLicensingDetails.LastTicketRefreshCode != Enterprise.LicensingPDK.Interfaces.LicenseOperationStatusCode.OperationSuccess)
 				{
-					if (baseLicensingDetails.LicenseStatus == Enterprise.LicensingPDK.Interfaces.InvalidityReason.TicketExpired)
+					if (baseLicensingDetails.LicenseStatus == Enterprise.LicensingPDK.Interfaces.InvalidityReason.ActivationKeyGracePeriodStatus)
 					{
 						yield return _applicationProblemsProvider.TicketExpiration;
 					}
@@ -166,11 +166,11 @@ namespace Renvilia.Solveno.Integration
 			{
 				switch (baseLicensingDetails.LicenseStatus)
 				{
-					case Enterprise.LicensingPDK.Interfaces.InvalidityReason.NoLicense:
+					case Enterprise.LicensingPDK.Interfaces.InvalidityReason.NoLicenseKey:
 						yield return _applicationProblemsProvider.NoBaseLicense;
 						break;
 
-					case Enterprise.LicensingPDK.Interfaces.InvalidityReason.LicenseExpired:
+					case Enterprise.LicensingPDK.Interfaces.InvalidityReason.Expired:
 						yield return _applicationProblemsProvider.GetBaseLicenseExpired(baseLicensingDetails.LicenseExpirationDate.Value);
 						break;
 

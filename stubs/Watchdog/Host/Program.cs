@@ -1,16 +1,28 @@
 // Console host of the watchdog stand-in (stubs/Watchdog/WatchdogService.cs), which stands for the
-// product's "watchdog" Windows service that the connector calls. Usage: WatchdogHost.exe <first port>.
-// It publishes the watchdog's contracts on loopback TCP from that port on, then reads what the product
-// reports, one line each, until end of input:
+// product's "watchdog" Windows service that the connector calls. Usage: WatchdogHost.exe <first port>
+// <settings folder>. It publishes the watchdog's contracts on loopback TCP from that port on, over the
+// product's settings kept as subset files in the folder, then reads what the product reports, one line
+// each, until end of input:
 //   event <KscEventType> <description>   a product event, queued for the connector
-//   components <antivirus> <antispam>     the component states (ComponentStatus names)
+//   components <mailbox antivirus> <transport antivirus> <antispam> <sql server>
+//                                         the state of each part (ProductComponentState names)
+//   bases <Antivirus|Antispam> <last update result code|never> <expired: true|false> <expiry hours>
+//                                         how the bases were last updated
 //   notify <notification id> <template>   a product notification (e.g. 1005, licence expired) that the
 //                                         product's administration-server notifier turns into an event
 using System;
 using System.Globalization;
 using System.Linq;
+using Common.Dashboard;
 using Enterprise.Common;
-using Enterprise.Ksc.Integration.ComponentStatuses;
+using Enterprise.Common.Logging;
+using Enterprise.Common.XmlSerialization;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Cryptography;
+using Enterprise.Configuration.Loader;
+using Enterprise.Configuration.Logging;
+using Enterprise.Configuration.Storage;
+using Enterprise.Configuration.UpdateNotifications;
 using Enterprise.Ksc.Integration.Events;
 using Enterprise.Ksc.Integration.Interfaces;
 using Enterprise.Ksc.Integration.Watchdog;
@@ -26,30 +38,46 @@ namespace WatchdogHost
 	{
 		private static int Main(string[] args)
 		{
-			if (args.Length < 1)
+			if (args.Length < 2)
 			{
-				Console.Error.WriteLine("Usage: WatchdogHost.exe <first port>");
+				Console.Error.WriteLine("Usage: WatchdogHost.exe <first port> <settings folder>");
 				return 2;
 			}
 
 			var resources = new StringResourcesProviderFactory().CreateResourceProvider(CultureInfo.CurrentUICulture);
 			var eventSettingsFactory = new RenviliaKscEventSettingsFactory(resources);
 			var eventSettings = new KscEventSettingsProvider(eventSettingsFactory).GetEventSettings();
-			using (var watchdog = new WatchdogService(int.Parse(args[0]), resources, new CurrentTimeProvider()))
+			var typeManager = new SubsetTypeManager();
+			var serializers = new XmlSubsetSerializerProvider(typeManager, new RunTimeGenerationXmlSerializerProvider());
+			var storages = new FileStorageFactory(args[1], new SerializableConfigurationStorageFactoryParameters(serializers,
+				new CryptographyCodecProvider(new TransparentCodec(), new LocalMachineSpecificCryptographyCodec()), new EmptyConfigurationLogger()));
+			var configurationManager = new ConfigurationManager(new EmptyComponentLogger(), new LoggerCryptographyCodecProvider(), new SubsetInstantiator(storages, typeManager),
+				serializers, storages, new SubsetUpdatingNotifier(), typeManager);
+			using (var watchdog = new WatchdogService(int.Parse(args[0]), resources, new CurrentTimeProvider(), configurationManager))
 			{
 				Console.WriteLine("Watchdog listening from port {0}", args[0]);
 				string line;
 				while ((line = Console.ReadLine()) != null)
 				{
-					var words = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+					var words = line.Split(new[] { ' ' }, line.StartsWith("event") || line.StartsWith("notify") ? 3 : 6, StringSplitOptions.RemoveEmptyEntries);
 					if (words.Length == 3 && words[0] == "event")
 					{
 						var settings = eventSettings.Single(setting => setting.TypeId == (KscEventType)Enum.Parse(typeof(KscEventType), words[1]));
 						watchdog.Events.Notify(settings.ToKscEventWithDescription(words[2]));
 					}
-					else if (words.Length == 3 && words[0] == "components")
+					else if (words.Length == 5 && words[0] == "components")
 					{
-						watchdog.ReportComponentStatuses((ComponentStatus)Enum.Parse(typeof(ComponentStatus), words[1]), (ComponentStatus)Enum.Parse(typeof(ComponentStatus), words[2]));
+						var states = words.Skip(1).Select(word => (ProductComponentState)Enum.Parse(typeof(ProductComponentState), word)).ToArray();
+						watchdog.Dashboard.ReportComponentStates(states[0], states[1], states[2], states[3]);
+					}
+					else if (words.Length == 5 && words[0] == "bases")
+					{
+						var resultCode = words[2] == "never" ? (int?)null : int.Parse(words[2]);
+						watchdog.Dashboard.ReportDatabaseUpdateStatus(new DatabaseUpdateStatus
+						{
+							Type = (DatabaseType)Enum.Parse(typeof(DatabaseType), words[1]), IsConsistent = true, LastUpdateResultCode = resultCode,
+							LastUpdateSucceeded = resultCode == 0, IsDatabaseExpired = bool.Parse(words[3]), ExpiryPeriod = TimeSpan.FromHours(int.Parse(words[4]))
+						});
 					}
 					else if (words.Length == 3 && words[0] == "notify")
 					{

@@ -11,6 +11,7 @@ using Enterprise.Ksc.Integration.HsdpStatuses;
 using Enterprise.Ksc.Integration.Interfaces;
 using Enterprise.Ksc.Integration.Watchdog;
 using Enterprise.Common.Logging;
+using Enterprise.Common.Logging.Reactive;
 using Enterprise.LicensingPDK.Interfaces;
 using Enterprise.Notifications.Providers;
 using Enterprise.Notifications.Transformation;
@@ -18,6 +19,14 @@ using Renvilia.Solveno.Integration;
 using Renvilia.Solveno.Integration.Events;
 using Renvilia.Solveno.Integration.Interfaces;
 using Resources.Strings;
+using Common.Dashboard;
+using Configuration.SecurityForExchange;
+using Configuration.SecurityForExchange.Updates;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Subsets.DeploymentInformation;
+using Enterprise.Configuration.Subsets.Integration;
+using Enterprise.Configuration.Subsets.Updates;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Security.Tests.Connector
@@ -25,15 +34,24 @@ namespace Security.Tests.Connector
 	public sealed class ConnectorFixture : IDisposable
 	{
 		public const int WatchdogPort = 18931;
+		private const string UninstallKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\";
 
 		public ConnectorFixture()
 		{
 			Resources = new StringResourcesProviderFactory().CreateResourceProvider(CultureInfo.InvariantCulture);
-			Watchdog = new WatchdogService(WatchdogPort, Resources, new CurrentTimeProvider());
+			// The product's settings and its uninstall key, as its setup and updater leave them.
+			Settings.Put<IServerInformationSubset>("<Version>9.1.2.3</Version>");
+			Settings.Put<IRenviliaDeploymentInformation>("<InstalledComponents><string>Antivirus</string><string>Antispam</string></InstalledComponents>");
+			Settings.Put<IAntivirusUpdateStatusSubset>("<DateOfLastUpdate>2026-03-02T10:00:00Z</DateOfLastUpdate><IssueDate>2026-03-01T00:00:00Z</IssueDate>");
+			Settings.Put<IAntispamUpdateStatusSubset>("<DateOfLastUpdate>2026-03-06T10:00:00Z</DateOfLastUpdate><IssueDate>2026-03-05T00:00:00Z</IssueDate>");
+			using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).CreateSubKey(UninstallKey + Resources.GetString_Installation_ProductId()))
+				key.SetValue("InstallDate", "20260115");
+			Watchdog = new WatchdogService(WatchdogPort, Resources, new CurrentTimeProvider(), Settings.Manager);
 			Facade = CreateFacade(WatchdogPort);
 		}
 
 		public IResourceProvider Resources { get; }
+		public TestSettings Settings { get; } = new TestSettings();
 		public WatchdogService Watchdog { get; }
 		public RenviliaConnectorFacade Facade { get; }
 
@@ -47,6 +65,9 @@ namespace Security.Tests.Connector
 		{
 			Facade.Dispose();
 			Watchdog.Dispose();
+			Settings.Dispose();
+			using (var key = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32))
+				key.DeleteSubKeyTree(UninstallKey + Resources.GetString_Installation_ProductId(), false);
 		}
 	}
 
@@ -79,23 +100,65 @@ namespace Security.Tests.Connector
 		}
 
 		[Fact]
-		public void PropertiesAndRunningStateComeFromTheWatchdog()
+		public void PropertiesComeFromTheProductsSettingsAndItsUninstallKey()
 		{
 			var properties = Client.GetApplicationProperties();
 
 			Assert.True(Client.IsProductRunning());
 			Assert.Equal(_fixture.Resources.GetString_Common_ProductName(), properties.DisplayName);
-			Assert.Equal(typeof(KscClient).Assembly.GetName().Version.ToString(), properties.Version);
-			Assert.Null(properties.LastUpdateTime);
+			Assert.Equal("9.1.2.3", properties.Version);
+			Assert.Equal(new DateTime(2026, 1, 15, 0, 0, 0, DateTimeKind.Utc), properties.InstallTime);
+			// Of the two installed components, the bases of the older issue count.
+			Assert.Equal(new DateTime(2026, 3, 2, 10, 0, 0, DateTimeKind.Utc), properties.LastUpdateTime);
+			Assert.Equal(new DateTime(2026, 3, 1, 0, 0, 0, DateTimeKind.Utc), properties.AntivirusBasesIssueDate?.ToUniversalTime());
 		}
 
 		[Fact]
-		public void StatusWithoutLicenceIsCriticalWithTheNoKeyProblem()
+		public void WithoutLicenceTheProblemsAreTheLicencesBasesAndSqlServersButNotTheSwitchedOffComponents()
 		{
+			_fixture.Watchdog.Dashboard.ReportComponentStates(ProductComponentState.Disabled, ProductComponentState.Good, ProductComponentState.BadState, ProductComponentState.BadState);
+			_fixture.Watchdog.Dashboard.ReportDatabaseUpdateStatus(new DatabaseUpdateStatus { Type = DatabaseType.Antivirus, IsConsistent = true, ExpiryPeriod = TimeSpan.FromDays(7) });
+
 			var status = Client.GetApplicationStatus();
 
+			var problems = new RenviliaKscApplicationProblemsProvider(_fixture.Resources);
 			Assert.Equal(ApplicationSecurityState.Critical, status.SecurityState);
-			Assert.Equal(_fixture.Resources.GetString_KSC_Licensing_InvalidityReasonNoLicenseKey(), status.Problems.Single().Description);
+			Assert.Equal(new[] { problems.NoBaseLicense.Problem.Id, problems.GetAntivirusBasesOutdated(7).Problem.Id, problems.SqlUnable.Problem.Id }, status.Problems.Select(problem => problem.Id));
+			Assert.Equal(_fixture.Resources.GetString_KSC_Licensing_InvalidityReasonNoLicenseKey(), status.Problems.First().Description);
+			Assert.True(_fixture.Settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsProductStatusRequestedByKsc);
+		}
+
+		// The product's dashboard data, given as it is (the product's own provider is not in this repo).
+		private sealed class Dashboard : IDashboardDataProvider
+		{
+			public DashboardBriefData Data;
+			public DashboardBriefData ProvideBriefData(bool forceUpdate) => Data;
+		}
+
+		[Fact]
+		public void StatusListsCriticalThenWarningProblemsFirstKeepsFourAndTakesTheWorstState()
+		{
+			ProductComponentDetails State(ProductComponentState state) => new ProductComponentDetails { State = state };
+			var dashboard = new Dashboard { Data = new DashboardBriefData
+			{
+				BaseLicensingDetails = new LicensingDetails { LicenseIsFullyFunctional = true, WillLicenseExpireSoon = true, LicenseExpirationDate = new DateTime(2026, 4, 1) },
+				DeploymentDetails = new ProductDeploymentDetails { MailboxAntivirus = State(ProductComponentState.Disabled), TransportAntivirus = State(ProductComponentState.Good),
+					Antispam = State(ProductComponentState.BadState), SqlServer = State(ProductComponentState.BadState) },
+				DatabaseUpdateStatuses = new[] { new DatabaseUpdateStatus { Type = DatabaseType.Antivirus, IsConsistent = true, LastUpdateResultCode = 0, LastUpdateSucceeded = true, IsDatabaseExpired = true, ExpiryPeriod = TimeSpan.FromDays(7) } }
+			} };
+			var problems = new RenviliaKscApplicationProblemsProvider(_fixture.Resources);
+			var hsdp = new RenviliaKscHsdpProvider(problems, dashboard, new EmptyReactiveEventPublisher<KscApplicationInformationRequestEvents>(), _fixture.Settings.Manager);
+
+			var status = hsdp.GetApplicationProblems();
+			dashboard.Data.DatabaseUpdateStatuses = new DatabaseUpdateStatus[0];
+			var withoutCritical = hsdp.GetApplicationProblems().SecurityState;
+			dashboard.Data.BaseLicensingDetails.WillLicenseExpireSoon = false;
+			var withoutWarning = hsdp.GetApplicationProblems().SecurityState;
+
+			Assert.Equal(ApplicationSecurityState.Critical, status.SecurityState);
+			Assert.Equal(new[] { problems.GetAntivirusBasesOutdated(7), problems.GetBaseLicenseWillExpireSoon(new DateTime(2026, 4, 1)), problems.AntivirusOnMailboxDisabled, problems.AntispamWorkWithError }
+				.Select(problem => problem.Problem.Description), status.Problems.Select(problem => problem.Description));
+			Assert.Equal(new[] { ApplicationSecurityState.Warning, ApplicationSecurityState.Ok }, new[] { withoutCritical, withoutWarning });
 		}
 
 		[Fact]
@@ -112,17 +175,20 @@ namespace Security.Tests.Connector
 			var licence = Client.GetLicenseInfo();
 			Assert.Equal(InvalidityReason.NoLicenseKey, licence.InvalidityReason);
 			Assert.False(licence.ActiveKey.IsInstalled);
+			Assert.True(_fixture.Settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsLicenseInstalledViaKsc);
 		}
 
 		[Fact]
-		public void ComponentStatusIsWhatTheProductReports()
+		public void ComponentStatusFollowsTheStateOfTheProductsParts()
 		{
-			_fixture.Watchdog.ReportComponentStatuses(ComponentStatus.Running, ComponentStatus.Failure);
-
+			_fixture.Watchdog.Dashboard.ReportComponentStates(ProductComponentState.Disabled, ProductComponentState.Good, ProductComponentState.BadState, ProductComponentState.Good);
 			var statusInfo = Client.GetComponentsStatusInfo();
+			_fixture.Watchdog.Dashboard.ReportComponentStates(ProductComponentState.BadState, ProductComponentState.Good, ProductComponentState.Disabled, ProductComponentState.Good);
+			var changed = Client.GetComponentsStatusInfo();
 
-			Assert.Equal(ComponentStatus.Running, statusInfo.AvComponentStatus);
-			Assert.Equal(ComponentStatus.Failure, statusInfo.AsComponentStatus);
+			// The antivirus is running while one of its parts runs and none fails.
+			Assert.Equal(new[] { ComponentStatus.Running, ComponentStatus.Failure }, new[] { statusInfo.AvComponentStatus, statusInfo.AsComponentStatus });
+			Assert.Equal(new[] { ComponentStatus.Failure, ComponentStatus.Stopped }, new[] { changed.AvComponentStatus, changed.AsComponentStatus });
 		}
 
 		[Fact]
@@ -174,7 +240,7 @@ namespace Security.Tests.Connector
 		{
 			const int port = ConnectorFixture.WatchdogPort + 20;
 			using (var facade = ConnectorFixture.CreateFacade(port))
-			using (new WatchdogService(port, _fixture.Resources, new CurrentTimeProvider()))
+			using (new WatchdogService(port, _fixture.Resources, new CurrentTimeProvider(), _fixture.Settings.Manager))
 			{
 				var refresher = new RecordingRefresher();
 

@@ -14,22 +14,15 @@ using Xunit;
 namespace Security.Tests.Connector
 {
 	[Collection(nameof(ConnectorTests))]
-	public class DashboardStatisticsTests : IConfigurationManager
+	public class DashboardStatisticsTests
 	{
-		sealed class History : IIntegrationWithExternalServicesHistorySubset, ISubsetBase
+		sealed class SchemaRegistry : global::Statistics.Schema.IRenviliaStatisticsSchemaRegistry
 		{
-			public bool IsLicenseInstalledViaKsc { get; set; }
-			public bool IsProductStatusRequestedByKsc { get; set; }
-			public bool IsProductStatisticsRequestedByKsc { get; set; }
-			public bool Compare(ISubsetBase subset) => ((History)subset).IsProductStatisticsRequestedByKsc == IsProductStatisticsRequestedByKsc;
-			public ISubsetBase Clone() => (History)MemberwiseClone();
+			public Enterprise.Statistics.Schema.StatisticsSchema[] Schemas => null;
+			public Enterprise.Statistics.Schema.StatisticsSchema AntivirusStatisticsSchema => null;
+			public Enterprise.Statistics.Schema.StatisticsSchema AntispamStatisticsSchema => null;
+			public Enterprise.Statistics.Schema.StatisticsSchema AntispamDeferredStatisticsSchema => null;
 		}
-
-		object _history = new History();
-		public object Load(Type subsetType) => _history;
-		public Task<object> LoadAsync(Type subsetType) => Task.FromResult(_history);
-		public void Save(object subset) => _history = subset;
-		public Task SaveAsync(object subset) { Save(subset); return Task.CompletedTask; }
 
 		[Fact]
 		public void DashboardGetsThisServersVerdictsSummedIntoItsGroups()
@@ -42,15 +35,16 @@ namespace Security.Tests.Connector
 			};
 			var loader = new ServerReportStatisticsDataLoader(new StatisticsTests.Loader(rows), "A");
 			var resources = new global::Resources.Strings.StringResourcesProviderFactory().CreateResourceProvider(System.Globalization.CultureInfo.InvariantCulture);
+			using (var settings = new TestSettings())
 			using (var facade = ConnectorFixture.CreateFacade(port))
-			using (new WatchdogService(port, resources, new CurrentTimeProvider(), loader, null, null, this))
+			using (new WatchdogService(port, resources, new CurrentTimeProvider(), settings.Manager, loader, new SchemaRegistry()))
 			{
 				Assert.True(facade.KscClient.TryGetStatistics("AvSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(1), out string statistics));
 				// Infected and suspected objects make one group; rows of other servers are not counted.
 				var counts = XDocument.Parse(statistics).Descendants("Verdict").Select(v => v.Value + ":" + string.Join(",", v.Parent.Element("AmountPerPeriods").Elements().Select(e => e.Value)));
 				Assert.Equal(new[] { "Clean:7", "InfectedOrSuspicious:5", "PasswordProtected:0", "DetectedByAttachmentFiltering:0", "NotScannedByError:0" }, counts);
+				Assert.True(settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsProductStatisticsRequestedByKsc);
 			}
-			Assert.True(((History)_history).IsProductStatisticsRequestedByKsc);
 		}
 	}
 }

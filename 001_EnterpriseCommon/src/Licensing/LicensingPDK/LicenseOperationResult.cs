@@ -1,8 +1,11 @@
+using System.Runtime.Serialization;
+
 namespace Enterprise.LicensingPDK.Interfaces
 {
 	/// <summary>
-	/// Outcome of a licence operation.
+	/// Outcome of a licence operation; it crosses the service boundary to the connector.
 	/// </summary>
+	[DataContract]
 	public sealed class LicenseOperationResult
 	{
 		public LicenseOperationResult(LicenseOperationStatus status, LicenseOperationStatusCode statusCode)
@@ -11,9 +14,11 @@ namespace Enterprise.LicensingPDK.Interfaces
 			StatusCode = statusCode;
 		}
 
-		public LicenseOperationStatus Status { get; }
+		[DataMember]
+		public LicenseOperationStatus Status { get; private set; }
 
-		public LicenseOperationStatusCode StatusCode { get; }
+		[DataMember]
+		public LicenseOperationStatusCode StatusCode { get; private set; }
 	}
 
 	/// <summary>
