@@ -9,6 +9,7 @@ using Enterprise.Ksc.Integration.ComponentStatuses;
 using Enterprise.Ksc.Integration.Events;
 using Enterprise.Ksc.Integration.HsdpStatuses;
 using Enterprise.Ksc.Integration.Interfaces;
+using Enterprise.Ksc.Integration.KscApplicationProperties;
 using Enterprise.Ksc.Integration.Watchdog;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Logging.Reactive;
@@ -176,6 +177,11 @@ namespace Security.Tests.Connector
 			Assert.Equal(InvalidityReason.NoLicenseKey, licence.InvalidityReason);
 			Assert.False(licence.ActiveKey.IsInstalled);
 			Assert.True(_fixture.Settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsLicenseInstalledViaKsc);
+			// The refusal itself crosses the service boundary.
+			var endpoints = new WatchdogTcpEndpointDescriber(ConnectorFixture.WatchdogPort, "watchdog");
+			var provider = System.ServiceModel.ChannelFactory<IKscLicenseProvider>.CreateChannel(endpoints.GetServiceBinding(typeof(IKscLicenseProvider)),
+				new System.ServiceModel.EndpointAddress(endpoints.GetServiceAddress(typeof(IKscLicenseProvider))));
+			Assert.Equal(LicenseOperationStatus.Fail, provider.ChangeActiveKey(key).Status);
 		}
 
 		[Fact]
