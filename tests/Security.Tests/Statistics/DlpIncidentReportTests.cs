@@ -24,6 +24,7 @@ using Enterprise.Configuration.Subsets.Statistics;
 using Configuration.SecurityForExchange.Dlp;
 using Enterprise.Scheduling;
 using Enterprise.Common.Scheduling;
+using Enterprise.Common.Scheduling.LocalTimedScheduling;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Logging.Reactive;
 using Enterprise.Common.Mailing;
@@ -47,9 +48,10 @@ namespace Security.Tests.Statistics
 	{
 		// The incident-based report settings as their subset file holds them: the selected statuses (all by default), then what else is given.
 		static IDlpIncidentsBasedReportSettings IncidentReportSettings(Storage storage, DlpIncidentStatus[] statuses = null, string filter = "") =>
-			storage.Settings.Put<IDlpIncidentsBasedReportSettings>("<IncludeNonAdUsers>true</IncludeNonAdUsers><SelectedStatuses>"
-				+ string.Concat((statuses ?? (DlpIncidentStatus[])Enum.GetValues(typeof(DlpIncidentStatus))).Select(status => $"<DlpIncidentStatus>{(int)status}</DlpIncidentStatus>"))
-				+ "</SelectedStatuses>" + filter);
+			storage.Settings.Put<IDlpIncidentsBasedReportSettings>(IncidentReportSettingsXml(statuses) + filter);
+
+		static string IncidentReportSettingsXml(DlpIncidentStatus[] statuses = null) => "<IncludeNonAdUsers>true</IncludeNonAdUsers><SelectedStatuses>"
+			+ string.Concat((statuses ?? (DlpIncidentStatus[])Enum.GetValues(typeof(DlpIncidentStatus))).Select(status => $"<DlpIncidentStatus>{(int)status}</DlpIncidentStatus>")) + "</SelectedStatuses>";
 
 		static readonly Guid CardPolicy = Guid.NewGuid(), PassportPolicy = Guid.NewGuid();
 		static readonly Policy[] IncidentPolicies = { new Policy { Id = CardPolicy, Name = "Card policy", CategoryId = DlpSettings.Cards }, new Policy { Id = PassportPolicy, Name = "Passport policy", CategoryId = DlpSettings.Passports } };
@@ -76,6 +78,31 @@ namespace Security.Tests.Statistics
 			var templates = Resources();
 			var builder = new DlpPoliciesStatisticsReportBuilder(new DlpPoliciesStatisticsReportEntityValueProviderArguments(new TemplateTransformer(), CultureInfo.InvariantCulture, templates));
 			return new DlpPoliciesStatisticsReportCreator(CreatorArguments(storage, templates), builder, modelBuilder, new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+		}
+
+		static DlpUsersStatisticsReportCreator UsersStatistics(IMetadataProvider store, Storage storage)
+		{
+			var settings = new DlpSettings();
+			var resources = Resources();
+			IDirectoryEntryFactory noAd = null; // no AD violators nor selected AD users here
+			var modelBuilder = new DlpUsersStatisticsReportModelBuilder(settings.GetAllCategories, store, new RenviliaAdObjectsFilteringExpressionProvider(null),
+				new DlpIncidentsDeserializer(new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident))), noAd, storage.Support, new CurrentTimeProviderFactory(new Clock()));
+			var builder = new DlpUsersStatisticsReportBuilder(new DlpUsersStatisticsEntityValueProviderParams(CultureInfo.InvariantCulture, resources, new CultureInfo("en"), new TemplateTransformer(), null,
+				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new UsersStatisticsReportSelectedCategoriesProvider(resources), "Users statistics", "Categories:"), CultureInfo.InvariantCulture);
+			return new DlpUsersStatisticsReportCreator(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
+		}
+
+		static DlpIncidentsDetailedReportCreator<RenviliaIncidentModel> DetailedIncidents(IMetadataProvider store, Storage storage)
+		{
+			var settings = new DlpSettings();
+			var resources = Resources();
+			IDirectoryEntryFactory noAd = null; // no selected AD users here
+			var modelBuilder = new DetailedIncidentsReportModelBuilder(settings.GetAllCategories, () => IncidentPolicies, store,
+				new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident)), new RenviliaAdObjectsFilteringExpressionProvider(null), new CurrentTimeProviderFactory(new Clock()));
+			var builder = new DlpIncidentsDetailedReportBuilder<RenviliaIncidentModel>(new IncidentsReportModelEntityValueProviderParams<RenviliaIncidentModel>(CultureInfo.InvariantCulture, resources,
+				new TemplateTransformer(), new IncidentPropertiesEntityValueProviderFactory(resources, CultureInfo.InvariantCulture), new ProductSpecificReportTemplatesProvider(),
+				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new DetailedIncidentsReportSelectedCategoriesProvider<RenviliaIncidentModel>(resources), "Detailed incidents", "Categories:"), CultureInfo.InvariantCulture);
+			return new DlpIncidentsDetailedReportCreator<RenviliaIncidentModel>(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
 		}
 
 		// The enterprise and product templates and the report's texts through one provider.
@@ -120,16 +147,8 @@ namespace Security.Tests.Statistics
 			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.FalsePositive, 2, "ann"),
 				(3, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 3, "bob"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 4, "bob"));
 			var storage = new Storage();
-			var settings = new DlpSettings();
-			var resources = Resources();
-			IDirectoryEntryFactory noAd = null; // no AD violators nor selected AD users here
-			var modelBuilder = new DlpUsersStatisticsReportModelBuilder(settings.GetAllCategories, store, new RenviliaAdObjectsFilteringExpressionProvider(null),
-				new DlpIncidentsDeserializer(new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident))), noAd, storage.Support, new CurrentTimeProviderFactory(new Clock()));
-			var builder = new DlpUsersStatisticsReportBuilder(new DlpUsersStatisticsEntityValueProviderParams(CultureInfo.InvariantCulture, resources, new CultureInfo("en"), new TemplateTransformer(), null,
-				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new UsersStatisticsReportSelectedCategoriesProvider(resources), "Users statistics", "Categories:"), CultureInfo.InvariantCulture);
-			var creator = new DlpUsersStatisticsReportCreator(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
 
-			var report = creator.CreateReport("users", IncidentReportSettings(storage, new[] { DlpIncidentStatus.New, DlpIncidentStatus.FalsePositive }),
+			var report = UsersStatistics(store, storage).CreateReport("users", IncidentReportSettings(storage, new[] { DlpIncidentStatus.New, DlpIncidentStatus.FalsePositive }),
 				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
 			// The resolved incident is left out: one row a violator, one column a category (by name), empty where none.
@@ -146,17 +165,8 @@ namespace Security.Tests.Statistics
 			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 2, "bob"),
 				(3, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.InProgress, 3, "carl"));
 			var storage = new Storage();
-			var settings = new DlpSettings();
-			var resources = Resources();
-			IDirectoryEntryFactory noAd = null; // no selected AD users here
-			var modelBuilder = new DetailedIncidentsReportModelBuilder(settings.GetAllCategories, () => IncidentPolicies, store,
-				new RunTimeGenerationXmlSerializerProvider().GetXmlSerializer(typeof(DlpIncident)), new RenviliaAdObjectsFilteringExpressionProvider(null), new CurrentTimeProviderFactory(new Clock()));
-			var builder = new DlpIncidentsDetailedReportBuilder<RenviliaIncidentModel>(new IncidentsReportModelEntityValueProviderParams<RenviliaIncidentModel>(CultureInfo.InvariantCulture, resources,
-				new TemplateTransformer(), new IncidentPropertiesEntityValueProviderFactory(resources, CultureInfo.InvariantCulture), new ProductSpecificReportTemplatesProvider(),
-				new DetailedIncidentsReportSelectedUsersProvider(resources, noAd), new DetailedIncidentsReportSelectedCategoriesProvider<RenviliaIncidentModel>(resources), "Detailed incidents", "Categories:"), CultureInfo.InvariantCulture);
-			var creator = new DlpIncidentsDetailedReportCreator<RenviliaIncidentModel>(modelBuilder, builder, CreatorArguments(storage, resources), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
 
-			var report = creator.CreateReport("detailed", IncidentReportSettings(storage, filter: $"<CategoriesAndPoliciesFilter><FiltrationMode>SpecificCategoriesAndPolicies</FiltrationMode><SelectedPolicyIds><guid>{CardPolicy}</guid></SelectedPolicyIds></CategoriesAndPoliciesFilter>"),
+			var report = DetailedIncidents(store, storage).CreateReport("detailed", IncidentReportSettings(storage, filter: $"<CategoriesAndPoliciesFilter><FiltrationMode>SpecificCategoriesAndPolicies</FiltrationMode><SelectedPolicyIds><guid>{CardPolicy}</guid></SelectedPolicyIds></CategoriesAndPoliciesFilter>"),
 				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
 			// Only the selected policy's incidents, under "category: policy", each row's values HTML-encoded.
@@ -165,6 +175,40 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<tr><td>1</td><td>03/02/2026 00:00</td><td>DlpIncidents_Status_New</td><td>DlpIncidentsList_Action_Allow</td><td>0</td><td></td><td>ann</td><td>boss@test.local</td><td>Q1 &lt;plan&gt;</td><td></td></tr><tr><td>3</td>", report.Body);
 			Assert.DoesNotContain("bob", report.Body);
 			Assert.Equal(DlpReportType.DetailedIncidents, storage.Ready.Single().ReportType);
+		}
+
+		[Fact]
+		public void IncidentBasedTaskIsScheduledBesideTheKpiTasksAndRunsByScheduleAndByHand()
+		{
+			var (kpi, _, storage) = Kpi();
+			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 2, "bob"));
+			var tasks = storage.Settings.Put<IDlpIncidentsBasedReportGenerationTaskSettingsSubset>("<Items><IDlpIncidentsBasedReportGenerationTaskSettings><Id>i1</Id><Name>weekly policies</Name>"
+				+ $"<IsEnabled>true</IsEnabled><ReportType>PoliciesStatistics</ReportType><DlpReportSettings>{IncidentReportSettingsXml()}</DlpReportSettings><ReportGenerationTaskScheduleSettings>"
+				+ "<ScheduleTimeZone><TimeZoneId>UTC</TimeZoneId></ScheduleTimeZone><ScheduleType>PeriodOfDays</ScheduleType><ModificationTime>2026-03-01T12:00:00Z</ModificationTime>"
+				+ "<PeriodOfDaysSchedule><PeriodOfDaysScheduleLength>7</PeriodOfDaysScheduleLength><Hour>6</Hour></PeriodOfDaysSchedule></ReportGenerationTaskScheduleSettings></IDlpIncidentsBasedReportGenerationTaskSettings></Items>");
+			var kpiTasks = storage.Settings.Manager.Load<IDlpKpiReportGenerationTaskSettingsSubset>();
+			var timeZones = new TimeZoneInfoSubsetManager(new CurrentTimeProviderFactory(new Clock()));
+			var generators = new DlpIncidentsBasedReportGeneratorFactory(timeZones, CultureInfo.InvariantCulture, DetailedIncidents(store, storage), UsersStatistics(store, storage), PoliciesStatistics(store, storage));
+			var kpiGenerators = new DlpKpiReportGeneratorFactory(timeZones, CultureInfo.InvariantCulture, kpi);
+			var schedules = new DlpReportGenerationTasksSchedulesProvider(new NextTimeCalculatorFactory(new Clock()), "dlp.test.local", timeZones)
+				{ DlpKpiReportBasedTasksSubset = kpiTasks, DlpIncidentBasedReportBasedTasksSubset = tasks };
+			schedules.DlpManagementServerSubset = storage.Settings.Put<IDlpManagementServerSubset>("<ServerFqdn>dlp.test.local</ServerFqdn>");
+			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
+			var logger = new ComponentLoggerAggregator<ReportLoggingEvents>(new IComponentLogger<ReportLoggingEvents>[0]);
+
+			// The scheduler finds the task of each schedule among the task factories and runs it.
+			var schedule = schedules.TaskSchedules.Single();
+			Assert.Equal(new DateTime(2026, 3, 9, 6, 0, 0), schedule.NextTimeCalculator.GetNextTime(new DateTime(2026, 3, 8, 9, 30, 0, DateTimeKind.Local)));
+			new QuerableTaskRunnerFactory(new DlpKpiReportTaskFactory(logger, resources, () => kpiTasks, kpiGenerators), new DlpIncidentsBasedReportTaskFactory(logger, resources, () => tasks, generators))
+				.GetTaskRunner(schedule.TaskId).Run(TaskStartReason.Scheduled);
+			var stored = storage.Ready.Single();
+			Assert.Equal(new object[] { "weekly policies", DlpReportType.PoliciesStatistics }, new object[] { stored.ReportName, stored.ReportType });
+			Assert.Contains("<p>Incidents: 2</p>", storage.ReportStorage.GetReportBody(stored.Id));
+
+			var runner = new DlpReportGenerationTaskRunnerService(resources, new DlpKpiReportGenerationTaskRunner(() => kpiTasks.Items, kpiGenerators),
+				new DlpIncidentBasedReportGenerationTaskRunner(() => tasks.Items, generators));
+			Assert.Equal("weekly policies", runner.CreateAndStoreReport("i1").Name);
+			Assert.Equal(2, storage.Ready.Count);
 		}
 	}
 }
