@@ -16,14 +16,6 @@ namespace Security.Tests.Connector
 	[Collection(nameof(ConnectorTests))]
 	public class DashboardStatisticsTests
 	{
-		sealed class SchemaRegistry : global::Statistics.Schema.IRenviliaStatisticsSchemaRegistry
-		{
-			public Enterprise.Statistics.Schema.StatisticsSchema[] Schemas => null;
-			public Enterprise.Statistics.Schema.StatisticsSchema AntivirusStatisticsSchema => null;
-			public Enterprise.Statistics.Schema.StatisticsSchema AntispamStatisticsSchema => null;
-			public Enterprise.Statistics.Schema.StatisticsSchema AntispamDeferredStatisticsSchema => null;
-		}
-
 		[Fact]
 		public void DashboardGetsThisServersVerdictsSummedIntoItsGroups()
 		{
@@ -37,7 +29,7 @@ namespace Security.Tests.Connector
 			var resources = new global::Resources.Strings.StringResourcesProviderFactory().CreateResourceProvider(System.Globalization.CultureInfo.InvariantCulture);
 			using (var settings = new TestSettings())
 			using (var facade = ConnectorFixture.CreateFacade(port))
-			using (new WatchdogService(port, resources, new CurrentTimeProvider(), settings.Manager, loader, new SchemaRegistry()))
+			using (new WatchdogService(port, resources, new CurrentTimeProvider(), settings.Manager, loader, new global::Statistics.Schema.RenviliaStatisticsSchemaRegistry(new Enterprise.Statistics.Schema.StatisticsSchemaConverter())))
 			{
 				Assert.True(facade.KscClient.TryGetStatistics("AvSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(1), out string statistics));
 				// Infected and suspected objects make one group; rows of other servers are not counted.

@@ -23,62 +23,36 @@ using Enterprise.Common.Scheduling;
 using Enterprise.Configuration;
 using Enterprise.Configuration.Subsets.Notifications;
 using Enterprise.Configuration.Subsets.Statistics;
+using NextTimeCalculatorFactory = Enterprise.Statistics.Reports.NextTimeCalculatorFactory;
 using Enterprise.Scheduling;
 using Common.Emailing.Smtp;
 using Configuration.SecurityForExchange.Notifications;
 using Enterprise.Notifications;
 using Enterprise.Notifications.Notifiers;
+using System.Threading;
+using Enterprise.Common.Scheduling.LocalTimedScheduling;
+using Enterprise.Common.Threading;
+using Enterprise.Configuration.BatchLoading;
+using Enterprise.Configuration.UpdateNotifications;
+using Enterprise.Configuration.Validation;
+using Enterprise.Scheduling.Configuration;
+using Enterprise.Statistics.Schema;
 using Xunit;
 using static Security.Tests.Statistics.StatisticsTests;
+using static Security.Tests.Statistics.StatisticsDatabase;
 using IReport = Statistics.IReport;
 
 namespace Security.Tests.Statistics
 {
-	public class ReportTests : IReportStorage, IReportAreaDescriptorProvider, IReportSender, IConfigurationManager
+	[Collection("Database")]
+	public class ReportTests : IReportSender
 	{
 		readonly List<string> _sent = new List<string>();
 		public void SendReport(IReport report, ReportDetalization reportDetalization, bool sendToAdministrator, bool sendToCustomList, string customList) =>
 			_sent.Add($"{report.Name}/{reportDetalization}/{sendToAdministrator}/{sendToCustomList}/{customList}");
 
-		sealed class Task : IRenviliaReportGenerationTaskScheduleSettings, IReportGenerationTaskScheduleSettings, IPeriodOfDaysSchedule, IReportEmailSendingSettings
-		{
-			public string Id => "t1";
-			public string Name => "daily spam";
-			public ReportType ReportType => ReportType.Antispam;
-			public ReportDetalization ReportDetalization => ReportDetalization.Standard;
-			public ReportArea ReportArea => ReportArea.AllServers;
-			public bool IsEnabled => true;
-			public IReportGenerationTaskScheduleSettings ReportGenerationTaskScheduleSettings => this;
-			public IReportEmailSendingSettings EmailSendingSettings => this;
-			public ReportGenerationTaskScheduleType ScheduleType => ReportGenerationTaskScheduleType.PeriodOfDays;
-			public DateTime ModificationTime => DateTime.UtcNow;
-			public IPeriodOfDaysSchedule PeriodOfDaysSchedule => this;
-			public DayOfWeekSchedule WeeklySchedule => null;
-			public IMonthlySchedule MonthlySchedule => null;
-			public int PeriodOfDaysScheduleLength => 1;
-			public int Hour => 6;
-			public int Minute => 0;
-			public bool SendToAdministrator => true;
-			public bool SendToAdditionalEmailAddresses => false;
-			public string AdditionalEmailAddresses => "x@example.org";
-		}
-
-		sealed class Tasks : IRenviliaReportGenerationTaskScheduleSettingsSubset
-		{
-			public IList<IRenviliaReportGenerationTaskScheduleSettings> Items { get; } = new List<IRenviliaReportGenerationTaskScheduleSettings> { new Task() };
-			public string ServerIdentifier => "a";
-			public bool Compare(ISubsetBase subset) => false;
-			public ISubsetBase Clone() => this;
-		}
-
-		public object Load(Type subsetType) => new Tasks();
-		public System.Threading.Tasks.Task<object> LoadAsync(Type subsetType) => throw new NotSupportedException();
-		public void Save(object subset) => throw new NotSupportedException();
-		public System.Threading.Tasks.Task SaveAsync(object subset) => throw new NotSupportedException();
-
-		readonly List<IReport> _stored = new List<IReport>();
-		public void Add(IReport report, ReportDetalization detalization) => _stored.Add(report);
-		public IReportAreaDescriptor GetReportAreaDescriptor(ReportArea reportArea) => new Area { Servers = new[] { "a", "down" } };
+		// The clock of the reports: the day after the collected statistics.
+		static readonly Clock Now = new Clock { Now = Day.AddDays(1).AddHours(9) };
 
 		// The transformer reads its template from a file, as the service's configuration gives it.
 		static string Template(string name)
@@ -90,55 +64,73 @@ namespace Security.Tests.Statistics
 			return path;
 		}
 
-		// The six builders in the order ReportBuilderProvider takes them: antivirus mailbox, transport, antispam; standard, detailed.
-		IReportBuilder[] Builders()
+		// The statistics of this server (a) of the day, and the settings that put it in a profile with a server that is down.
+		static (StatisticsDatabase, TestSettings) Deployment(ISubsetUpdatedEventRaiser raiser = null)
 		{
-			var servers = new Servers();
-			servers.Rows["a"] = new[] { Row("a", 0, 6), Row("a", 1, 2), Row("a", 100, 1, source: 1) };
-			servers.Rows["down"] = null;
+			var db = new StatisticsDatabase();
+			db.Collect(Day.AddHours(1), Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "a", 6), Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a", 2),
+				Av(AntivirusStatisticsVerdict.AttachmentFilteringVerdict, "a", 1, source: 1));
+			db.Collect(Day.AddHours(1), As(AntispamStatisticsVerdict.Clean, "a", 6), As(AntispamStatisticsVerdict.Spam, "a", 2), As(AntispamStatisticsVerdict.Phishing, "a", 1),
+				As(AntispamStatisticsVerdict.CytazoSpam, "a", 5), As(AntispamStatisticsVerdict.CytazoPhishing, "a", 7));
+			return (db, StatisticsTests.Deployment(Profile("Mail", "a", "down"), raiser, ("a", null), ("down", null)));
+		}
+
+		// The six builders in the order ReportBuilderProvider takes them: antivirus mailbox, transport, antispam; standard, detailed.
+		static IReportBuilder[] Builders(StatisticsDatabase db, TestSettings settings)
+		{
 			var resources = new Resources.Strings.StringResourcesProviderFactory().CreateResourceProvider(CultureInfo.InvariantCulture);
 			var transformerParameters = new ModelBasedReportTransformerParameters(
 				new XmlSerializersCache(new NullableTypesSupportingXmlSerializersProvider(new RunTimeGenerationXmlSerializerProvider())), resources,
 				new StatisticsReportModelBaseParameters(resources, CultureInfo.InvariantCulture), new EmptyReactiveEventPublisher<ReportLoggingEvents>());
-			IReportBuilder Builder(ReportType t, IReportTransformer transformer) => new ReportBuilder(new ReportBuilderArguments(null, transformer, t,
-				CultureInfo.InvariantCulture, new CurrentTimeProvider(), this, Fetcher(servers)));
+			var (antivirus, antispam) = (db.Registry.AntivirusStatisticsSchema, db.Registry.AntispamStatisticsSchema);
+			IReportBuilder Builder(StatisticsSchema schema, ReportType t, IReportTransformer transformer) => new ReportBuilder(new ReportBuilderArguments(schema, transformer, t,
+				CultureInfo.InvariantCulture, Now, StatisticsTests.Areas(settings), Fetcher(new Servers(db.Loader, "down"))));
 			return new[]
 			{
-				Builder(ReportType.AntivirusForMailbox, new AntivirusStandardReportTransformer(Template("AntivirusStandardReport"), transformerParameters, (AntivirusStatisticsElementSource)1)),
-				Builder(ReportType.AntivirusForMailbox, new AntivirusDetailedReportTransformer(Template("AntivirusDetailedReport"), transformerParameters, (AntivirusStatisticsElementSource)1, false)),
-				Builder(ReportType.AntivirusForTransport, new AntivirusStandardReportTransformer(Template("AntivirusStandardReport"), transformerParameters, AntivirusStatisticsElementSource.ScanInFlight)),
-				Builder(ReportType.AntivirusForTransport, new AntivirusDetailedReportTransformer(Template("AntivirusDetailedReport"), transformerParameters, AntivirusStatisticsElementSource.ScanInFlight, true)),
-				Builder(ReportType.Antispam, new AntispamStandardReportTransformer(Template("AntispamStandardReport"), transformerParameters)),
-				Builder(ReportType.Antispam, new AntispamDetailedReportTransformer(Template("AntispamDetailedReport"), transformerParameters)),
+				Builder(antivirus, ReportType.AntivirusForMailbox, new AntivirusStandardReportTransformer(Template("AntivirusStandardReport"), transformerParameters, (AntivirusStatisticsElementSource)1)),
+				Builder(antivirus, ReportType.AntivirusForMailbox, new AntivirusDetailedReportTransformer(Template("AntivirusDetailedReport"), transformerParameters, (AntivirusStatisticsElementSource)1, false)),
+				Builder(antivirus, ReportType.AntivirusForTransport, new AntivirusStandardReportTransformer(Template("AntivirusStandardReport"), transformerParameters, AntivirusStatisticsElementSource.ScanInFlight)),
+				Builder(antivirus, ReportType.AntivirusForTransport, new AntivirusDetailedReportTransformer(Template("AntivirusDetailedReport"), transformerParameters, AntivirusStatisticsElementSource.ScanInFlight, true)),
+				Builder(antispam, ReportType.Antispam, new AntispamStandardReportTransformer(Template("AntispamStandardReport"), transformerParameters)),
+				Builder(antispam, ReportType.Antispam, new AntispamDetailedReportTransformer(Template("AntispamDetailedReport"), transformerParameters)),
 			};
 		}
 
-		ReportGenerationPerformer Performer() => new ReportGenerationPerformer(this, new ComponentLoggerAggregator<ReportEvents>(new IComponentLogger<ReportEvents>[0]));
+		static ReportStorage Storage(StatisticsDatabase db, TestSettings settings) => new ReportStorage(new ReportTextStorage(db.Factory), settings.Manager, Now);
 
-		string Build(ReportType type, ReportDetalization detalization)
+		static ReportGenerationPerformer Performer(StatisticsDatabase db, TestSettings settings) =>
+			new ReportGenerationPerformer(Storage(db, settings), new ComponentLoggerAggregator<ReportEvents>(new IComponentLogger<ReportEvents>[0]));
+
+		static QuickReportBuilder Quick(StatisticsDatabase db, TestSettings settings)
 		{
-			var b = Builders();
-			var quick = new QuickReportBuilder(new ReportBuilderProvider(b[0], b[1], b[2], b[3], b[4], b[5]), Performer());
-			return quick.Build(new QuickReportSettings { Name = "r", ReportType = type, Detalization = detalization, TimeFrameStart = Day, TimeFrameEnd = Day });
-		}
-
-		[Fact]
-		public void QuickReportsAreRenderedByTheirTemplatesAndStored()
-		{
-			var transport = Flat(Build(ReportType.AntivirusForTransport, ReportDetalization.Standard));
-			var spam = Flat(Build(ReportType.Antispam, ReportDetalization.Detailed));
-
-			Assert.Contains("<p>Statistics_IncludedServers: a</p><p>Statistics_ExcludedServers: down</p>", transport);
-			Assert.Contains("<td>Statistics_Antivirus_CleanObjects</td><td>6</td><td>75.0%</td><td>0&#160;Statistics_Mb</td>", transport);
-			Assert.Contains("<td>Statistics_Antivirus_Total</td><td>8</td><td>100.0%</td>", transport);
-			// Detailed: one row per hour of the day, then the whole period with every source's messages.
-			Assert.Equal(26, Regex.Matches(spam, "<tr>").Count);
-			Assert.Contains("<td>Statistics_ForTheWholePeriod</td><td>6</td><td>0</td><td>2</td><td>0</td><td>0</td><td>0</td><td>0</td><td>1</td>", spam);
-			Assert.Equal(2, _stored.Count);
-			Assert.Equal(ReportType.Antispam, _stored[1].Type);
+			var b = Builders(db, settings);
+			return new QuickReportBuilder(new ReportBuilderProvider(b[0], b[1], b[2], b[3], b[4], b[5]), Performer(db, settings));
 		}
 
 		static string Flat(string html) => Regex.Replace(html, @">\s+<", "><");
+
+		[Fact]
+		public void QuickReportsAreRenderedByTheirTemplatesFromTheProfilesServersAndStored() => FreshThread.Run(() =>
+		{
+			var (db, settings) = Deployment();
+			using (settings)
+			{
+				string Build(ReportType type, ReportDetalization detalization) =>
+					Flat(Quick(db, settings).Build(new QuickReportSettings { Name = "r", ReportType = type, Detalization = detalization, TimeFrameStart = Day, TimeFrameEnd = Day }));
+
+				var transport = Build(ReportType.AntivirusForTransport, ReportDetalization.Standard);
+				var spam = Build(ReportType.Antispam, ReportDetalization.Detailed);
+
+				Assert.Contains("<p>Statistics_Area_Profile_Title: Mail</p>", transport);
+				Assert.Contains("<p>Statistics_IncludedServers: a</p><p>Statistics_ExcludedServers: down</p>", transport);
+				Assert.Contains("<td>Statistics_Antivirus_CleanObjects</td><td>6</td><td>75.0%</td><td>0&#160;Statistics_Mb</td>", transport);
+				Assert.Contains("<td>Statistics_Antivirus_Total</td><td>8</td><td>100.0%</td>", transport);
+				// Detailed: one row per hour of the day, then the whole period with every source's messages.
+				Assert.Equal(26, Regex.Matches(spam, "<tr>").Count);
+				Assert.Contains("<td>Statistics_ForTheWholePeriod</td><td>6</td><td>0</td><td>2</td><td>0</td><td>0</td><td>0</td><td>0</td><td>1</td>", spam);
+				Assert.Equal("AntivirusForTransport,Antispam", string.Join(",", settings.Manager.Load<IReportStorageRegistrySubset3>().Reports.Select(report => report.Type)));
+			}
+		});
 
 		[Theory]
 		[InlineData(ReportDetalization.Standard, 3, 72)]
@@ -152,42 +144,75 @@ namespace Security.Tests.Statistics
 		}
 
 		[Fact]
-		public void QuickReportRefusesAStartBeforeTheStatisticsAndAnUnknownType()
+		public void QuickReportRefusesAStartBeforeTheStatisticsAndAnUnknownType() => FreshThread.Run(() =>
 		{
-			var b = Builders();
-			var quick = new QuickReportBuilder(new ReportBuilderProvider(b[0], b[1], b[2], b[3], b[4], b[5]), Performer());
-			Assert.Throws<ArgumentOutOfRangeException>(() => quick.Build(new QuickReportSettings { ReportType = ReportType.Antispam, TimeFrameStart = new DateTime(1700, 1, 1), TimeFrameEnd = Day }));
-			Assert.Throws<InvalidOperationException>(() => quick.Build(new QuickReportSettings { ReportType = ReportType.daily, TimeFrameStart = Day, TimeFrameEnd = Day }));
-			Assert.Empty(_stored);
-		}
+			var (db, settings) = Deployment();
+			using (settings)
+			{
+				var quick = Quick(db, settings);
+				Assert.Throws<ArgumentOutOfRangeException>(() => quick.Build(new QuickReportSettings { ReportType = ReportType.Antispam, TimeFrameStart = new DateTime(1700, 1, 1), TimeFrameEnd = Day }));
+				Assert.Throws<InvalidOperationException>(() => quick.Build(new QuickReportSettings { ReportType = ReportType.daily, TimeFrameStart = Day, TimeFrameEnd = Day }));
+				Assert.Empty(settings.Manager.Load<IReportStorageRegistrySubset3>().Reports);
+			}
+		});
+
+		// A server's report tasks as their subset holds them: a daily standard antispam report, mailed to the administrator.
+		static string Tasks(string server, string taskId) => $"<ServerIdentifier>{server}</ServerIdentifier><Items><IRenviliaReportGenerationTaskScheduleSettings><Id>{taskId}</Id>"
+			+ "<Name>daily spam</Name><IsEnabled>true</IsEnabled><ReportType>Antispam</ReportType><EmailSendingSettings><SendToAdministrator>true</SendToAdministrator>"
+			+ "<AdditionalEmailAddresses>x@example.org</AdditionalEmailAddresses></EmailSendingSettings><ReportGenerationTaskScheduleSettings><ScheduleType>PeriodOfDays</ScheduleType>"
+			+ "<ModificationTime>2026-03-01T12:00:00Z</ModificationTime><PeriodOfDaysSchedule><PeriodOfDaysScheduleLength>1</PeriodOfDaysScheduleLength><Hour>6</Hour></PeriodOfDaysSchedule>"
+			+ "</ReportGenerationTaskScheduleSettings></IRenviliaReportGenerationTaskScheduleSettings></Items>";
 
 		[Fact]
-		public void ScheduledAndManualTaskRunsBuildStoreAndSendTheReport()
+		public void TasksAreScheduledAsThisServersSettingsGiveThemAndRunByScheduleAndByHand() => FreshThread.Run(() =>
 		{
-			var b = Builders();
-			var arguments = new ReportGenerationTaskArguments(new AggregatedReportBuilder(b[4], b[5], b[0], b[2], b[1], b[3]), new CurrentTimeProvider(),
-				CultureInfo.InvariantCulture, Performer(), this);
-			var notFound = new List<string>();
-			var factory = new ReportGenerationTaskFactory(new Logger(notFound), new ResourceProviderLoopback(), () => new Tasks(), arguments);
+			var notifier = new SubsetUpdatingNotifier();
+			var (db, settings) = Deployment(notifier);
+			using (settings)
+			{
+				var b = Builders(db, settings);
+				var arguments = new ReportGenerationTaskArguments(new AggregatedReportBuilder(b[4], b[5], b[0], b[2], b[1], b[3]), Now, CultureInfo.InvariantCulture, Performer(db, settings), this);
+				// The report tasks of all the servers, kept loaded by the persistence manager; at first only another server has one.
+				var global = settings.Put<IGlobalRenviliaReportGenerationTaskScheduleSettingsSubset>($"<ServerTaskLists><IRenviliaReportGenerationTaskScheduleSettingsSubset>{Tasks("b", "t0")}</IRenviliaReportGenerationTaskScheduleSettingsSubset></ServerTaskLists>");
+				var container = new RenviliaReportGenerationSettingsContainer();
+				var persistence = new PersistenceManagerBatchingDecorator(new PersistenceManager(settings.TypeManager, new SubsetValidator(settings.TypeManager), settings.Manager, notifier,
+					container, container.GetPersistedPropertiesNames()), container, new SynchronizationContextAdapter(new SynchronizationContext()));
+				persistence.Load();
+				var schedules = new ReportGenerationTasksSchedulesProvider(new NextTimeCalculatorFactory(Now), "A", settings.TypeManager, container, Now);
+				Assert.Empty(schedules.TaskSchedules);
 
-			Assert.True(factory.Supports("t1"));
-			factory.CreateTask("t1").Execute(TaskStartReason.Scheduled);
-			var body = new ReportGenerationTaskRunner(arguments, this).Run("t1");
+				// This server's task list is added to the settings: its task is scheduled.
+				var changed = (IGlobalRenviliaReportGenerationTaskScheduleSettingsSubset)global.Clone();
+				changed.ServerTaskLists.Add(settings.Put<IRenviliaReportGenerationTaskScheduleSettingsSubset>(Tasks("a", "t1")));
+				settings.Manager.Save(changed);
+				var schedule = schedules.TaskSchedules.Single();
+				Assert.Equal("t1", schedule.TaskId);
+				Assert.Equal(Day.AddDays(2).AddHours(6), schedule.NextTimeCalculator.GetNextTime(Now.GetCurrentLocalTime()));
 
-			Assert.Equal(2, _stored.Count);
-			Assert.All(_stored, report => Assert.Equal("daily spam", report.Name));
-			Assert.Equal(DateTime.Today, _stored[0].TimeFrame.To.LocalDateTime);
-			Assert.Equal(DateTime.Today.AddDays(-1), _stored[0].TimeFrame.From.LocalDateTime);
-			Assert.Equal(_stored[1].Body, body);
-			Assert.Contains("Statistics_ReportCaptionStandardAntispam", body);
-			Assert.Equal(new[] { "daily spam/Standard/True/False/x@example.org", "daily spam/Standard/True/False/x@example.org" }, _sent);
+				var notFound = new List<string>();
+				var factory = new ReportGenerationTaskFactory(new Logger(notFound), new ResourceProviderLoopback(),
+					() => container.GlobalRenviliaReportGenerationTaskScheduleSettingsSubset.GetServerTaskListSubset("A", settings.TypeManager), arguments);
+				new QuerableTaskRunnerFactory(factory).GetTaskRunner(schedule.TaskId).Run(TaskStartReason.Scheduled);
+				var body = new ReportGenerationTaskRunner(arguments, settings.Manager).Run("t1");
 
-			// A task deleted from the settings gives a task that does nothing, and is logged.
-			Assert.False(factory.Supports("gone"));
-			Assert.IsType<DoingNothingTask>(factory.CreateTask("gone"));
-			Assert.Equal(new[] { "TaskNotFound" }, notFound);
-			Assert.Throws<InvalidOperationException>(() => new ReportGenerationTaskRunner(arguments, this).Run("gone"));
-		}
+				var stored = settings.Manager.Load<IReportStorageRegistrySubset3>().Reports;
+				Assert.Equal(new[] { "daily spam", "daily spam" }, stored.Select(report => report.Name));
+				Assert.Equal(new[] { Day, Day.AddDays(1) }, new[] { stored[0].LocalFrameStartTime, stored[0].LocalFrameEndTime });
+				Assert.Equal(body, Storage(db, settings).GetReportBody(stored[1].Id));
+				Assert.Contains("Statistics_ReportCaptionStandardAntispam", body);
+				// The CYTAZO verdicts follow the total under their category, counted apart.
+				Assert.Contains("<td>Statistics_Antispam_Total</td><td>9</td><td>100.0%</td><td>0&#160;Statistics_Mb</td></tr><tr><th colspan=\"4\">Statistics_DetectedByCytazo</th></tr>"
+					+ "<tr><td>Antispam_Spam</td><td>5</td><td></td><td></td></tr><tr><td>Statistics_Phishing</td><td>7</td>", Flat(body));
+				Assert.Equal(new[] { "daily spam/Standard/True/False/x@example.org", "daily spam/Standard/True/False/x@example.org" }, _sent);
+
+				// A task deleted from the settings gives a task that does nothing, and is logged.
+				Assert.False(factory.Supports("gone"));
+				Assert.IsType<DoingNothingTask>(factory.CreateTask("gone"));
+				Assert.Equal(new[] { "TaskNotFound" }, notFound);
+				Assert.Throws<InvalidOperationException>(() => new ReportGenerationTaskRunner(arguments, settings.Manager).Run("gone"));
+				GC.KeepAlive(persistence);
+			}
+		});
 
 		sealed class Logger : IComponentLogger<Enterprise.Statistics.ReportLoggingEvents>
 		{
@@ -215,7 +240,7 @@ namespace Security.Tests.Statistics
 			var mail = received.Result;
 			Assert.Equal(new[] { "<admin@example.org>", "<x@example.org>", "<y@example.org>" }, Regex.Matches(mail, "^RCPT TO:(.*)$", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value.Trim()));
 			Assert.Contains("Subject: Report weekly (Report_Detailed)", mail);
-			Assert.Contains("weekly..html", mail);
+			Assert.Contains("weekly.html", mail);
 			Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("<html>spam</html>")), mail);
 		}
 
@@ -226,7 +251,7 @@ namespace Security.Tests.Statistics
 
 		sealed class FileNames : IReportFileNameGenerator
 		{
-			public string GenerateReportFileName(string reportName, DateTimeOffset timeOfGeneration, string extension) => reportName + "." + extension;
+			public string GenerateReportFileName(string reportName, DateTimeOffset timeOfGeneration, string extension) => reportName + extension;
 		}
 
 		// A loopback SMTP server for one message: it answers every command and returns the dialogue.

@@ -1,64 +1,88 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Threading.Tasks;
+using BusinessRules.Antispam.ContentReputation.Statistics;
+using BusinessRules.Antispam.Statistics;
+using BusinessRules.Antivirus;
+using Common.Statistics;
 using Configuration.SecurityForExchange.Statistics;
-using Enterprise.Configuration;
-using Statistics.Reports;
-using Statistics.Reports.Storage;
 using Enterprise.Common;
 using Enterprise.Common.DatabaseAccess;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Scheduling;
 using Enterprise.Common.Threading;
+using Enterprise.Configuration;
 using Enterprise.Statistics;
 using Enterprise.Statistics.Core;
 using Enterprise.Statistics.DataAccessLayer;
+using Enterprise.Statistics.Dlp;
 using Enterprise.Statistics.Schema;
+using Statistics.Automation;
+using Statistics.Reports;
+using Statistics.Reports.Storage;
+using Statistics.Schema;
 using Stubs.SqlServer;
 using Xunit;
 
 namespace Security.Tests.Statistics
 {
-	// Runs on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run). The loader names
-	// columns bracketed and unbracketed, so mixed-case names rest on the stand-in folding both alike.
-	[Collection("Database")]
-	public class StatisticsDatabaseTests : IQueuedJobExecuterFactory, IStatisticsSchemaRegistry, IConfigurationManager
+	/// <summary>
+	/// The product's statistics database on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run): a table for each schema
+	/// of the schema registries and the report texts' table (made here: the tables creator's T-SQL is beyond the stand-in), filled through
+	/// the component sink and read by the loader. The loader names columns bracketed and unbracketed, so mixed-case names rest on the
+	/// stand-in folding both alike.
+	/// </summary>
+	internal sealed class StatisticsDatabase : IQueuedJobExecuterFactory
 	{
-		sealed class ReportList : IReportStorageRegistrySubset3
+		public readonly IDatabaseConnectionFactory Factory = StatisticsDatabaseTests.Factory();
+		public readonly RenviliaStatisticsSchemaRegistry Registry = new RenviliaStatisticsSchemaRegistry(new StatisticsSchemaConverter());
+		public readonly StatisticsDataLoader Loader;
+
+		public StatisticsDatabase()
 		{
-			public IList<ReportDescriptor2> Reports { get; set; } = new List<ReportDescriptor2>();
-			public bool Compare(ISubsetBase subset) => ((ReportList)subset).Reports.SequenceEqual(Reports);
-			public ISubsetBase Clone() => new ReportList { Reports = Reports.ToList() };
+			Loader = new StatisticsDataLoader(Factory);
+			using (var executer = Factory.CreateDatabaseExecuter())
+			{
+				executer.ExecuteNonQuery("DROP TABLE IF EXISTS dbo.Reports; CREATE TABLE dbo.Reports (Name varchar(64) PRIMARY KEY, Body text)");
+				foreach (var schema in Registry.Schemas.Concat(new DlpStatisticsSchemaRegistry(new StatisticsSchemaConverter()).Schemas))
+					executer.ExecuteNonQuery($"DROP TABLE IF EXISTS dbo.{schema.Name}; CREATE TABLE dbo.{schema.Name} (id bigserial PRIMARY KEY, time timestamp, " + string.Join(", ",
+						schema.EnumKeyFieldNames.Select(name => name + " int NOT NULL").Concat(schema.StringKeyFieldNames.Select(name => name + " varchar(255) NOT NULL"))
+							.Concat(schema.AccumulatorFieldNames.Select(name => name + " bigint NOT NULL"))) + ")");
+			}
 		}
 
-		object _reportList = new ReportList();
-		public object Load(Type subsetType) => _reportList;
-		public Task<object> LoadAsync(Type subsetType) => Task.FromResult(_reportList);
-		public void Save(object subset) => _reportList = subset;
-		public Task SaveAsync(object subset) { Save(subset); return Task.CompletedTask; }
-
-		public enum Verdict { Clean, Infected }
-
-		[StatisticsComponent("StatsJobs")]
-		public sealed class Jobs
+		/// <summary>Hands component data to the statistics at the given time, as the product's scanners do, and saves it.</summary>
+		public void Collect(DateTime utcTime, Action<IStatisticsComponentDataSink> put)
 		{
-			[Key] public Verdict verdict { get; set; }
-			[Key] public string server { get; set; }
-			[Accumulator] public long Count { get; set; }
+			using (var timer = new InPlaceJobExecuter())
+			using (var dataSink = new StatisticsDataSink("statistics", new StatisticsDataSaver(Factory), new Clock { Now = utcTime }, this, new DelayedJobExecuter(timer),
+				new ComponentLoggerAggregator<StatisticsLoggerEvents>(new IComponentLogger<StatisticsLoggerEvents>[0]),
+				new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0])), TimeSpan.FromHours(1)))
+			{
+				put(new StatisticsComponentDataSink(dataSink, new StatisticsSchemaConverter(), new TrivialVerboseLogger(new EmptyComponentLogger())));
+				dataSink.Flush();
+			}
 		}
 
-		sealed class Clock : CurrentTimeProvider
-		{
-			public DateTime Now;
-			public override DateTime GetCurrentUtcTime() => Now;
-		}
+		public void Collect<T>(DateTime utcTime, params T[] data) => Collect(utcTime, sink => { foreach (var item in data) sink.PutData(item); });
 
 		public IJobExecuter CreateQueuedJobExecuter(IBlockingQueue<Job> taskQueue, JobExecuterCleanupBehaviour cleanupBehaviour) => new InPlaceJobExecuter();
-		public StatisticsSchema[] Schemas => new[] { Schema };
 
-		static readonly StatisticsSchema Schema = new StatisticsSchemaConverter().ToUniformStatisticsSchema(typeof(Jobs));
+		public static AntivirusStatisticsComponentData Av(AntivirusStatisticsVerdict verdict, string server, int count, int source = 0) =>
+			new AntivirusStatisticsComponentData(verdict, (AntivirusStatisticsElementSource)source, server, count * 10L, count);
+
+		public static AntispamStatisticsComponentData As(AntispamStatisticsVerdict verdict, string server, int count) => new AntispamStatisticsComponentData(verdict, server, count * 10L, count);
+	}
+
+	internal sealed class Clock : CurrentTimeProvider
+	{
+		public DateTime Now;
+		public override DateTime GetCurrentUtcTime() => Now;
+	}
+
+	[Collection("Database")]
+	public class StatisticsDatabaseTests
+	{
 		static readonly DateTime Ten = new DateTime(2026, 3, 1, 10, 0, 0, DateTimeKind.Utc);
 
 		internal static IDatabaseConnectionFactory Factory()
@@ -69,61 +93,57 @@ namespace Security.Tests.Statistics
 		}
 
 		[Fact]
-		public void CollectedStatisticsAreSavedPerHourLoadedPerFrameAndCleaned() => FreshThread.Run(() =>
+		public void ScanVerdictsAreCollectedPerHourIntoTheTablesOfTheirSchemasLoadedPerFrameAndCleaned() => FreshThread.Run(() =>
 		{
-			var factory = Factory();
-			using (var executer = factory.CreateDatabaseExecuter())
-				executer.ExecuteNonQuery("DROP TABLE IF EXISTS dbo.statsjobs; CREATE TABLE dbo.statsjobs (id bigserial PRIMARY KEY, time timestamp, verdict int NOT NULL, server varchar(255) NOT NULL, count bigint NOT NULL)");
-			var clock = new Clock();
-			var loggers = new ComponentLoggerAggregator<StatisticsLoggerEvents>(new IComponentLogger<StatisticsLoggerEvents>[0]);
-			using (var timer = new InPlaceJobExecuter())
-			using (var dataSink = new StatisticsDataSink("jobs", new StatisticsDataSaver(factory), clock, this, new DelayedJobExecuter(timer), loggers,
-				new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0])), TimeSpan.FromHours(1)))
-			{
-				var sink = new StatisticsComponentDataSink(dataSink, new StatisticsSchemaConverter(), new TrivialVerboseLogger(new EmptyComponentLogger()));
-				foreach (var (minutes, verdict, server, count) in new[] { (5, Verdict.Infected, "a", 1), (40, Verdict.Infected, "a", 2), (50, Verdict.Clean, "b", 7), (70, Verdict.Clean, "a", 4) })
-				{
-					clock.Now = Ten.AddMinutes(minutes);
-					sink.PutData(new Jobs { verdict = verdict, server = server, Count = count });
-				}
-				dataSink.Flush();
-			}
+			var db = new StatisticsDatabase();
+			var antivirus = db.Registry.AntivirusStatisticsSchema;
+			db.Collect(Ten.AddMinutes(5), StatisticsDatabase.Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a", 1), StatisticsDatabase.Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "b", 7));
+			db.Collect(Ten.AddMinutes(40), StatisticsDatabase.Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a", 2), StatisticsDatabase.Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a", 5, source: 1));
+			db.Collect(Ten.AddMinutes(70), StatisticsDatabase.Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "a", 4));
+			db.Collect(Ten, StatisticsDatabase.As(AntispamStatisticsVerdict.Spam, "a", 3));
+			db.Collect(Ten, new AntispamDeferredStatisticsComponentData(AntispamStatisticsVerdict.Clean, "a", 100));
 
-			var loader = new StatisticsDataLoader(factory);
 			var frame = new TimeFrame(Ten, Ten.AddHours(2), TimeSpan.FromHours(1));
-			var hours = loader.Load(Schema, frame).ToArray();
-			Assert.Equal(2, hours.Length);
-			Assert.Equal(new[] { "0/b:7", "1/a:3" }, hours[0].Data.Select(d => $"{d.EnumKeyFields[0].Value}/{d.StringKeyFields[0].Value}:{d.AccumulatorFields[0].Value}").OrderBy(s => s));
-			Assert.Equal("0/a:4", hours[1].Data.Select(d => $"{d.EnumKeyFields[0].Value}/{d.StringKeyFields[0].Value}:{d.AccumulatorFields[0].Value}").Single());
+			var hours = db.Loader.Load(antivirus, frame).ToArray();
+			string Row(StatisticsData d) => $"{d.EnumValue("Verdict")}/{d.EnumValue("Source")}/{d.StringValue("ServerIdentifier")}:{d.AccumulatedObjectsCount()}/{d.AccumulatedObjectsSize()}";
+			Assert.Equal(new[] { "0/0/b:7/70", "1/0/a:3/30", "1/1/a:5/50" }, hours[0].Data.Select(Row).OrderBy(row => row));
+			Assert.Equal("0/0/a:4/40", hours[1].Data.Select(Row).Single());
+			// Each component keeps to its own table.
+			Assert.Equal(3, db.Loader.Load(db.Registry.AntispamStatisticsSchema, frame).First().Data.Single().AccumulatedObjectsCount());
+			Assert.Equal(100, db.Loader.Load(db.Registry.AntispamDeferredStatisticsSchema, frame).First().Data.Single().AccumulatedObjectsSize());
+			Assert.Contains("CREATE TABLE dbo.AntispamDeferredStatisticsSchema (", new StatisticsTablesCreator(db.Registry.Schemas).CreationScript);
 
-			var top = loader.LoadTopOrderedData(Schema, new TimeFrame(Ten, Ten.AddHours(2), TimeSpan.FromHours(2)), 1,
-				new[] { new StatisticsSortingField("Count", descending: true) }, new StatisticsFilteringField("server", "a"));
-			Assert.Equal(4, top.Single().Data.Single().AccumulatorFields[0].Value);
+			var top = db.Loader.LoadTopOrderedData(antivirus, new TimeFrame(Ten, Ten.AddHours(2), TimeSpan.FromHours(2)), 1,
+				new[] { new StatisticsSortingField("Count", descending: true) }, new StatisticsFilteringField("ServerIdentifier", "a"));
+			Assert.Equal(5, top.Single().Data.Single().AccumulatedObjectsCount());
 			// Names go into the SQL text, so anything but letters and digits is refused.
-			Assert.Throws<ArgumentException>(() => loader.LoadTopOrderedData(Schema, frame, 1, new[] { new StatisticsSortingField("count;drop") }, new StatisticsFilteringField("server", "a")));
+			Assert.Throws<ArgumentException>(() => db.Loader.LoadTopOrderedData(antivirus, frame, 1, new[] { new StatisticsSortingField("count;drop") }, new StatisticsFilteringField("ServerIdentifier", "a")));
+			// This server's loader keeps its own rows.
+			Assert.Equal(new[] { 3L, 5L }, new ServerReportStatisticsDataLoader(db.Loader, "A").Load(antivirus, frame).StatisticsItems[0].Items.Select(item => item.Count).OrderBy(count => count));
 
-			new StatisticsDataCleaner(this, factory).Clean();
-			Assert.Empty(loader.Load(Schema, frame).SelectMany(h => h.Data));
+			new StatisticsDataCleaner(db.Registry, db.Factory).Clean();
+			Assert.Empty(db.Registry.Schemas.SelectMany(schema => db.Loader.Load(schema, frame)).SelectMany(hour => hour.Data));
 		});
 
 		[Fact]
 		public void ReportIsStoredListedReadAndRemoved() => FreshThread.Run(() =>
 		{
-			var factory = Factory();
-			using (var executer = factory.CreateDatabaseExecuter())
-				executer.ExecuteNonQuery("DROP TABLE IF EXISTS dbo.Reports; CREATE TABLE dbo.Reports (Name varchar(64) PRIMARY KEY, Body text)");
-			var storage = new ReportStorage(new ReportTextStorage(factory), this, new CurrentTimeProvider());
-			var generated = new DateTimeOffset(2026, 3, 2, 9, 30, 0, TimeSpan.Zero);
+			var db = new StatisticsDatabase();
+			using (var settings = new TestSettings())
+			{
+				var storage = new ReportStorage(new ReportTextStorage(db.Factory), settings.Manager, new CurrentTimeProvider());
+				var generated = new DateTimeOffset(2026, 3, 2, 9, 30, 0, TimeSpan.Zero);
 
-			storage.Add(new global::Statistics.Reports.Report("weekly", ReportType.Antispam, new TimeFrame(Ten, Ten.AddDays(1), TimeSpan.FromDays(1)), "<html/>", generated, "Organization"), ReportDetalization.Detailed);
+				storage.Add(new global::Statistics.Reports.Report("weekly", ReportType.Antispam, new TimeFrame(Ten, Ten.AddDays(1), TimeSpan.FromDays(1)), "<html/>", generated, "Organization"), ReportDetalization.Detailed);
 
-			var listed = ((ReportList)_reportList).Reports.Single();
-			Assert.Equal(new object[] { "weekly", ReportType.Antispam, ReportDetalization.Detailed, "Organization" }, new object[] { listed.Name, listed.Type, listed.Detalization, listed.DataSource });
-			Assert.StartsWith("20260302093000000", listed.Id);
-			Assert.Equal("<html/>", storage.GetReportBody(listed.Id));
-			storage.Remove(listed.Id);
-			Assert.Empty(((ReportList)_reportList).Reports);
-			Assert.Throws<InvariantViolationException>(() => storage.GetReportBody(listed.Id));
+				var listed = settings.Manager.Load<IReportStorageRegistrySubset3>().Reports.Single();
+				Assert.Equal(new object[] { "weekly", ReportType.Antispam, ReportDetalization.Detailed, "Organization" }, new object[] { listed.Name, listed.Type, listed.Detalization, listed.DataSource });
+				Assert.StartsWith("20260302093000000", listed.Id);
+				Assert.Equal("<html/>", storage.GetReportBody(listed.Id));
+				storage.Remove(listed.Id);
+				Assert.Empty(settings.Manager.Load<IReportStorageRegistrySubset3>().Reports);
+				Assert.Throws<InvariantViolationException>(() => storage.GetReportBody(listed.Id));
+			}
 		});
 	}
 }

@@ -2,57 +2,51 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using Common.Dashboard;
+using ClusterAwareness.Interfaces;
 using Common.ShutdownStatus;
 using Common.Statistics;
+using Configuration.SecurityForExchange.ExchangeServer;
+using Configuration.SecurityForExchange.Profiles;
 using Configuration.SecurityForExchange.Statistics;
+using Enterprise.Common;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Services;
+using Enterprise.Configuration;
+using Enterprise.Configuration.Subsets.Dlp.Dashboard;
+using Enterprise.Configuration.UpdateNotifications;
 using Enterprise.Statistics;
 using Enterprise.Statistics.Core;
 using Enterprise.Statistics.DataAccessLayer;
+using Enterprise.Statistics.Dlp;
 using Enterprise.Statistics.Schema;
 using Statistics;
-using Statistics.Automation;
 using Statistics.Dashboard;
 using Statistics.Merging;
 using Statistics.Reports;
-using Enterprise.Common;
-using Enterprise.Configuration;
-using Enterprise.Configuration.Subsets.Dlp.Dashboard;
-using Enterprise.Statistics.Dlp;
 using Xunit;
+using static Security.Tests.Statistics.StatisticsDatabase;
 
 namespace Security.Tests.Statistics
 {
+	[Collection("Database")]
 	public class StatisticsTests
 	{
 		internal static readonly DateTime Day = new DateTime(2026, 3, 1, 0, 0, 0, DateTimeKind.Utc);
 
-		// One statistics row of a server: the fields the scan-result convertor reads.
+		// A statistics row as the loader gives it (for the connector's and the DLP KPI tests).
 		internal static StatisticsData Row(string server, int verdict, int count, int source = 0) =>
 			new StatisticsData("av", new[] { new StatisticsDataField<int>("Verdict", verdict), new StatisticsDataField<int>("Source", source) },
 				new[] { new StatisticsDataField<string>("ServerIdentifier", server) }, new StatisticsDataField<Guid>[0],
 				new[] { new StatisticsDataField<long>("Count", count), new StatisticsDataField<long>("Size", count * 10L) });
 
-		// Servers answer with their rows in the first period of the asked frame; a null row list means the server is down.
-		internal sealed class Servers : IProviderFactory, IShutdownStatusChecker
-		{
-			public readonly Dictionary<string, StatisticsData[]> Rows = new Dictionary<string, StatisticsData[]>();
-			public bool IsShutdownStarted { get; set; }
-			public IProvider GetProvider(string serverName) => new Loader(Rows[serverName]);
-		}
-
-		internal sealed class Loader : IProvider, IStatisticsDataLoader
+		// A loader that gives its rows in the first period of the asked frame.
+		internal sealed class Loader : IStatisticsDataLoader
 		{
 			readonly StatisticsData[] _rows;
 			public Loader(StatisticsData[] rows) { _rows = rows; }
-			public object GetService(Type serviceType) => this;
 
 			public IEnumerable<StatisticsTimedData> Load(StatisticsSchema schema, TimeFrame timeFrame)
 			{
-				if (_rows == null)
-					throw new InvalidOperationException("server down");
 				var periods = new List<StatisticsTimedData>();
 				for (var from = timeFrame.From; from < timeFrame.To; from += timeFrame.Quantum)
 					periods.Add(new StatisticsTimedData(from.DateTime, (from + timeFrame.Quantum).DateTime, periods.Count == 0 ? _rows : new StatisticsData[0]));
@@ -63,18 +57,48 @@ namespace Security.Tests.Statistics
 			public IEnumerable<StatisticsTimedData> LoadTopOrderedData(StatisticsSchema schema, TimeFrame timeFrame, int count, StatisticsSortingField[] sortingFields, StatisticsFilteringField filteringField) => throw new NotSupportedException();
 		}
 
+		// The servers as the remote-service factory reaches them: each answers from its statistics database (here one for all,
+		// each row naming its server), a server that is down does not answer.
+		internal sealed class Servers : IProviderFactory, IProvider, IShutdownStatusChecker
+		{
+			readonly IStatisticsDataLoader _loader;
+			readonly string[] _down;
+			public Servers(IStatisticsDataLoader loader, params string[] down) { _loader = loader; _down = down; }
+			public bool IsShutdownStarted { get; set; }
+			public IProvider GetProvider(string serverName) => _down.Contains(serverName) ? throw new InvalidOperationException(serverName + " is down") : this;
+			public object GetService(Type serviceType) => _loader;
+		}
+
 		internal static AggregatedStatisticsFetcher Fetcher(Servers servers) =>
 			new AggregatedStatisticsFetcher(new StatisticsMerger(), servers, new EmptyComponentLogger(), servers);
 
-		[Fact]
-		public void ServersAreMergedPerPeriodVerdictAndSourceKeepingEachServersOwnRows()
+		// The settings of the servers as their subset files hold them: this server's installation (the first given), every server's
+		// installation (name and DAG cluster) and the profiles.
+		internal static TestSettings Deployment(string profiles, ISubsetUpdatedEventRaiser raiser, params (string Fqdn, string Dag)[] servers)
 		{
-			var servers = new Servers();
-			servers.Rows["a"] = new[] { Row("a", 1, 2), Row("b", 1, 100) };
-			servers.Rows["down"] = null;
-			servers.Rows["b"] = new[] { Row("B", 1, 3), Row("b", 0, 4), Row("b", 0, 1, source: 1) };
+			string Installation((string Fqdn, string Dag) server) => $"<ServerFqdn>{server.Fqdn}</ServerFqdn>" + (server.Dag == null ? "" : $"<ClusterType>Dag</ClusterType><ClusterName>{server.Dag}</ClusterName>");
+			var settings = new TestSettings(raiser);
+			settings.Put<IServerProductInstallation3>(Installation(servers[0]));
+			settings.Put<IServerProductInstallationList3>("<Items>" + string.Concat(servers.Select(server => $"<IServerProductInstallation3>{Installation(server)}</IServerProductInstallation3>")) + "</Items>");
+			settings.Put<IProfilesListSubset>($"<Items>{profiles}</Items>");
+			return settings;
+		}
 
-			var result = Fetcher(servers).GetAggregatedStatistics(null, new[] { "a", "down", "b" }, new TimeFrame(Day, Day.AddDays(1), TimeSpan.FromHours(12)));
+		internal static string Profile(string name, params string[] servers) =>
+			$"<IProfile><DisplayName>{name}</DisplayName><ServerFqdns>{string.Concat(servers.Select(server => $"<string>{server}</string>"))}</ServerFqdns></IProfile>";
+
+		internal static ReportAreaDescriptorProvider Areas(TestSettings settings) => new ReportAreaDescriptorProvider(new ReportAreaDescriptorParameters(
+			new Resources.Strings.StringResourcesProviderFactory().CreateResourceProvider(CultureInfo.InvariantCulture), settings.Manager));
+
+		[Fact]
+		public void ServersAreMergedPerPeriodVerdictAndSourceKeepingEachServersOwnRows() => FreshThread.Run(() =>
+		{
+			var db = new StatisticsDatabase();
+			db.Collect(Day.AddHours(1), Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a", 2), Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "B", 3),
+				Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "b", 4), Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "b", 1, source: 1), Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "down", 9));
+
+			var result = Fetcher(new Servers(db.Loader, "down")).GetAggregatedStatistics(db.Registry.AntivirusStatisticsSchema, new[] { "a", "down", "b" },
+				new TimeFrame(Day, Day.AddDays(1), TimeSpan.FromHours(12)));
 
 			Assert.Equal(new[] { "a", "b" }, result.ReportedServers);
 			Assert.Equal(new[] { "down" }, result.NotReportedServers);
@@ -83,15 +107,12 @@ namespace Security.Tests.Statistics
 			var first = result.Data.StatisticsItems[0].Items.OrderBy(i => i.Verdict).ThenBy(i => i.Source).Select(i => $"{i.Verdict}/{i.Source}:{i.Count}/{i.Size}");
 			Assert.Equal(new[] { "0/0:4/40", "0/1:1/10", "1/0:5/50" }, first);
 			Assert.Empty(result.Data.StatisticsItems[1].Items);
-			// A server's own loader keeps its rows the same way.
-			var own = new ServerReportStatisticsDataLoader(new Loader(servers.Rows["a"]), "A").Load(null, new TimeFrame(Day, Day.AddDays(1), TimeSpan.FromDays(1)));
-			Assert.Equal(new[] { "a" }, own.StatisticsItems.Single().Items.Select(i => i.ServerIdentifier));
-		}
+		});
 
 		[Fact]
 		public void ShutdownStopsQueryingAndListsEveryServerAsNotReported()
 		{
-			var servers = new Servers { IsShutdownStarted = true };
+			var servers = new Servers(null) { IsShutdownStarted = true };
 
 			var result = Fetcher(servers).GetAggregatedStatistics(null, new[] { "a", "b" }, new TimeFrame(Day, Day.AddDays(1), TimeSpan.FromDays(1)));
 
@@ -100,76 +121,74 @@ namespace Security.Tests.Statistics
 			Assert.Empty(result.Data.StatisticsItems.Single().Items);
 		}
 
-		internal sealed class Area : IReportAreaDescriptor
+		[Fact]
+		public void ReportAreaIsTheServersOfThisServersProfileOrOfItsCluster()
 		{
-			public ReportArea ReportArea => ReportArea.AllServers;
-			public string Title => "All servers";
-			public string Name => "Organization";
-			public string[] Servers { get; set; }
+			using (var settings = Deployment(Profile("Edge", "d"), null, ("a", "dag1"), ("b", "dag1"), ("c", null), ("d", "dag2")))
+			{
+				var areas = Areas(settings);
+				// A server in no profile has no all-servers area.
+				Assert.Throws<HumanReadableException>(() => areas.GetReportAreaDescriptor(ReportArea.AllServers));
+				settings.Put<IProfilesListSubset>("<Items>" + Profile("Edge", "d") + Profile("Mail", "A", "c") + "</Items>");
+				var profile = areas.GetReportAreaDescriptor(ReportArea.AllServers);
+				Assert.Equal(new object[] { ReportArea.Profile, "Mail", "a,c" }, new object[] { profile.ReportArea, profile.Name, string.Join(",", profile.Servers) });
+
+				var cluster = areas.GetReportAreaDescriptor(ReportArea.StandaloneOrCluster);
+				Assert.Equal(new object[] { ReportArea.StandaloneOrCluster, "dag1", "a,b" }, new object[] { cluster.ReportArea, cluster.Name, string.Join(",", cluster.Servers) });
+				// A standalone server is its own area.
+				settings.Put<IServerProductInstallation3>("<ServerFqdn>c</ServerFqdn>");
+				Assert.Equal(new object[] { "c", "c" }, new object[] { cluster.Name, cluster.Servers.Single() });
+			}
 		}
 
 		[Fact]
-		public void DashboardSumsVerdictGroupsPerDayLeavingOutOtherSourcesAndCytazoVerdicts()
+		public void DashboardSumsVerdictGroupsPerDayOfThisServersClusterLeavingOutOtherSourcesAndCytazoVerdicts() => FreshThread.Run(() =>
 		{
-			var servers = new Servers();
-			servers.Rows["a"] = new[]
+			var db = new StatisticsDatabase();
+			db.Collect(Day.AddHours(1), Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a", 2), Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "b", 7),
+				Av(AntivirusStatisticsVerdict.Failure, "a", 1), Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a", 10, source: 1),
+				Av(AntivirusStatisticsVerdict.CytazoVerdict, "a", 5), Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "c", 6));
+			db.Collect(Day.AddHours(1), As(AntispamStatisticsVerdict.Spam, "a", 2), As(AntispamStatisticsVerdict.Clean, "b", 7), As(AntispamStatisticsVerdict.CytazoSpam, "a", 5));
+			var modelParameters = new DashboardStatisticsReportModelParameters(null, CultureInfo.InvariantCulture, new[] { 1 }, new[] { 3 }, new[] { 8 }, new[] { 0, 5 });
+			using (var settings = Deployment("", null, ("a", "dag1"), ("b", "dag1"), ("c", null)))
 			{
-				Row("a", (int)AntivirusStatisticsVerdict.InfectedObjectVerdict, 2), Row("a", (int)AntivirusStatisticsVerdict.CleanObjectVerdict, 7),
-				Row("a", (int)AntivirusStatisticsVerdict.Failure, 1), Row("a", (int)AntivirusStatisticsVerdict.InfectedObjectVerdict, 10, source: 1),
-				Row("a", (int)AntivirusStatisticsVerdict.CytazoVerdict, 5), Row("a", 999, 6),
-			};
-			var modelParameters = new DashboardStatisticsReportModelParameters(null, CultureInfo.InvariantCulture,
-				new[] { 1 }, new[] { 3 }, new[] { 8 }, new[] { 0, 5 });
-			var parameters = new ComponentStatisticsFetcherParameters(null, modelParameters, Fetcher(servers), new Area { Servers = new[] { "a" } });
+				var area = Areas(settings).GetReportAreaDescriptor(ReportArea.StandaloneOrCluster);
+				ComponentStatisticsFetcherParameters Parameters(StatisticsSchema schema) => new ComponentStatisticsFetcherParameters(schema, modelParameters, Fetcher(new Servers(db.Loader)), area);
 
-			var days = new AntivirusStatisticsFetcher(parameters, AntivirusStatisticsElementSource.ScanInFlight).GetDailyStatistics(new[] { Day, Day.AddDays(1) });
+				var days = new AntivirusStatisticsFetcher(Parameters(db.Registry.AntivirusStatisticsSchema), AntivirusStatisticsElementSource.ScanInFlight).GetDailyStatistics(new[] { Day, Day.AddDays(1) });
+				var spam = new AntispamStatisticsFetcher(Parameters(db.Registry.AntispamStatisticsSchema)).GetDailyStatistics(new[] { Day }).Single().Statistics;
 
-			Assert.Equal(new[] { Day, Day.AddDays(1) }, days.Select(d => d.Date));
-			var s = days[0].Statistics;
-			Assert.Equal(new ulong[] { 10, 2, 0, 7, 1 }, new[] { s.Total, s.Bad, s.OptionalBad, s.Good, s.Unchecked });
-			// Antispam keeps every source and drops only the cytazo verdicts (200 is CytazoSpam there).
-			Assert.Equal(26UL, new AntispamStatisticsFetcher(parameters).GetDailyStatistics(new[] { Day }).Single().Statistics.Total);
-		}
-
-		sealed class DlpScanning : IDlpScanningStatisticsSubset, IObjectCreator
-		{
-			public IDlpScanningStatisticsData LastWeekData { get; } = new Figures();
-			public IDlpScanningStatisticsData LastMonthData { get; } = new Figures();
-			public T CreateObject<T>() where T : class => (T)(object)new DlpScanning();
-			public object CreateObject(Type subsetInterface) => throw new NotSupportedException();
-			public T CreateObjectWithDefaultValues<T>() where T : class => throw new NotSupportedException();
-			public object CreateObjectWithDefaultValues(Type subsetInterface) => throw new NotSupportedException();
-			public object CloneObjectUntyped(object prototype) => throw new NotSupportedException();
-		}
-
-		sealed class Figures : IDlpScanningStatisticsData
-		{
-			public int ProcessedCount { get; set; }
-			public int ScannedCount { get; set; }
-			public int OpenedIncidentCount { get; set; }
-			public int NotScannedDueToErrorCount { get; set; }
-			public int TimedOutCount { get; set; }
-		}
+				Assert.Equal(new[] { Day, Day.AddDays(1) }, days.Select(d => d.Date));
+				var s = days[0].Statistics;
+				Assert.Equal(new ulong[] { 10, 2, 0, 7, 1 }, new[] { s.Total, s.Bad, s.OptionalBad, s.Good, s.Unchecked });
+				Assert.Equal(0UL, days[1].Statistics.Total);
+				Assert.Equal(new ulong[] { 9, 2, 7 }, new[] { spam.Total, spam.Bad, spam.Good });
+			}
+		});
 
 		[Fact]
-		public void DlpDashboardShowsTheProcessingEventsOfTheLastWeekAndMonth()
+		public void DlpDashboardShowsTheProcessingEventsOfTheLastWeekAndMonth() => FreshThread.Run(() =>
 		{
-			StatisticsData Event(DlpProcessingEventForStatistics e, int count) => new StatisticsData("DlpProcessingStatisticsSchema",
-				new[] { new StatisticsDataField<int>("ProcessingEvent", (int)e) }, new StatisticsDataField<string>[0], new StatisticsDataField<Guid>[0],
-				new[] { new StatisticsDataField<long>("Count", count) });
-			var loader = new Loader(new[]
+			var db = new StatisticsDatabase();
+			void Write(DateTime time, params (DlpProcessingEventForStatistics Event, int Count)[] events) => db.Collect(time, sink =>
 			{
-				Event(DlpProcessingEventForStatistics.ProcessingStarted, 10), Event(DlpProcessingEventForStatistics.ScanStarted, 8),
-				Event(DlpProcessingEventForStatistics.Detected, 5), Event(DlpProcessingEventForStatistics.IncidentOpened, 3),
-				Event(DlpProcessingEventForStatistics.LicenseViolationError, 1), Event(DlpProcessingEventForStatistics.ScanEndedWithError, 2),
-				Event(DlpProcessingEventForStatistics.ScanEndedWithTimeout, 4),
+				var writer = new DlpProcessingStatisticsWriter(sink);
+				foreach (var e in events)
+					for (var i = 0; i < e.Count; i++)
+						writer.WriteStatistics(e.Event);
 			});
-			var provider = new DlpScanningStatisticsProvider(new DlpScanning(), new DlpProcessingStatisticsProvider(() => loader, null), () => new CurrentTimeProvider());
+			Write(DateTime.UtcNow, (DlpProcessingEventForStatistics.ProcessingStarted, 10), (DlpProcessingEventForStatistics.ScanStarted, 8), (DlpProcessingEventForStatistics.Detected, 5),
+				(DlpProcessingEventForStatistics.IncidentOpened, 3), (DlpProcessingEventForStatistics.LicenseViolationError, 1), (DlpProcessingEventForStatistics.ScanEndedWithError, 2),
+				(DlpProcessingEventForStatistics.ScanEndedWithTimeout, 4));
+			Write(DateTime.UtcNow.AddDays(-20), (DlpProcessingEventForStatistics.ProcessingStarted, 6));
+			var provider = new DlpScanningStatisticsProvider(new SubsetTypeManager(), new DlpProcessingStatisticsProvider(() => db.Loader,
+				new DlpStatisticsSchemaRegistry(new StatisticsSchemaConverter()).DlpProcessingStatisticsSchema), () => new CurrentTimeProvider());
 
 			var subset = (IDlpScanningStatisticsSubset)provider.GetPrototype();
 
-			foreach (var period in new[] { subset.LastWeekData, subset.LastMonthData })
-				Assert.Equal(new[] { 10, 8, 3, 3, 4 }, new[] { period.ProcessedCount, period.ScannedCount, period.OpenedIncidentCount, period.NotScannedDueToErrorCount, period.TimedOutCount });
-		}
+			Assert.Equal(new[] { 10, 8, 3, 3, 4 }, new[] { subset.LastWeekData.ProcessedCount, subset.LastWeekData.ScannedCount, subset.LastWeekData.OpenedIncidentCount,
+				subset.LastWeekData.NotScannedDueToErrorCount, subset.LastWeekData.TimedOutCount });
+			Assert.Equal(16, subset.LastMonthData.ProcessedCount);
+		});
 	}
 }
