@@ -4,27 +4,35 @@
 // contracts the connector calls, on net.tcp over loopback (WatchdogTcpEndpointDescriber), and does only the
 // service's part: it makes them over the product's settings (the configuration manager it is given), the
 // product's dashboard data (WatchdogDashboardDataProvider, fed by the stand-in's host), the licensing engine
-// (RefusingLicensingProvider) and, when its host gives them, the product's statistics (a server statistics
-// loader and the statistics schemas):
+// (RefusingLicensingProvider) and, when its host gives it, the product's statistics database, into which the
+// product's scan verdicts go through this repo's statistics collection (Statistics, then FlushStatistics):
 // - product events: KscEventsProvider, a queue that the stand-in's host fills (Events);
 // - application properties: RenviliaKscApplicationPropertiesProvider;
 // - status and problems: RenviliaKscHsdpProvider with RenviliaKscApplicationProblemsProvider;
 // - licence: KscLicenseProvider;
 // - component status: RenviliaKscComponentsStatusProvider;
-// - statistics of the four dashboards: the Renvilia*StatisticsProviders.
+// - statistics of the four dashboards: the Renvilia*StatisticsProviders over this server's rows of the database,
+//   read with the schemas of RenviliaStatisticsSchemaRegistry.
 using System;
 using System.Collections.Generic;
 using Enterprise.Common;
 using Enterprise.Common.Licensing;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
+using Enterprise.Common.DatabaseAccess;
 using Enterprise.Common.Logging.Reactive;
+using Enterprise.Common.Scheduling;
+using Enterprise.Common.Threading;
 using Enterprise.Common.ServiceInfrastructure;
 using Enterprise.Configuration;
 using Enterprise.Ksc.Integration.Events;
 using Enterprise.Ksc.Integration.HsdpStatuses;
 using Enterprise.Ksc.Integration.KscApplicationProperties;
 using Enterprise.Licensing;
+using Enterprise.Statistics;
+using Enterprise.Statistics.Core;
+using Enterprise.Statistics.DataAccessLayer;
+using Enterprise.Statistics.Schema;
 using Renvilia.Solveno.Integration;
 using Renvilia.Solveno.Integration.Interfaces;
 using Renvilia.Solveno.Integration.Interfaces.Statistics;
@@ -37,9 +45,10 @@ namespace Enterprise.Ksc.Integration.Watchdog
 	public sealed class WatchdogService : IDisposable
 	{
 		private readonly WcfServicesPublisher _publisher;
+		private readonly StatisticsDataSink _statisticsDataSink;
 
 		public WatchdogService(int port, IResourceProvider resourceProvider, ICurrentTimeProvider currentTimeProvider, IConfigurationManager configurationManager,
-			IServerReportStatisticsDataLoader statisticsLoader = null, IRenviliaStatisticsSchemaRegistry statisticsSchemas = null)
+			IDatabaseConnectionFactory statisticsDatabase = null, string serverFqdn = null)
 		{
 			var requestEvents = new EmptyReactiveEventPublisher<KscApplicationInformationRequestEvents>();
 			var licensingProvider = new RefusingLicensingProvider();
@@ -57,12 +66,20 @@ namespace Enterprise.Ksc.Integration.Watchdog
 					PublishedService.CreatePublishedService<IRenviliaKscComponentsStatusProvider>(new RenviliaKscComponentsStatusProvider(Dashboard, requestEvents), false, false),
 					PublishedService.CreatePublishedService<IKscEventsProvider>(Events, false, false)
 				};
-			if (statisticsLoader != null)
+			if (statisticsDatabase != null)
 			{
-				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntivirusStatisticsProvider>(new RenviliaKscAntivirusStatisticsProvider(statisticsLoader, statisticsSchemas.AntivirusStatisticsSchema, configurationManager), false, false));
-				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntivirusDetailedStatisticsProvider>(new RenviliaKscAntivirusDetailedStatisticsProvider(statisticsLoader, statisticsSchemas.AntivirusStatisticsSchema, configurationManager), false, false));
-				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamStatisticsProvider>(new RenviliaKscAntispamStatisticsProvider(statisticsLoader, statisticsSchemas.AntispamStatisticsSchema, configurationManager), false, false));
-				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamDetailedStatisticsProvider>(new RenviliaKscAntispamDetailedStatisticsProvider(statisticsLoader, statisticsSchemas.AntispamStatisticsSchema, configurationManager), false, false));
+				var converter = new StatisticsSchemaConverter();
+				var schemas = new RenviliaStatisticsSchemaRegistry(converter);
+				var statisticsLoader = new ServerReportStatisticsDataLoader(new StatisticsDataLoader(statisticsDatabase), serverFqdn);
+				var jobExecuter = new ThreadPooledJobExecuter();
+				_statisticsDataSink = new StatisticsDataSink(new StatisticsDataSaver(statisticsDatabase), currentTimeProvider, new QueuedJobExecuterFactory(jobExecuter),
+					new DelayedJobExecuter(jobExecuter), new ComponentLoggerAggregator<StatisticsLoggerEvents>(new IComponentLogger<StatisticsLoggerEvents>[0]),
+					new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0])));
+				Statistics = new StatisticsComponentDataSink(_statisticsDataSink, converter, new TrivialVerboseLogger(new EmptyComponentLogger()));
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntivirusStatisticsProvider>(new RenviliaKscAntivirusStatisticsProvider(statisticsLoader, schemas.AntivirusStatisticsSchema, configurationManager), false, false));
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntivirusDetailedStatisticsProvider>(new RenviliaKscAntivirusDetailedStatisticsProvider(statisticsLoader, schemas.AntivirusStatisticsSchema, configurationManager), false, false));
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamStatisticsProvider>(new RenviliaKscAntispamStatisticsProvider(statisticsLoader, schemas.AntispamStatisticsSchema, configurationManager), false, false));
+				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamDetailedStatisticsProvider>(new RenviliaKscAntispamDetailedStatisticsProvider(statisticsLoader, schemas.AntispamStatisticsSchema, configurationManager), false, false));
 			}
 			_publisher = new WcfServicesPublisher(services.ToArray(), new WatchdogTcpEndpointDescriber(port, "watchdog"));
 		}
@@ -77,9 +94,23 @@ namespace Enterprise.Ksc.Integration.Watchdog
 		/// </summary>
 		public WatchdogDashboardDataProvider Dashboard { get; }
 
+		/// <summary>
+		/// Where the product's scanners put their statistics component data (with a statistics database only).
+		/// </summary>
+		public IStatisticsComponentDataSink Statistics { get; }
+
+		/// <summary>
+		/// Saves the statistics put so far to the database now, not at the end of the hour.
+		/// </summary>
+		public void FlushStatistics()
+		{
+			_statisticsDataSink.Flush();
+		}
+
 		public void Dispose()
 		{
 			_publisher.Dispose();
+			_statisticsDataSink?.Dispose();
 		}
 	}
 }

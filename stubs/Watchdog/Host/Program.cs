@@ -1,8 +1,9 @@
 // Console host of the watchdog stand-in (stubs/Watchdog/WatchdogService.cs), which stands for the
 // product's "watchdog" Windows service that the connector calls. Usage: WatchdogHost.exe <first port>
-// <settings folder>. It publishes the watchdog's contracts on loopback TCP from that port on, over the
-// product's settings kept as subset files in the folder, then reads what the product reports, one line
-// each, until end of input:
+// <settings folder> [<SQL server> <database> <user> <password>]. It publishes the watchdog's contracts on
+// loopback TCP from that port on, over the product's settings kept as subset files in the folder and, when
+// given, the product's statistics database (reached through the SQL Server stand-in), then reads what the
+// product reports, one line each, until end of input:
 //   event <KscEventType> <description>   a product event, queued for the connector
 //   components <mailbox antivirus> <transport antivirus> <antispam> <sql server>
 //                                         the state of each part (ProductComponentState names)
@@ -10,11 +11,19 @@
 //                                         how the bases were last updated
 //   notify <notification id> <template>   a product notification (e.g. 1005, licence expired) that the
 //                                         product's administration-server notifier turns into an event
+//   antivirus <verdict> <source> <size>   an object the antivirus scanned on this server (AntivirusStatisticsVerdict
+//                                         and AntivirusStatisticsElementSource names), collected into the statistics
+//   antispam <verdict> <size>             a message the anti-spam scanned on this server (AntispamStatisticsVerdict)
 using System;
 using System.Globalization;
 using System.Linq;
+using BusinessRules.Antispam.Statistics;
+using BusinessRules.Antivirus;
 using Common.Dashboard;
+using Common.Statistics;
 using Enterprise.Common;
+using Enterprise.Common.DatabaseAccess;
+using Stubs.SqlServer;
 using Enterprise.Common.Logging;
 using Enterprise.Common.XmlSerialization;
 using Enterprise.Configuration;
@@ -30,6 +39,7 @@ using Enterprise.Notifications.Providers;
 using Enterprise.Notifications.Transformation;
 using Renvilia.Solveno.Integration.Events;
 using Renvilia.Solveno.Integration.Interfaces;
+using Statistics.Reports;
 using Resources.Strings;
 
 namespace WatchdogHost
@@ -53,7 +63,14 @@ namespace WatchdogHost
 				new CryptographyCodecProvider(new TransparentCodec(), new LocalMachineSpecificCryptographyCodec()), new EmptyConfigurationLogger()));
 			var configurationManager = new ConfigurationManager(new EmptyComponentLogger(), new LoggerCryptographyCodecProvider(), new SubsetInstantiator(storages, typeManager),
 				serializers, storages, new SubsetUpdatingNotifier(), typeManager);
-			using (var watchdog = new WatchdogService(int.Parse(args[0]), resources, new CurrentTimeProvider(), configurationManager))
+			IDatabaseConnectionFactory statisticsDatabase = null;
+			if (args.Length >= 6)
+			{
+				SqlServerDbConnectionFactory.ProviderFactory = SqlServerStandInFactory.Instance;
+				statisticsDatabase = new SqlServerDbConnectionFactory(new ConnectionParameters(args[2], args[3], "", args[4], args[5]), resources,
+					new TrivialVerboseLogger(new EmptyComponentLogger()));
+			}
+			using (var watchdog = new WatchdogService(int.Parse(args[0]), resources, new CurrentTimeProvider(), configurationManager, statisticsDatabase, Environment.MachineName))
 			{
 				Console.WriteLine("Watchdog listening from port {0}", args[0]);
 				string line;
@@ -83,6 +100,18 @@ namespace WatchdogHost
 					{
 						new SolvenoEventsNotifier(new RenviliaProductSpecificSolvenoEventsNotifier(watchdog.Events, eventSettingsFactory), new TemplateTransformer(),
 							words[2], int.Parse(words[1])).Notify(new NoValues());
+					}
+					else if (words.Length == 4 && words[0] == "antivirus" && statisticsDatabase != null)
+					{
+						watchdog.Statistics.PutData(new AntivirusStatisticsComponentData((AntivirusStatisticsVerdict)Enum.Parse(typeof(AntivirusStatisticsVerdict), words[1]),
+							(AntivirusStatisticsElementSource)Enum.Parse(typeof(AntivirusStatisticsElementSource), words[2]), Environment.MachineName, long.Parse(words[3])));
+						watchdog.FlushStatistics();
+					}
+					else if (words.Length == 3 && words[0] == "antispam" && statisticsDatabase != null)
+					{
+						watchdog.Statistics.PutData(new AntispamStatisticsComponentData((AntispamStatisticsVerdict)Enum.Parse(typeof(AntispamStatisticsVerdict), words[1]),
+							Environment.MachineName, long.Parse(words[2])));
+						watchdog.FlushStatistics();
 					}
 					else
 					{

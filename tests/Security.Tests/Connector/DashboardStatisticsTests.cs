@@ -1,42 +1,50 @@
-using System;
 using System.Linq;
-using System.Threading.Tasks;
 using System.Xml.Linq;
-using Enterprise.Common;
 using Enterprise.Configuration;
 using Enterprise.Configuration.Subsets.Integration;
 using Enterprise.Ksc.Integration.Watchdog;
 using Security.Tests.Statistics;
-using Statistics.Automation;
 using Statistics.Reports;
 using Xunit;
 
 namespace Security.Tests.Connector
 {
-	[Collection(nameof(ConnectorTests))]
+	[Collection("Database")]
 	public class DashboardStatisticsTests
 	{
 		[Fact]
-		public void DashboardGetsThisServersVerdictsSummedIntoItsGroups()
+		public void DashboardsShowThisServersCollectedVerdictsSummedIntoTheirGroupsPerPeriod() => FreshThread.Run(() =>
 		{
 			const int port = ConnectorFixture.WatchdogPort + 40;
-			var rows = new[]
-			{
-				StatisticsTests.Row("a", (int)AntivirusStatisticsVerdict.InfectedObjectVerdict, 2), StatisticsTests.Row("a", (int)AntivirusStatisticsVerdict.SuspectedObjectVerdict, 3),
-				StatisticsTests.Row("a", (int)AntivirusStatisticsVerdict.CleanObjectVerdict, 7), StatisticsTests.Row("b", (int)AntivirusStatisticsVerdict.InfectedObjectVerdict, 100),
-			};
-			var loader = new ServerReportStatisticsDataLoader(new StatisticsTests.Loader(rows), "A");
+			var database = new StatisticsDatabase();
+			var clock = new Clock { Now = StatisticsTests.Day.AddHours(10) };
 			var resources = new global::Resources.Strings.StringResourcesProviderFactory().CreateResourceProvider(System.Globalization.CultureInfo.InvariantCulture);
 			using (var settings = new TestSettings())
 			using (var facade = ConnectorFixture.CreateFacade(port))
-			using (new WatchdogService(port, resources, new CurrentTimeProvider(), settings.Manager, loader, new global::Statistics.Schema.RenviliaStatisticsSchemaRegistry(new Enterprise.Statistics.Schema.StatisticsSchemaConverter())))
+			using (var watchdog = new WatchdogService(port, resources, clock, settings.Manager, database.Factory, "a.test.local"))
 			{
-				Assert.True(facade.KscClient.TryGetStatistics("AvSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(1), out string statistics));
+				// The verdicts as the product's scanners hand them, on this server and on another, over two days.
+				foreach (var data in new[] { StatisticsDatabase.Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "a.test.local", 2),
+					StatisticsDatabase.Av(AntivirusStatisticsVerdict.SuspectedObjectVerdict, "a.test.local", 3), StatisticsDatabase.Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "a.test.local", 7),
+					StatisticsDatabase.Av(AntivirusStatisticsVerdict.InfectedObjectVerdict, "b.test.local", 100) })
+					watchdog.Statistics.PutData(data);
+				clock.Now = clock.Now.AddDays(1);
+				watchdog.Statistics.PutData(StatisticsDatabase.Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "a.test.local", 1));
+				watchdog.Statistics.PutData(StatisticsDatabase.As(AntispamStatisticsVerdict.Spam, "a.test.local", 4));
+				watchdog.FlushStatistics();
+
+				Assert.True(facade.KscClient.TryGetStatistics("AvSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antivirus));
+				Assert.True(facade.KscClient.TryGetStatistics("AsSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antispam));
+				Assert.True(facade.KscClient.TryGetStatistics("AvDetailedStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string detailed));
 				// Infected and suspected objects make one group; rows of other servers are not counted.
-				var counts = XDocument.Parse(statistics).Descendants("Verdict").Select(v => v.Value + ":" + string.Join(",", v.Parent.Element("AmountPerPeriods").Elements().Select(e => e.Value)));
-				Assert.Equal(new[] { "Clean:7", "InfectedOrSuspicious:5", "PasswordProtected:0", "DetectedByAttachmentFiltering:0", "NotScannedByError:0" }, counts);
+				string Counts(string statistics) => string.Join(" ", XDocument.Parse(statistics).Descendants("Verdict")
+					.Select(v => v.Value + ":" + string.Join(",", v.Parent.Element("AmountPerPeriods").Elements().Select(e => e.Value))));
+				Assert.Equal("Clean:8 InfectedOrSuspicious:5 PasswordProtected:0 DetectedByAttachmentFiltering:0 NotScannedByError:0", Counts(antivirus));
+				// The detailed dashboard sums each two hours of the two days.
+				Assert.StartsWith("InfectedOrSuspicious:0,0,0,0,0,5,0,", Counts(detailed));
+				Assert.Contains(" Spam:4 ", Counts(antispam));
 				Assert.True(settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsProductStatisticsRequestedByKsc);
 			}
-		}
+		});
 	}
 }

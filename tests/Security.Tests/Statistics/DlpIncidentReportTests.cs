@@ -178,7 +178,7 @@ namespace Security.Tests.Statistics
 		}
 
 		[Fact]
-		public void IncidentBasedTaskIsScheduledBesideTheKpiTasksAndRunsByScheduleAndByHand()
+		public void IncidentBasedTaskIsScheduledBesideTheKpiTasksAndRunsByScheduleAndByHand() => FreshThread.Run(() =>
 		{
 			var (kpi, _, storage) = Kpi();
 			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 2, "bob"));
@@ -209,6 +209,6 @@ namespace Security.Tests.Statistics
 				new DlpIncidentBasedReportGenerationTaskRunner(() => tasks.Items, generators));
 			Assert.Equal("weekly policies", runner.CreateAndStoreReport("i1").Name);
 			Assert.Equal(2, storage.Ready.Count);
-		}
+		});
 	}
 }

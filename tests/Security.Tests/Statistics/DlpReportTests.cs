@@ -95,15 +95,16 @@ namespace Security.Tests.Statistics
 		// The KPI report creator as the program joins it, over the processing statistics of one week.
 		static (DlpKpiReportCreator, Mail, Storage) Kpi()
 		{
-			// The processing events as the writer gives them to the statistics, each summed as the database does.
+			// The processing events of the week as the product collects them into its statistics database.
 			var converter = new StatisticsSchemaConverter();
-			var rows = new[] { (DlpProcessingEventForStatistics.ProcessingStarted, 10), (DlpProcessingEventForStatistics.ScanStarted, 8),
+			var database = new StatisticsDatabase();
+			database.Collect(StatisticsTests.Day.AddHours(1), new[] { (DlpProcessingEventForStatistics.ProcessingStarted, 10), (DlpProcessingEventForStatistics.ScanStarted, 8),
 				(DlpProcessingEventForStatistics.Detected, 3), (DlpProcessingEventForStatistics.ScanEndedWithError, 1) }
-				.Select(e => converter.ToUniformStatisticsData(new DlpProcessingStatisticsComponentData(e.Item1, e.Item2))).ToArray();
+				.Select(e => new DlpProcessingStatisticsComponentData(e.Item1, e.Item2)).ToArray());
 			var schema = new DlpStatisticsSchemaRegistry(converter).DlpProcessingStatisticsSchema;
 			var settings = new DlpSettings();
 			var policies = new IDlpPolicy[] { new Policy { CategoryId = DlpSettings.Passports, Enabled = true }, new Policy { CategoryId = DlpSettings.Unwatched } };
-			var modelBuilder = new DlpKpiReportModelBuilder(settings, new DlpProcessingStatisticsProvider(() => new StatisticsTests.Loader(rows), schema),
+			var modelBuilder = new DlpKpiReportModelBuilder(settings, new DlpProcessingStatisticsProvider(() => database.Loader, schema),
 				() => settings, () => policies, new CurrentTimeProviderFactory(new Clock()));
 			var templates = new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
 				typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()).CreateResourceProvider(CultureInfo.InvariantCulture);
@@ -122,7 +123,7 @@ namespace Security.Tests.Statistics
 		}
 
 		[Fact]
-		public void KpiReportIsHtmlOfTheProcessingCountsAndDetectsOfEachWatchedCategoryStoredAndMailed()
+		public void KpiReportIsHtmlOfTheProcessingCountsAndDetectsOfEachWatchedCategoryStoredAndMailed() => FreshThread.Run(() =>
 		{
 			var (creator, mail, storage) = Kpi();
 
@@ -147,7 +148,7 @@ namespace Security.Tests.Statistics
 			Assert.Equal("DLP report of 03/08/2026 09:30", sent.Subject);
 			Assert.Equal("kpi.html", sent.Attachments.Single().FileName);
 			Assert.Equal(html, System.Text.Encoding.UTF8.GetString(sent.Attachments.Single().Content));
-		}
+		});
 
 		sealed class Texts : IReportTextStorage
 		{
@@ -204,7 +205,7 @@ namespace Security.Tests.Statistics
 		}
 	
 		[Fact]
-		public void KpiTaskIsScheduledOnTheDlpServerOnlyAndRunsByScheduleAndByHand()
+		public void KpiTaskIsScheduledOnTheDlpServerOnlyAndRunsByScheduleAndByHand() => FreshThread.Run(() =>
 		{
 			var (creator, _, storage) = Kpi();
 			var tasks = storage.Settings.Put<IDlpKpiReportGenerationTaskSettingsSubset>("<Items><IDlpKpiReportGenerationTaskSettings><Id>k1</Id><Name>weekly kpi</Name><IsEnabled>true</IsEnabled>"
@@ -236,6 +237,6 @@ namespace Security.Tests.Statistics
 			Assert.Equal("weekly kpi", runner.CreateAndStoreReport("k1").Name);
 			Assert.Equal(2, storage.Ready.Count);
 			Assert.Throws<HumanReadableException>(() => runner.CreateAndStoreReport("gone"));
-		}
+		});
 	}
 }

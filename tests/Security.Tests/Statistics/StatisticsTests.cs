@@ -33,30 +33,6 @@ namespace Security.Tests.Statistics
 	{
 		internal static readonly DateTime Day = new DateTime(2026, 3, 1, 0, 0, 0, DateTimeKind.Utc);
 
-		// A statistics row as the loader gives it (for the connector's and the DLP KPI tests).
-		internal static StatisticsData Row(string server, int verdict, int count, int source = 0) =>
-			new StatisticsData("av", new[] { new StatisticsDataField<int>("Verdict", verdict), new StatisticsDataField<int>("Source", source) },
-				new[] { new StatisticsDataField<string>("ServerIdentifier", server) }, new StatisticsDataField<Guid>[0],
-				new[] { new StatisticsDataField<long>("Count", count), new StatisticsDataField<long>("Size", count * 10L) });
-
-		// A loader that gives its rows in the first period of the asked frame.
-		internal sealed class Loader : IStatisticsDataLoader
-		{
-			readonly StatisticsData[] _rows;
-			public Loader(StatisticsData[] rows) { _rows = rows; }
-
-			public IEnumerable<StatisticsTimedData> Load(StatisticsSchema schema, TimeFrame timeFrame)
-			{
-				var periods = new List<StatisticsTimedData>();
-				for (var from = timeFrame.From; from < timeFrame.To; from += timeFrame.Quantum)
-					periods.Add(new StatisticsTimedData(from.DateTime, (from + timeFrame.Quantum).DateTime, periods.Count == 0 ? _rows : new StatisticsData[0]));
-				return periods;
-			}
-
-			public IEnumerable<StatisticsTimedData> Load(StatisticsSchema schema, TimeFrame timeFrame, params StatisticsFilteringField[] filteringFields) => throw new NotSupportedException();
-			public IEnumerable<StatisticsTimedData> LoadTopOrderedData(StatisticsSchema schema, TimeFrame timeFrame, int count, StatisticsSortingField[] sortingFields, StatisticsFilteringField filteringField) => throw new NotSupportedException();
-		}
-
 		// The servers as the remote-service factory reaches them: each answers from its statistics database (here one for all,
 		// each row naming its server), a server that is down does not answer.
 		internal sealed class Servers : IProviderFactory, IProvider, IShutdownStatusChecker
