@@ -15,6 +15,7 @@
 //   read with the schemas of RenviliaStatisticsSchemaRegistry.
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Enterprise.Common;
 using Enterprise.Common.Licensing;
 using Enterprise.Common.Localizing;
@@ -71,9 +72,9 @@ namespace Enterprise.Ksc.Integration.Watchdog
 				var converter = new StatisticsSchemaConverter();
 				var schemas = new RenviliaStatisticsSchemaRegistry(converter);
 				var statisticsLoader = new ServerReportStatisticsDataLoader(new StatisticsDataLoader(statisticsDatabase), serverFqdn);
-				var jobExecuter = new ThreadPooledJobExecuter();
-				_statisticsDataSink = new StatisticsDataSink(new StatisticsDataSaver(statisticsDatabase), currentTimeProvider, new QueuedJobExecuterFactory(jobExecuter),
-					new DelayedJobExecuter(jobExecuter), new ComponentLoggerAggregator<StatisticsLoggerEvents>(new IComponentLogger<StatisticsLoggerEvents>[0]),
+				// The statistics are put and saved on the caller's thread (the hourly save on a timer's).
+				_statisticsDataSink = new StatisticsDataSink(new StatisticsDataSaver(statisticsDatabase), currentTimeProvider, new QueuedJobExecuterFactory(new InPlaceJobExecuter()),
+					new DelayedJobExecuter(new ThreadPooledJobExecuter()), new ComponentLoggerAggregator<StatisticsLoggerEvents>(new IComponentLogger<StatisticsLoggerEvents>[0]),
 					new SupportInformationLogger(new ComponentLoggerAggregator<SupportInformationEvent>(new IComponentLogger<SupportInformationEvent>[0])));
 				Statistics = new StatisticsComponentDataSink(_statisticsDataSink, converter, new TrivialVerboseLogger(new EmptyComponentLogger()));
 				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntivirusStatisticsProvider>(new RenviliaKscAntivirusStatisticsProvider(statisticsLoader, schemas.AntivirusStatisticsSchema, configurationManager), false, false));
@@ -81,7 +82,10 @@ namespace Enterprise.Ksc.Integration.Watchdog
 				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamStatisticsProvider>(new RenviliaKscAntispamStatisticsProvider(statisticsLoader, schemas.AntispamStatisticsSchema, configurationManager), false, false));
 				services.Add(PublishedService.CreatePublishedService<IRenviliaKscAntispamDetailedStatisticsProvider>(new RenviliaKscAntispamDetailedStatisticsProvider(statisticsLoader, schemas.AntispamStatisticsSchema, configurationManager), false, false));
 			}
-			_publisher = new WcfServicesPublisher(services.ToArray(), new WatchdogTcpEndpointDescriber(port, "watchdog"));
+			// Mono's service host leaves the thread that opens it inside a transaction scope, into which the statistics
+			// put on that thread would be written and never committed: the hosts open on a thread of their own.
+			_publisher = Task.Factory.StartNew(() => new WcfServicesPublisher(services.ToArray(), new WatchdogTcpEndpointDescriber(port, "watchdog")),
+				TaskCreationOptions.LongRunning).Result;
 		}
 
 		/// <summary>

@@ -20,7 +20,6 @@ namespace Security.Tests.Connector
 			var clock = new Clock { Now = StatisticsTests.Day.AddHours(10) };
 			var resources = new global::Resources.Strings.StringResourcesProviderFactory().CreateResourceProvider(System.Globalization.CultureInfo.InvariantCulture);
 			using (var settings = new TestSettings())
-			using (var facade = ConnectorFixture.CreateFacade(port))
 			using (var watchdog = new WatchdogService(port, resources, clock, settings.Manager, database.Factory, "a.test.local"))
 			{
 				// The verdicts as the product's scanners hand them, on this server and on another, over two days.
@@ -32,6 +31,7 @@ namespace Security.Tests.Connector
 				watchdog.Statistics.PutData(StatisticsDatabase.Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "a.test.local", 1));
 				watchdog.Statistics.PutData(StatisticsDatabase.As(AntispamStatisticsVerdict.Spam, "a.test.local", 4));
 				watchdog.FlushStatistics();
+				var facade = ConnectorFixture.CreateFacade(port);
 
 				Assert.True(facade.KscClient.TryGetStatistics("AvSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antivirus));
 				Assert.True(facade.KscClient.TryGetStatistics("AsSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antispam));
@@ -44,6 +44,7 @@ namespace Security.Tests.Connector
 				Assert.StartsWith("InfectedOrSuspicious:0,0,0,0,0,5,0,", Counts(detailed));
 				Assert.Contains(" Spam:4 ", Counts(antispam));
 				Assert.True(settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsProductStatisticsRequestedByKsc);
+				facade.Dispose();
 			}
 		});
 	}
