@@ -414,7 +414,8 @@ namespace Enterprise.Common
 
     public static string GetMessage(Exception exception)
     {
-      if (exception is AggregateException aggregateException)
+      var aggregateException = exception as AggregateException ?? (exception is System.AggregateException systemAggregateException ? new AggregateException(systemAggregateException.Message, systemAggregateException.InnerExceptions.ToArray()) : null);
+      if (aggregateException != null)
       {
         // Flattening unwraps nested AggregateExceptions so each leaf's message appears on its own
         // line. Other exception types return their own message only, ignoring inner exceptions.
@@ -570,10 +571,10 @@ namespace Enterprise.Common
 
       // An AggregateException is descended through all of its InnerExceptions instead of its
       // single InnerException property, so every branch is searched.
-      var aggregateException = exception as AggregateException;
-      if (aggregateException != null)
+      var innerExceptions = (exception as AggregateException)?.InnerExceptions ?? (exception as System.AggregateException)?.InnerExceptions;
+      if (innerExceptions != null)
       {
-        foreach (var innerException in aggregateException.InnerExceptions)
+        foreach (var innerException in innerExceptions)
         {
           foreach (var innerInnerException in SelectExceptions(innerException, isExceptionToSelect))
           {

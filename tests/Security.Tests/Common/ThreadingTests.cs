@@ -44,6 +44,14 @@ namespace Security.Tests.Common
 		}
 
 		[Fact]
+		public void TaskAggregateIsClassifiedAndFlattened()
+		{
+			var aggregate = Assert.Throws<System.AggregateException>(() => Task.WaitAll(Task.FromException(new IOException("disk")), Task.FromCanceled(new CancellationToken(true))));
+			Assert.True(ExceptionHandling.IsOperationCancelledException(aggregate));
+			Assert.Equal("disk" + Environment.NewLine + new TaskCanceledException().Message, ExceptionHandling.GetMessage(new System.AggregateException(aggregate)));
+		}
+
+		[Fact]
 		public async Task TryExecuteRetriesWithGrowingDelaysAndGivesUpAfterTheCount()
 		{
 			int calls = 0;
