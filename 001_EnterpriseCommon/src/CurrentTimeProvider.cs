@@ -5,7 +5,7 @@ namespace Enterprise.Common
     /// <summary>
     /// System clock with the local time taken in the given zone (the machine's zone by default).
     /// </summary>
-    public class CurrentTimeProvider : ICurrentTimeProvider
+    public class CurrentTimeProvider : ICurrentTimeProvider, Services.IServiceTimeProvider
     {
         public CurrentTimeProvider()
             : this(TimeZoneInfo.Local)

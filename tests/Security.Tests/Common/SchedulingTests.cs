@@ -9,7 +9,6 @@ using Enterprise.Common.Logging.ExecutionContext;
 using Enterprise.Common.Scheduling;
 using Enterprise.Common.Scheduling.LocalTimedScheduling;
 using Enterprise.Common.Scheduling.NextTimeCalculators;
-using Enterprise.Common.Services;
 using Enterprise.Common.Threading;
 using Enterprise.Common.Threading.TimePollingExecutor;
 using Enterprise.Common.Time;
@@ -178,17 +177,6 @@ namespace Security.Tests.Common
 			Assert.Equal(new[] { false, false, true }, Enumerable.Range(0, 3).Select(_ => bucket.RegisterItemEndGetIfOverflown()));
 		}
 
-		sealed class TestHost : ISupportInformationLogger, IServiceTimeProvider
-		{
-			readonly ICurrentTimeProvider _clock;
-
-			public TestHost(ICurrentTimeProvider clock) => _clock = clock;
-
-			public void Log(string message) { }
-
-			public DateTime GetCurrentUtcTime() => _clock.GetCurrentUtcTime();
-		}
-
 		[Fact]
 		public void SupervisorRunsScheduledJobsAtEachStepOfAGracefulShift()
 		{
@@ -199,8 +187,8 @@ namespace Security.Tests.Common
 			var executer = new TimePollingDelayedJobExecuter(new DelayedJobExecuter(new ErrorLoggingJobExecuter(
 				jobsWaiter.CreateSynchronizableJobExecuterDecorator(new ThreadPooledJobExecuter()), logger)), TimeSpan.FromHours(1), clock);
 			var supervisor = new ScheduleDrivenJobsSupervisor(jobsWaiter, executer);
-			var host = new TestHost(clock);
-			var facade = new ManualTimeControllerTestFacade(clock, host, clock, new GracefullTimeShifter(clock, host, supervisor, host), host);
+			var supportLogger = new SupportInformationLoggerAdapter(logger);
+			var facade = new ManualTimeControllerTestFacade(clock, clock, clock, new GracefullTimeShifter(clock, clock, supervisor, supportLogger), supportLogger);
 
 			facade.FreezeTime();
 			var start = facade.GetCurrentUtcTime();
