@@ -92,5 +92,20 @@ namespace Security.Tests.Common
 				Assert.Equal(FixedServiceClock.Time, clock.GetCurrentUtcTime());
 			}
 		}
+
+		[Fact]
+		public void OutprocTerminatorIsPublishedAndCalledOverNetTcp()
+		{
+			var describer = new LoopbackDescriber(FreePort());
+			var terminator = new OutprocTerminator();
+			var started = false;
+			terminator.ProcessTerminationStarted += () => started = true;
+			using (new WcfServicesPublisher(new[] { PublishedService.CreatePublishedService<IProcessTerminator>(terminator, false, false) }, describer))
+			using (var local = new LocalServiceProvider(describer))
+			{
+				local.GetService<IProcessTerminator>().StartTermination();
+			}
+			Assert.True(started);
+		}
 	}
 }
