@@ -6,7 +6,7 @@ using Enterprise.Common.Collections;
 
 namespace Enterprise.Common.ActiveDirectory
 {
-    public sealed class ActiveDirectoryUserGroupsProvider
+    public sealed class ActiveDirectoryUserGroupsProvider : IActiveDirectoryUserGroupsProvider
     {
         private readonly IDirectoryEntryFactory _directoryEntryFactory;
 
@@ -23,6 +23,23 @@ namespace Enterprise.Common.ActiveDirectory
         {
             return GetGroupDistinguishedNamesForUser(GetUserDistinguishedName(userIdentityReference))
                 .Select(GetGroupSecurityIdByDistinguishedName)
+                .ToArray();
+        }
+
+        /// <summary>
+        /// Returns the object GUIDs of all groups the user belongs to, directly or through nesting,
+        /// each group once.
+        /// </summary>
+        public Guid[] GetGroupObjectIdentifiersForUser(Guid userObjectId)
+        {
+            string userDistinguishedName;
+            using (var userDirectoryEntry = _directoryEntryFactory.SearchInGlobalCatalogByGuid(userObjectId))
+            {
+                userDistinguishedName = userDirectoryEntry.GetDistinguishedName();
+            }
+
+            return GetGroupDistinguishedNamesForUser(userDistinguishedName)
+                .Select(GetGroupObjectIdByDistinguishedName)
                 .ToArray();
         }
 
@@ -73,6 +90,14 @@ namespace Enterprise.Common.ActiveDirectory
             using (var groupDirectoryEntry = _directoryEntryFactory.CreateDirectoryEntry(groupDistinguishedName.ToLdapPath()))
             {
                 return groupDirectoryEntry.Properties["objectSid"].Value.GetSecurityIdentifier();
+            }
+        }
+
+        private Guid GetGroupObjectIdByDistinguishedName(string groupDistinguishedName)
+        {
+            using (var groupDirectoryEntry = _directoryEntryFactory.CreateDirectoryEntry(groupDistinguishedName.ToLdapPath()))
+            {
+                return groupDirectoryEntry.Properties[AttributeNames.ObjectGuid].Value.GetGuid();
             }
         }
 
