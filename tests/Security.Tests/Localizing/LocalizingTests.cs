@@ -58,6 +58,7 @@ namespace Security.Tests.Localizing
         {
             var provider = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
             Assert.Equal("RemoveServerDescription srv1", provider.GetString_RemoveServerDescription("srv1"));
+            Assert.Equal("Please enter a value between 1 and 9", provider.GetString_Configuration_IntRangeValidatorMessage("1", "9"));
             Assert.Throws<ArgumentNullException>(() => ((IResourceProvider)null).GetString_RemoveServerDescription("x"));
             Assert.Throws<ApplicationException>(() => Sample("en").GetString_RemoveServerDescription("x"));
         }
