@@ -10,7 +10,7 @@ namespace Enterprise.Common.Localizing
     public static class ResourceUtils
     {
         private const string KeyValuePattern =
-            @"(?<key>\w+)=((\r\n""(?<value>((?!""(\r\n|$)).|\r\n)*)""(\r\n|$))|((?!" + "\r\n" + @")(?<value>[^\r\n]*)))";
+            @"(?<key>[\w-]+)=((\r\n""(?<value>((?!""(\r\n|$)).|\r\n)*)""(\r\n|$))|((?!" + "\r\n" + @")(?<value>[^\r\n]*)))";
 
         /// <summary>
         /// Resource key name

@@ -76,8 +76,8 @@ namespace Security.Tests.Localizing
             Assert.Equal("Dear ##user##, ##count## items", loaded.Content);
             Assert.Equal(new[] { "count", "user" }, loaded.Arguments);
 
-            var text = ResourceUtils.LoadTextResources("One=first\r\nTwo=\r\n\"multi\r\nline\"\r\nThree=3");
-            Assert.Equal("first", text["One"]);
+            var text = ResourceUtils.LoadTextResources("en-us=first\r\nTwo=\r\n\"multi\r\nline\"\r\nThree=3");
+            Assert.Equal("first", text["en-us"]);
             Assert.Equal("multi\r\nline", text["Two"]);
             Assert.Equal("3", text["Three"]);
         }
