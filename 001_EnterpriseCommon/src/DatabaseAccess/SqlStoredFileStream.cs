@@ -31,7 +31,15 @@ namespace Enterprise.Common.DatabaseAccess
             _keyColumnName = keyColumnName;
             _recordId = recordId;
             _executer = connectionFactory.CreateDatabaseExecuter();
-            _length = InternalRead(null, 0, 0);
+            try
+            {
+                _length = InternalRead(null, 0, 0);
+            }
+            catch
+            {
+                _executer.Dispose();
+                throw;
+            }
             _position = 0;
         }
 

@@ -72,6 +72,10 @@ namespace Security.Tests.Common
 			var connectable = false;
 			Factory().CheckDatabaseConnectabilityAsync(() => connectable = true, exception => throw exception).GetAwaiter().GetResult();
 			Assert.True(connectable);
+			using (var executer = Factory().CreateDatabaseExecuter())
+				executer.ExecuteNonQuery("CREATE TABLE IF NOT EXISTS dbo.StoredFiles (Id int NOT NULL, Data bytea NOT NULL)");
+			// A missing stored file leaves no connection open on this thread for the check below.
+			Assert.Throws<FileNotFoundException>(() => new StoredFile(Factory(), -1));
 
 			var badLogin = new SqlServerDbConnectionFactory(new ConnectionParameters("localhost", "security_test", "", "security", "wrong-secret"),
 				new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en")), new TrivialVerboseLogger(new EmptyComponentLogger()));
