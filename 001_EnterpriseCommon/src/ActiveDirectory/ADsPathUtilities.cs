@@ -41,7 +41,7 @@ namespace Enterprise.Common.ActiveDirectory
 
         private static string ConvertFromWinNtPath(string adsPath)
         {
-            var match = Regex.Match(adsPath, "://.+/(?<domain>.+)/(?<user>.+)");
+            var match = Regex.Match(adsPath, "://(.+/)?(?<domain>.+)/(?<user>.+)");
             return match.Result("${domain}\\${user}");
         }
     }

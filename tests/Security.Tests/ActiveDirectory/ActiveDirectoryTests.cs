@@ -20,6 +20,7 @@ namespace Security.Tests.ActiveDirectory
 			Assert.Equal(@"a\2a\28b\29\5c\2f\00", "a*(b)\\/\0".EscapeLdapString());
 			Assert.Equal(@"LDAP://CN=a\/b,DC=corp,DC=local", "CN=a/b,DC=corp,DC=local".ToLdapPath());
 			Assert.Equal(@"corp.local\john", ADsPathUtilities.ToUserPrincipalName("LDAP://CN=john,OU=Users,DC=corp,DC=local"));
+			Assert.Equal(@"CORP\john", ADsPathUtilities.ToUserPrincipalName("WinNT://CORP/john"));
 			Assert.Throws<NotSupportedException>(() => ADsPathUtilities.ToUserPrincipalName("IIS://x"));
 			Assert.True("SMTP:a@b".HasSmtpPrefix() && "smtp:a@b".HasSmtpPrefix());
 			Assert.False("smtp:a@b".HasPrimarySmtpPrefix());
