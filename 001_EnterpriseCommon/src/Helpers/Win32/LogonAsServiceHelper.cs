@@ -92,7 +92,7 @@ namespace Enterprise.Common.Helpers.Win32
 
                 if (pSid != IntPtr.Zero)
                 {
-                    Win32Helper.FreeSid(pSid);
+                    System.Runtime.InteropServices.Marshal.FreeHGlobal(pSid);
                 }
             }
         }
