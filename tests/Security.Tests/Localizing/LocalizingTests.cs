@@ -58,6 +58,7 @@ namespace Security.Tests.Localizing
         {
             var provider = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
             Assert.Equal("RemoveServerDescription srv1", provider.GetString_RemoveServerDescription("srv1"));
+            Assert.Equal("Please enter a value between 1 and 9", provider.GetString_Configuration_IntRangeValidatorMessage("1", "9"));
             Assert.Throws<ArgumentNullException>(() => ((IResourceProvider)null).GetString_RemoveServerDescription("x"));
             Assert.Throws<ApplicationException>(() => Sample("en").GetString_RemoveServerDescription("x"));
         }
@@ -75,8 +76,8 @@ namespace Security.Tests.Localizing
             Assert.Equal("Dear ##user##, ##count## items", loaded.Content);
             Assert.Equal(new[] { "count", "user" }, loaded.Arguments);
 
-            var text = ResourceUtils.LoadTextResources("One=first\r\nTwo=\r\n\"multi\r\nline\"\r\nThree=3");
-            Assert.Equal("first", text["One"]);
+            var text = ResourceUtils.LoadTextResources("en-us=first\r\nTwo=\r\n\"multi\r\nline\"\r\nThree=3");
+            Assert.Equal("first", text["en-us"]);
             Assert.Equal("multi\r\nline", text["Two"]);
             Assert.Equal("3", text["Three"]);
         }
