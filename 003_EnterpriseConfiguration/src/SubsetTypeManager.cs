@@ -12,8 +12,9 @@ namespace Enterprise.Configuration
 	/// <summary>
 	/// Maps each subset interface to its persistence-generated class (a class marked
 	/// <see cref="PersistenceGeneratedAttribute"/> that implements it, looked up in the interface's
-	/// assembly, then in the other loaded ones), creates, clones and fills subsets, and keeps the
-	/// action a subset runs when modified in its field of type <see cref="Action"/>.
+	/// assembly, then in the other loaded ones, else one made at run time, <see cref="GeneratedSubset"/>),
+	/// creates, clones and fills subsets, and keeps the action a subset runs when modified in its field of
+	/// type <see cref="Action"/>.
 	/// </summary>
 	public sealed class SubsetTypeManager : ISubsetTypeManager
 	{
