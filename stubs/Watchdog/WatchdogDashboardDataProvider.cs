@@ -3,6 +3,7 @@
 // from what the stand-in's host reads in (the state of the antivirus on mailbox and transport, of the
 // anti-spam and of the SQL server, and how each kind of bases was last updated) and from the licensing
 // engine's state.
+using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using Common.Dashboard;
@@ -55,7 +56,7 @@ namespace Enterprise.Ksc.Integration.Watchdog
 					LicenseIsFullyFunctional = licensingStatus.IsFullyFunctional(),
 					LicenseStatus = licensingStatus.InvalidityReason,
 					LastTicketRefreshCode = LicenseOperationStatusCode.OperationSuccess,
-					LicenseExpirationDate = licensingStatus.ActiveKey.IsInstalled ? licensingStatus.LicenseExpirationDate : (System.DateTime?)null
+					LicenseExpirationDate = licensingStatus.ActiveKey.IsInstalled ? licensingStatus.LicenseExpirationDate : (DateTime?)null
 				},
 				DeploymentDetails = _deploymentDetails,
 				DatabaseUpdateStatuses = _databaseUpdateStatuses.Values.ToArray()

@@ -31,20 +31,21 @@ namespace Security.Tests.Connector
 				watchdog.Statistics.PutData(StatisticsDatabase.Av(AntivirusStatisticsVerdict.CleanObjectVerdict, "a.test.local", 1));
 				watchdog.Statistics.PutData(StatisticsDatabase.As(AntispamStatisticsVerdict.Spam, "a.test.local", 4));
 				watchdog.FlushStatistics();
-				var facade = ConnectorFixture.CreateFacade(port);
-
-				Assert.True(facade.KscClient.TryGetStatistics("AvSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antivirus));
-				Assert.True(facade.KscClient.TryGetStatistics("AsSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antispam));
-				Assert.True(facade.KscClient.TryGetStatistics("AvDetailedStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string detailed));
-				// Infected and suspected objects make one group; rows of other servers are not counted.
-				string Counts(string statistics) => string.Join(" ", XDocument.Parse(statistics).Descendants("Verdict")
-					.Select(v => v.Value + ":" + string.Join(",", v.Parent.Element("AmountPerPeriods").Elements().Select(e => e.Value))));
-				Assert.Equal("Clean:8 InfectedOrSuspicious:5 PasswordProtected:0 DetectedByAttachmentFiltering:0 NotScannedByError:0", Counts(antivirus));
-				// The detailed dashboard sums each two hours of the two days.
-				Assert.StartsWith("InfectedOrSuspicious:0,0,0,0,0,5,0,", Counts(detailed));
-				Assert.Contains(" Spam:4 ", Counts(antispam));
-				Assert.True(settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsProductStatisticsRequestedByKsc);
-				facade.Dispose();
+				// The connector is loaded once the product has collected them.
+				using (var facade = ConnectorFixture.CreateFacade(port))
+				{
+					Assert.True(facade.KscClient.TryGetStatistics("AvSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antivirus));
+					Assert.True(facade.KscClient.TryGetStatistics("AsSummaryStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string antispam));
+					Assert.True(facade.KscClient.TryGetStatistics("AvDetailedStatistics", StatisticsTests.Day, StatisticsTests.Day.AddDays(2), out string detailed));
+					// Infected and suspected objects make one group; rows of other servers are not counted.
+					string Counts(string statistics) => string.Join(" ", XDocument.Parse(statistics).Descendants("Verdict")
+						.Select(v => v.Value + ":" + string.Join(",", v.Parent.Element("AmountPerPeriods").Elements().Select(e => e.Value))));
+					Assert.Equal("Clean:8 InfectedOrSuspicious:5 PasswordProtected:0 DetectedByAttachmentFiltering:0 NotScannedByError:0", Counts(antivirus));
+					// The detailed dashboard sums each two hours of the two days.
+					Assert.StartsWith("InfectedOrSuspicious:0,0,0,0,0,5,0,", Counts(detailed));
+					Assert.Contains(" Spam:4 ", Counts(antispam));
+					Assert.True(settings.Manager.Load<IIntegrationWithExternalServicesHistorySubset>().IsProductStatisticsRequestedByKsc);
+				}
 			}
 		});
 	}
