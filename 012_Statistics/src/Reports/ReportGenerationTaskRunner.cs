@@ -1,8 +1,8 @@
+using System;
 using System.Linq;
 using Common.Statistics;
 using Configuration.SecurityForExchange.Statistics;
 using Enterprise.Common.Scheduling;
-using Enterprise.Configuration;
 
 namespace Statistics.Reports
 {
@@ -13,9 +13,9 @@ namespace Statistics.Reports
 	public sealed class ReportGenerationTaskRunner : IReportGenerationTaskRunner
 	{
 		public ReportGenerationTaskRunner(	ReportGenerationTaskArguments reportGenerationTaskArguments, 
-			IConfigurationManager configurationManager)
+			Func<IRenviliaReportGenerationTaskScheduleSettingsSubset> getReportGenerationTasksSubset)
 		{
-			_configurationManager = configurationManager;
+			_getReportGenerationTasksSubset = getReportGenerationTasksSubset;
 			_reportGenerationTaskArguments = reportGenerationTaskArguments;
 		}
 
@@ -23,7 +23,7 @@ namespace Statistics.Reports
 
 		public string Run(string taskId)
 		{
-			var allTasks = _configurationManager.Load<IRenviliaReportGenerationTaskScheduleSettingsSubset>().Items;
+			var allTasks = _getReportGenerationTasksSubset().Items;
 			// Single throws if no task or more than one task has this id, so an unknown or
 			// duplicated id fails the run.
 			var task = allTasks.Single(taskSubset => taskSubset.Id == taskId);
@@ -38,7 +38,7 @@ namespace Statistics.Reports
 		#endregion
 
 
-		private readonly IConfigurationManager _configurationManager;
+		private readonly Func<IRenviliaReportGenerationTaskScheduleSettingsSubset> _getReportGenerationTasksSubset;
 		private readonly ReportGenerationTaskArguments _reportGenerationTaskArguments;
 	}
 }

@@ -62,16 +62,11 @@ namespace Security.Tests.Statistics
 		sealed class Category : IDlpCategory { public Guid Id { get; set; } public string Name { get; set; } }
 		sealed class Policy : IRenviliaDlpPolicy { public Guid Id { get; set; } public string Name { get; set; } public Guid CategoryId { get; set; } public bool Enabled { get; set; } }
 
-		sealed class DlpSettings : IDlpSettingsContainer, IDlpCategoriesDetectStatisticsProvider
+		sealed class DlpSettings : IDlpSettingsContainer
 		{
 			public static readonly Guid Cards = Guid.NewGuid(), Passports = Guid.NewGuid(), Unwatched = Guid.NewGuid();
 			public IDlpCategory[] GetAllCategories() => new IDlpCategory[] { new Category { Id = Cards, Name = "Card numbers" }, new Category { Id = Passports, Name = "Passports" }, new Category { Id = Unwatched, Name = "Unwatched" } };
 			public string GetCategoryDescription(Guid categoryId) => categoryId == Cards ? "Cards & PANs" : "";
-			public IEnumerable<DlpCategoriesDetectStatisticsDataItem> GetStatistics(ReportPeriod reportPeriod) => new[]
-			{
-				new DlpCategoriesDetectStatisticsDataItem { CategoryId = Cards.ToString(), CategoryName = "Old name", Count = 2 },
-				new DlpCategoriesDetectStatisticsDataItem { CategoryId = Cards.ToString(), CategoryName = "Old name", Count = 1 },
-			};
 		}
 
 		sealed class Clock : CurrentTimeProvider
@@ -95,16 +90,25 @@ namespace Security.Tests.Statistics
 		// The KPI report creator as the program joins it, over the processing statistics of one week.
 		static (DlpKpiReportCreator, Mail, Storage) Kpi()
 		{
-			// The processing events of the week as the product collects them into its statistics database.
+			// The processing events of the week and the categories of its detects, as the product collects them into its statistics database;
+			// a detect of the day before lies outside the report's period.
 			var converter = new StatisticsSchemaConverter();
 			var database = new StatisticsDatabase();
-			database.Collect(StatisticsTests.Day.AddHours(1), new[] { (DlpProcessingEventForStatistics.ProcessingStarted, 10), (DlpProcessingEventForStatistics.ScanStarted, 8),
-				(DlpProcessingEventForStatistics.Detected, 3), (DlpProcessingEventForStatistics.ScanEndedWithError, 1) }
-				.Select(e => new DlpProcessingStatisticsComponentData(e.Item1, e.Item2)).ToArray());
-			var schema = new DlpStatisticsSchemaRegistry(converter).DlpProcessingStatisticsSchema;
+			database.Collect(StatisticsTests.Day.AddHours(1), sink =>
+			{
+				var writer = new DlpProcessingStatisticsWriter(sink);
+				foreach (var (processingEvent, count) in new[] { (DlpProcessingEventForStatistics.ProcessingStarted, 10), (DlpProcessingEventForStatistics.ScanStarted, 8),
+					(DlpProcessingEventForStatistics.Detected, 3), (DlpProcessingEventForStatistics.ScanEndedWithError, 1) })
+					for (var i = 0; i < count; i++) writer.WriteStatistics(processingEvent);
+				sink.PutData(new DlpCategoriesDetectStatisticsComponentData(DlpSettings.Cards.ToString(), "Old name", 2));
+				sink.PutData(new DlpCategoriesDetectStatisticsComponentData(DlpSettings.Cards.ToString(), "Old name"));
+			});
+			database.Collect(StatisticsTests.Day.AddHours(-1), new DlpCategoriesDetectStatisticsComponentData(DlpSettings.Passports.ToString(), "Passports"));
+			var registry = new DlpStatisticsSchemaRegistry(converter);
 			var settings = new DlpSettings();
 			var policies = new IDlpPolicy[] { new Policy { CategoryId = DlpSettings.Passports, Enabled = true }, new Policy { CategoryId = DlpSettings.Unwatched } };
-			var modelBuilder = new DlpKpiReportModelBuilder(settings, new DlpProcessingStatisticsProvider(() => database.Loader, schema),
+			var modelBuilder = new DlpKpiReportModelBuilder(new DlpCategoriesDetectStatisticsProvider(() => database.Loader, registry.DlpCategoriesDetectStatisticsSchema),
+				new DlpProcessingStatisticsProvider(() => database.Loader, registry.DlpProcessingStatisticsSchema),
 				() => settings, () => policies, new CurrentTimeProviderFactory(new Clock()));
 			var templates = new HtmlFilesResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.HtmlFiles.ResourceManager.BaseName,
 				typeof(TemplateTransformer).Assembly, new EnterpriseResources.EnterpriseResourcesProviderFactory()).CreateResourceProvider(CultureInfo.InvariantCulture);

@@ -163,6 +163,10 @@ namespace Security.Tests.Statistics
 			+ "<ModificationTime>2026-03-01T12:00:00Z</ModificationTime><PeriodOfDaysSchedule><PeriodOfDaysScheduleLength>1</PeriodOfDaysScheduleLength><Hour>6</Hour></PeriodOfDaysSchedule>"
 			+ "</ReportGenerationTaskScheduleSettings></IRenviliaReportGenerationTaskScheduleSettings></Items>";
 
+		// The report tasks of all the servers, each server's list in its entry.
+		static string TaskLists(params (string Server, string TaskId)[] lists) => "<ServerTaskLists>" + string.Concat(lists.Select(list =>
+			$"<IRenviliaReportGenerationTaskScheduleSettingsSubset>{Tasks(list.Server, list.TaskId)}</IRenviliaReportGenerationTaskScheduleSettingsSubset>")) + "</ServerTaskLists>";
+
 		[Fact]
 		public void TasksAreScheduledAsThisServersSettingsGiveThemAndRunByScheduleAndByHand() => FreshThread.Run(() =>
 		{
@@ -173,7 +177,7 @@ namespace Security.Tests.Statistics
 				var b = Builders(db, settings);
 				var arguments = new ReportGenerationTaskArguments(new AggregatedReportBuilder(b[4], b[5], b[0], b[2], b[1], b[3]), Now, CultureInfo.InvariantCulture, Performer(db, settings), this);
 				// The report tasks of all the servers, kept loaded by the persistence manager; at first only another server has one.
-				var global = settings.Put<IGlobalRenviliaReportGenerationTaskScheduleSettingsSubset>($"<ServerTaskLists><IRenviliaReportGenerationTaskScheduleSettingsSubset>{Tasks("b", "t0")}</IRenviliaReportGenerationTaskScheduleSettingsSubset></ServerTaskLists>");
+				settings.Put<IGlobalRenviliaReportGenerationTaskScheduleSettingsSubset>(TaskLists(("b", "t0")));
 				var container = new RenviliaReportGenerationSettingsContainer();
 				var persistence = new PersistenceManagerBatchingDecorator(new PersistenceManager(settings.TypeManager, new SubsetValidator(settings.TypeManager), settings.Manager, notifier,
 					container, container.GetPersistedPropertiesNames()), container, new SynchronizationContextAdapter(new SynchronizationContext()));
@@ -182,18 +186,17 @@ namespace Security.Tests.Statistics
 				Assert.Empty(schedules.TaskSchedules);
 
 				// This server's task list is added to the settings: its task is scheduled.
-				var changed = (IGlobalRenviliaReportGenerationTaskScheduleSettingsSubset)global.Clone();
-				changed.ServerTaskLists.Add(settings.Put<IRenviliaReportGenerationTaskScheduleSettingsSubset>(Tasks("a", "t1")));
-				settings.Manager.Save(changed);
+				settings.Manager.Save(settings.Put<IGlobalRenviliaReportGenerationTaskScheduleSettingsSubset>(TaskLists(("b", "t0"), ("a", "t1"))));
 				var schedule = schedules.TaskSchedules.Single();
 				Assert.Equal("t1", schedule.TaskId);
 				Assert.Equal(Day.AddDays(2).AddHours(6), schedule.NextTimeCalculator.GetNextTime(Now.GetCurrentLocalTime()));
 
 				var notFound = new List<string>();
-				var factory = new ReportGenerationTaskFactory(new Logger(notFound), new ResourceProviderLoopback(),
-					() => container.GlobalRenviliaReportGenerationTaskScheduleSettingsSubset.GetServerTaskListSubset("A", settings.TypeManager), arguments);
+				// The factory and the manual runner read this server's entry of the same list.
+				Func<IRenviliaReportGenerationTaskScheduleSettingsSubset> tasks = () => container.GlobalRenviliaReportGenerationTaskScheduleSettingsSubset.GetServerTaskListSubset("A", settings.TypeManager);
+				var factory = new ReportGenerationTaskFactory(new Logger(notFound), new ResourceProviderLoopback(), tasks, arguments);
 				new QuerableTaskRunnerFactory(factory).GetTaskRunner(schedule.TaskId).Run(TaskStartReason.Scheduled);
-				var body = new ReportGenerationTaskRunner(arguments, settings.Manager).Run("t1");
+				var body = new ReportGenerationTaskRunner(arguments, tasks).Run("t1");
 
 				var stored = settings.Manager.Load<IReportStorageRegistrySubset3>().Reports;
 				Assert.Equal(new[] { "daily spam", "daily spam" }, stored.Select(report => report.Name));
@@ -209,7 +212,7 @@ namespace Security.Tests.Statistics
 				Assert.False(factory.Supports("gone"));
 				Assert.IsType<DoingNothingTask>(factory.CreateTask("gone"));
 				Assert.Equal(new[] { "TaskNotFound" }, notFound);
-				Assert.Throws<InvalidOperationException>(() => new ReportGenerationTaskRunner(arguments, settings.Manager).Run("gone"));
+				Assert.Throws<InvalidOperationException>(() => new ReportGenerationTaskRunner(arguments, tasks).Run("gone"));
 				GC.KeepAlive(persistence);
 			}
 		});
@@ -231,7 +234,7 @@ namespace Security.Tests.Statistics
 			var resources = new EnterpriseResources.EnterpriseResourcesProviderFactory().CreateResourceProvider(new CultureInfo("en"));
 			var sender = new ReportSender(new TemplatedEmailFactory(), new SmtpEmailSender("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, "reports@example.org"),
 				new Administrator(), new EmailTemplate { Subject = "Report %REPORT_NAME% (%REPORT_DETALIZATION%)", Body = "See %REPORT_NAME%." },
-				new FileNames(), resources, null);
+				new ReportFileNameGenerator(CultureInfo.InvariantCulture), resources, null);
 			var report = new global::Statistics.Reports.Report("weekly", ReportType.Antispam, new TimeFrame(Day, Day.AddDays(7), TimeSpan.FromDays(7)), "<html>spam</html>", Day, "Organization");
 
 			sender.SendReport(report, ReportDetalization.Detailed, false, false, "x@example.org");
@@ -240,18 +243,14 @@ namespace Security.Tests.Statistics
 			var mail = received.Result;
 			Assert.Equal(new[] { "<admin@example.org>", "<x@example.org>", "<y@example.org>" }, Regex.Matches(mail, "^RCPT TO:(.*)$", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value.Trim()));
 			Assert.Contains("Subject: Report weekly (Report_Detailed)", mail);
-			Assert.Contains("weekly.html", mail);
+			// The file is named after the report and its time of generation, with no character a file name cannot hold (':' can under Mono).
+			Assert.Matches("filename=\"weekly_03_01_2026 00[:_]00\\.html\"", mail);
 			Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("<html>spam</html>")), mail);
 		}
 
 		sealed class Administrator : IEmailSendingSettingsProvider
 		{
 			public string GetAdministratorEmailAddress() => "admin@example.org";
-		}
-
-		sealed class FileNames : IReportFileNameGenerator
-		{
-			public string GenerateReportFileName(string reportName, DateTimeOffset timeOfGeneration, string extension) => reportName + extension;
 		}
 
 		// A loopback SMTP server for one message: it answers every command and returns the dialogue.
