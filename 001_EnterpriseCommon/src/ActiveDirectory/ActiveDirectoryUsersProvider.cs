@@ -28,7 +28,8 @@ namespace Enterprise.Common.ActiveDirectory
             try
             {
                 using (var domain = Domain.GetCurrentDomain())
-                using (var searcher = new System.DirectoryServices.DirectorySearcher(domain.GetDirectoryEntry()))
+                using (var domainEntry = domain.GetDirectoryEntry())
+                using (var searcher = new System.DirectoryServices.DirectorySearcher(domainEntry))
                 {
                     // A null name is searched as empty, and the value is escaped so that
                     // characters such as * or parentheses cannot change the filter.
