@@ -49,10 +49,21 @@ namespace Enterprise.Common.ActiveDirectory
         private void Remove(IDirectoryEntry entry)
         {
             // Single throws if no child, or more than one child, has the same path as the entry.
-            var directoryEntry = _directoryEntries.OfType<System.DirectoryServices.DirectoryEntry>()
-                .Single(de => de.Path == entry.Path);
+            var allEntries = _directoryEntries.OfType<System.DirectoryServices.DirectoryEntry>().ToList();
+            try
+            {
+                var directoryEntry = allEntries
+                    .Single(de => de.Path == entry.Path);
 
-            _directoryEntries.Remove(directoryEntry);
+                _directoryEntries.Remove(directoryEntry);
+            }
+            finally
+            {
+                foreach (var child in allEntries)
+                {
+                    child.Dispose();
+                }
+            }
         }
 
         private IDirectoryEntry CreateDirectoryEntry(System.DirectoryServices.DirectoryEntry entry)
