@@ -132,7 +132,7 @@ namespace Enterprise.Common.ActiveDirectory
             var rules = _wrappedEntry.ObjectSecurity.GetAccessRules(true, true, typeof(SecurityIdentifier))
                                                     .OfType<ActiveDirectoryAccessRule>()
                                                     .ToArray();
-            return rules.Any(rule =>
+            var firstMatch = rules.FirstOrDefault(rule =>
                              {
                                  if (rule.IdentityReference.Equals(securityIdentifier))
                                  {
@@ -141,15 +141,15 @@ namespace Enterprise.Common.ActiveDirectory
                                      if (rule.ObjectType.Equals(extendedRightGuid) ||
                                          rule.ActiveDirectoryRights.AreAllFlagsSet(ActiveDirectoryRights.GenericAll))
                                      {
-                                         // A matching Deny rule yields false for that rule, but
-                                         // another matching Allow rule still makes the result
-                                         // true.
-                                         return rule.AccessControlType == AccessControlType.Allow;
+                                         // Rules come in ACL order, so the first matching rule
+                                         // decides, letting an earlier Deny override a later Allow.
+                                         return true;
                                      }
                                  }
 
                                  return false;
                              });
+            return firstMatch != null && firstMatch.AccessControlType == AccessControlType.Allow;
         }
 
         public void CommitChanges()
