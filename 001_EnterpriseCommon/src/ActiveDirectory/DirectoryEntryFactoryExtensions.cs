@@ -132,7 +132,7 @@ namespace Enterprise.Common.ActiveDirectory
 					"(&(objectCategory={0})(objectClass={0})({1}={2}))",
 					AdMemberType.User,
 					proxyAddressAttribute,
-					ActiveDirectoryHelper.EscapeLdapString(email));
+					ActiveDirectoryHelper.EscapeLdapString(PrimaryProxyAddressPrefix + email));
 				// SingleOrDefault throws when several users share the address; that lands in the
 				// catch below and yields false.
 				var user = ActiveDirectoryHelper.QueryInGlobalCatalog(directoryEntryFactory, filter, attributes).Items.SingleOrDefault();
