@@ -58,7 +58,10 @@ namespace Enterprise.Common.ActiveDirectory
                 {
                     foreach (var groupMember in groupMembers)
                     {
-                        yield return groupMember.DistinguishedName;
+                        using (groupMember)
+                        {
+                            yield return groupMember.DistinguishedName;
+                        }
                     }
                 }
             }
