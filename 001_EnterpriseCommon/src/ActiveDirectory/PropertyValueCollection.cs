@@ -133,7 +133,7 @@ namespace Enterprise.Common.ActiveDirectory
         {
             // Each read wraps the current first value in a new object; the underlying value is
             // null when the property is empty.
-            get { return new AdPropertyValue(_propertyValueCollection.Value); }
+            get { return new AdPropertyValue(_propertyValueCollection.Count > 0 ? _propertyValueCollection[0] : null); }
             // The raw value is written straight through to the directory entry, replacing all
             // existing values.
             set { _propertyValueCollection.Value = value.RawValue; }

@@ -167,6 +167,9 @@ namespace Security.Tests.ActiveDirectory
 				Assert.Equal("Bob Brown", bob.GetDisplayName());
 				Assert.Equal("cn=Alice Smith,ou=People,dc=test,dc=local", bob.Properties["manager"].Value.GetString());
 			}
+			// An attribute of several values gives its first one.
+			using (var staff = Factory.CreateDirectoryEntry("LDAP://cn=Staff,ou=Groups,dc=test,dc=local"))
+				Assert.Equal("cn=Alice Smith,ou=People,dc=test,dc=local", staff.Properties["member"].Value.GetString());
 			Assert.True(Factory.DoesDirectoryEntryExist("LDAP://cn=Staff,ou=Groups,dc=test,dc=local"));
 			Assert.False(Factory.DoesDirectoryEntryExist("LDAP://cn=Nobody,ou=Groups,dc=test,dc=local"));
 		}
