@@ -16,6 +16,11 @@ namespace Security.Tests.Common
 		int Add(int a, int b);
 	}
 
+	public interface IDivider
+	{
+		bool TryDivide(int a, int b, out int quotient);
+	}
+
 	public interface IFlakyService
 	{
 		int Get();
@@ -58,9 +63,15 @@ namespace Security.Tests.Common
 		static IFlakyService Retrying(FlakyService service, int attempts) =>
 			AspectApplierHelper.CreateServiceWithRetrying<IFlakyService>(service, new EmptyComponentLogger(), TimeSpan.Zero, attempts, new ArgumentsArePermanent());
 
-		sealed class Calculator : ICalculator
+		sealed class Calculator : ICalculator, IDivider
 		{
 			public int Add(int a, int b) => a + b;
+
+			public bool TryDivide(int a, int b, out int quotient)
+			{
+				quotient = b == 0 ? 0 : a / b;
+				return b != 0;
+			}
 		}
 
 		sealed class RecordingInterceptor : IMethodInterceptor
@@ -97,6 +108,9 @@ namespace Security.Tests.Common
 
 			Assert.Equal(5, proxy.Add(2, 3));
 			Assert.Equal(new[] { "outer:Add", "inner:Add" }, log);
+			// An out parameter's value comes back through both aspects.
+			Assert.True(applier.Apply<IDivider>(new Calculator()).TryDivide(7, 2, out var quotient));
+			Assert.Equal(3, quotient);
 		}
 
 		[Fact]

@@ -196,9 +196,16 @@ namespace Enterprise.Common.Aop.Implementation
 				// Example: for int Add(int a, string b) the array becomes { (object)a, b }.
 				ilGenerator.Emit(OpCodes.Ldarg, parameterIndex + 1);
 
-				if (methodParameters[parameterIndex].ParameterType.IsValueType)
+				var parameterType = methodParameters[parameterIndex].ParameterType;
+				if (parameterType.IsByRef)
 				{
-					ilGenerator.Emit(OpCodes.Box, methodParameters[parameterIndex].ParameterType);
+					parameterType = parameterType.GetElementType();
+					ilGenerator.Emit(OpCodes.Ldobj, parameterType);
+				}
+
+				if (parameterType.IsValueType)
+				{
+					ilGenerator.Emit(OpCodes.Box, parameterType);
 				}
 
 				ilGenerator.Emit(OpCodes.Stelem_Ref);
@@ -210,6 +217,24 @@ namespace Enterprise.Common.Aop.Implementation
 			ilGenerator.Emit(OpCodes.Ldloc, parametersVariable);
 			ilGenerator.Emit(OpCodes.Ldloc, invocationVariable);
 			ilGenerator.Emit(OpCodes.Callvirt, _invokeMethodInfo);
+
+			// ref and out parameters receive their values back from the argument array.
+			for (var parameterIndex = 0; parameterIndex < methodParameters.Length; parameterIndex++)
+			{
+				var parameterType = methodParameters[parameterIndex].ParameterType;
+				if (!parameterType.IsByRef)
+				{
+					continue;
+				}
+
+				var elementType = parameterType.GetElementType();
+				ilGenerator.Emit(OpCodes.Ldarg, parameterIndex + 1);
+				ilGenerator.Emit(OpCodes.Ldloc, parametersVariable);
+				ilGenerator.Emit(OpCodes.Ldc_I4, parameterIndex);
+				ilGenerator.Emit(OpCodes.Ldelem_Ref);
+				ilGenerator.Emit(OpCodes.Unbox_Any, elementType);
+				ilGenerator.Emit(OpCodes.Stobj, elementType);
+			}
 
 			// A void method drops the result; a value type is unboxed, so an int method needs a
 			// boxed int back; reference results pass through without a cast.

@@ -111,21 +111,52 @@ namespace Enterprise.Common.Aop.Implementation
 			ilGenerator.Emit(OpCodes.Ldarg_1);
 
 			var methodParameters = _methodInfo.GetParameters();
+			var byRefLocals = new LocalBuilder[methodParameters.Length];
 			for (var parameterIndex = 0; parameterIndex < methodParameters.Length; parameterIndex++)
 			{
 				ilGenerator.Emit(OpCodes.Ldarg_2);
 				ilGenerator.Emit(OpCodes.Ldc_I4, parameterIndex);
 				ilGenerator.Emit(OpCodes.Ldelem_Ref);
 
+				// A ref or out parameter gets the address of a local holding the element's value.
+				var parameterType = methodParameters[parameterIndex].ParameterType;
+				if (parameterType.IsByRef)
+				{
+					parameterType = parameterType.GetElementType();
+					byRefLocals[parameterIndex] = ilGenerator.DeclareLocal(parameterType);
+					ilGenerator.Emit(OpCodes.Unbox_Any, parameterType);
+					ilGenerator.Emit(OpCodes.Stloc, byRefLocals[parameterIndex]);
+					ilGenerator.Emit(OpCodes.Ldloca, byRefLocals[parameterIndex]);
+				}
 				// Value-type parameters are unboxed and reference elements passed as they are.
 				// Example: for Get(int id) with args { 5 }, the boxed 5 becomes int 5.
-				if (methodParameters[parameterIndex].ParameterType.IsValueType)
+				else if (parameterType.IsValueType)
 				{
-					ilGenerator.Emit(OpCodes.Unbox_Any, methodParameters[parameterIndex].ParameterType);
+					ilGenerator.Emit(OpCodes.Unbox_Any, parameterType);
 				}
 			}
 
 			ilGenerator.Emit(OpCodes.Callvirt, _methodInfo);
+
+			// The values of ref and out parameters go back into the argument array.
+			for (var parameterIndex = 0; parameterIndex < methodParameters.Length; parameterIndex++)
+			{
+				var byRefLocal = byRefLocals[parameterIndex];
+				if (byRefLocal == null)
+				{
+					continue;
+				}
+
+				ilGenerator.Emit(OpCodes.Ldarg_2);
+				ilGenerator.Emit(OpCodes.Ldc_I4, parameterIndex);
+				ilGenerator.Emit(OpCodes.Ldloc, byRefLocal);
+				if (byRefLocal.LocalType.IsValueType)
+				{
+					ilGenerator.Emit(OpCodes.Box, byRefLocal.LocalType);
+				}
+
+				ilGenerator.Emit(OpCodes.Stelem_Ref);
+			}
 
 			// Invoke returns object, so void calls yield null and value results are boxed.
 			if (_methodInfo.ReturnType == typeof(void))
