@@ -49,7 +49,7 @@ namespace Enterprise.Common.Aop.Implementation
 			{
 				// targetType is not part of the key, so the first targetType used for a method
 				// decides the generated type's name.
-				var key = $"MethodInvocationTypeBuilder_{method.DeclaringType.Name}_{method}";
+				var key = $"MethodInvocationTypeBuilder_{method.DeclaringType.FullName}_{method}";
 
 				lock (_syncRoot)
 				{
