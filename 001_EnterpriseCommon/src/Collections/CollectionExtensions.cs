@@ -268,18 +268,18 @@ namespace Enterprise.Common.Collections
 					}
 					else
 					{
-						if (eventArgs.NewItems != null)
-						{
-							var addedItems = eventArgs.NewItems.Cast<T>().ToArray();
-							addedItems.ForEach(addAction);
-							allItems.AddRange(addedItems);
-						}
-
 						if (eventArgs.OldItems != null)
 						{
 							var removedItems = eventArgs.OldItems.Cast<T>().ToArray();
 							removedItems.ForEach(removeAction);
 							allItems.RemoveRange(removedItems);
+						}
+
+						if (eventArgs.NewItems != null)
+						{
+							var addedItems = eventArgs.NewItems.Cast<T>().ToArray();
+							addedItems.ForEach(addAction);
+							allItems.AddRange(addedItems);
 						}
 					}
 
@@ -295,8 +295,8 @@ namespace Enterprise.Common.Collections
 			Justification = "Aop")]
 		public static ulong Sum(this IEnumerable<ulong> source)
 		{
-			// Summed as long, so totals above long.MaxValue overflow and throw in Enumerable.Sum.
-			return (ulong)source.Select(item => (long)item).Sum();
+			// Summed as ulong in a checked context, so totals above ulong.MaxValue throw.
+			return source.Aggregate(0UL, (total, item) => checked(total + item));
 		}
 
 		public static IEnumerable<T> Yield<T>(this T[] values)
