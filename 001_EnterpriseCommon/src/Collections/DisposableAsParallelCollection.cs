@@ -23,6 +23,14 @@ namespace Enterprise.Common.Collections
 		{
 			var lockObject = new object();
 
+			// The base constructor disposes the added items before this constructor sets the
+			// processor, when enumerating or adding fails.
+			if (_parallelProcessor == null)
+			{
+				base.DisposeItems(exceptions);
+				return;
+			}
+
 			_parallelProcessor.Process(this, item => CatchingCollectionProcessor(() => item.Dispose(), exception =>
 			{
 				lock (lockObject)
