@@ -22,8 +22,8 @@ namespace Enterprise.Common.Cytazo
         public void SendCrashStatistics(FailedComponentId failedComponentId, string additionalInfo)
         {
             // Requests at most 1000 bytes of recent logs. If the wrapped sender is
-            // ServiceSideFailureStatisticsSender, which keeps only the last 1000 characters, a
-            // long log can push the leading error text out.
+            // ServiceSideFailureStatisticsSender, which keeps only the first 1000 characters, the
+            // leading error text stays and the end of a long log is cut.
             const int logBytesToGet = 1000;
             var logsFromBuffer = _memoryLogBufferReader.ReadLatestLogsFromBuffer(logBytesToGet);
 

@@ -33,7 +33,7 @@ namespace Enterprise.Common.Cytazo
                 BasesDate = _basesDateForFailedComponentProvider.GetBasesDate(failedComponentId),
                 AdditionalInfo = additionalInfo.Length <= additionalInfoMaxLength
                     ? additionalInfo
-                    : additionalInfo.Substring(additionalInfo.Length - additionalInfoMaxLength)
+                    : additionalInfo.Substring(0, additionalInfoMaxLength)
             };
 
             // TrySend's result is discarded, so a failed send is neither retried nor reported

@@ -52,12 +52,13 @@ namespace Security.Tests.Common
 			var executer = new ManualExecuter();
 			var sender = new ServiceSideFailureStatisticsSender(() => executer, executer, executer);
 
-			sender.SendCrashStatistics(FailedComponentId.None, new string('x', 1500));
+			sender.SendCrashStatistics(FailedComponentId.None, "code 5\n" + new string('x', 1500));
 			Assert.Empty(executer.Sent);
 			executer.RunPending();
 			var crash = Assert.Single(executer.Sent);
 			Assert.Equal(FailureKind.Crash, crash.FailureKind);
 			Assert.Equal(1000, crash.AdditionalInfo.Length);
+			Assert.StartsWith("code 5\n", crash.AdditionalInfo);
 			Assert.Equal(new DateTime(2026, 12, 1), crash.BasesDate);
 
 			using (new ProductSettingsZufStatisticSender(sender, new SettingsProvider(new Recorder()), executer, TimeSpan.FromHours(24)))
