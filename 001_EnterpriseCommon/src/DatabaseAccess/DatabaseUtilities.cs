@@ -200,7 +200,7 @@ namespace Enterprise.Common.DatabaseAccess
         /// case-insensitively. Because RegexOptions.Multiline is not set, ^ and $ match only at the
         /// whole-script ends.
         /// </summary>
-        private static readonly Regex ScriptPattern = new Regex(@"(^|\s+)GO($|\s+)", RegexOptions.IgnoreCase);
+        private static readonly Regex ScriptPattern = new Regex(@"(^|\s+)GO(?=$|\s)", RegexOptions.IgnoreCase);
 
         /// <summary>
         /// Splits a script into batches on GO separators. Example: "a GO b" yields "a" and "b".

@@ -39,7 +39,7 @@ namespace Security.Tests.Common
 			const string insert = "INSERT INTO [dbo].[Notes] (Id, Name) VALUES (@id, @name)";
 			using (var executer = factory.CreateDatabaseExecuter())
 			{
-				executer.ExecuteDdlScript("DROP TABLE IF EXISTS [dbo].[Notes]\nGO\nCREATE TABLE [dbo].[Notes] (Id int NOT NULL, Name varchar(50) NULL)\nGO\n" +
+				executer.ExecuteDdlScript("DROP TABLE IF EXISTS [dbo].[Notes]\nGO\nCREATE TABLE [dbo].[Notes] (Id int NOT NULL, Name varchar(50) NULL)\nGO\nGO\n" +
 					"DROP TABLE IF EXISTS [dbo].[StoredFiles]\nGO\nCREATE TABLE [dbo].[StoredFiles] (Id int NOT NULL, Data bytea NOT NULL)");
 				executer.ExecuteNonQuery(insert, new SqlParameterData("@id", 1), new SqlParameterData("@name", "it's"));
 				executer.ExecuteNonQuery("INSERT INTO [dbo].[StoredFiles] (Id, Data) VALUES (@id, @data)", new SqlParameterData("@id", 7), new SqlParameterData("@data", new byte[] { 1, 2, 3 }));
