@@ -239,8 +239,8 @@ namespace Enterprise.Common.DatabaseAccess
 		private static void CreateDatabase(this IDatabaseExecuter executer, string databaseName,
 			                                  string[] additionalFileGroupNames)
 		{
-			// Only the name in CREATE DATABASE is quoted; the file and filegroup clauses embed
-			// databaseName raw inside brackets and quotes.
+			// Only the name in CREATE DATABASE is quoted by the server; the file and filegroup
+			// clauses embed databaseName escaped inside brackets and quotes.
 			string quotedName = executer.QuoteName(databaseName);
 			var queryBuilder = new StringBuilder();
 			queryBuilder.AppendLine("CREATE DATABASE " + quotedName);
@@ -263,7 +263,7 @@ namespace Enterprise.Common.DatabaseAccess
 			                                string fileGroupName, string databasesBinPath, StringBuilder queryBuilder)
 		{
 			// The filegroup name is databaseName_fileGroupName, for example "Db_Logs".
-			queryBuilder.AppendFormat(", FILEGROUP [{0}_{1}]", databaseName, fileGroupName);
+			queryBuilder.AppendFormat(", FILEGROUP [{0}_{1}]", databaseName.Replace("]", "]]"), fileGroupName.Replace("]", "]]"));
 			queryBuilder.AppendLine(
 				GetFileGroupDefinition(databaseName, fileGroupName, databasesBinPath, "ndf"));
 		}
@@ -289,8 +289,9 @@ namespace Enterprise.Common.DatabaseAccess
 			// 'D:\\Data\\Db_Logs.ndf').
 			string result =
 				string.Format(
-					               "(NAME = [{0}_{1}], FILENAME = '{2}\\{0}_{1}.{3}')",
-					               databaseName, fileGroupName, databasesBinPath, extension);
+					               "(NAME = [{0}_{1}], FILENAME = '{2}\\{4}_{5}.{3}')",
+					               databaseName.Replace("]", "]]"), fileGroupName.Replace("]", "]]"), databasesBinPath, extension,
+					               databaseName.Replace("'", "''"), fileGroupName.Replace("'", "''"));
 
 			return result;
 		}
