@@ -208,9 +208,11 @@ namespace Enterprise.Common.DatabaseAccess
 
 		private static string MakeAuthenticationModeParameterWithSqlUser(string sqlUserName, string sqlUserPassword)
 		{
-			// Values are concatenated raw, so a password containing ';' breaks the connection
-			// string.
-			return "User Id=" + sqlUserName + ";Password=" + sqlUserPassword;
+			// Values are quoted by the builder, so special characters stay inside their values.
+			var builder = new DbConnectionStringBuilder();
+			builder["User Id"] = sqlUserName ?? string.Empty;
+			builder["Password"] = sqlUserPassword ?? string.Empty;
+			return builder.ConnectionString;
 		}
 
 		private static string MakeConnectionTimeoutParameter(int? connectionTimeoutInSeconds)
