@@ -153,13 +153,14 @@ namespace Enterprise.Common.Dlp
 					text = text.TrimEnd(Ellipsis);
 				}
 				var textPartsSplitByEllipsis = text.Split(Ellipsis);
-				foreach (var textPart in textPartsSplitByEllipsis)
+				for (var partIndex = 0; partIndex < textPartsSplitByEllipsis.Length; partIndex++)
 				{
+					var textPart = textPartsSplitByEllipsis[partIndex];
 					if (!string.IsNullOrEmpty(textPart))
 					{
 						yield return new DlpDetectionContextPart(textPart, contextPart.DetectedSubcategories, contextPart.DlpContextPartType);
 					}
-					if (textPart != textPartsSplitByEllipsis.Last())
+					if (partIndex != textPartsSplitByEllipsis.Length - 1)
 					{
 						yield return new DlpDetectionContextPart(EllipsisString, contextPart.DlpContextPartType);
 						yield return DlpDetectionContextPart.CreateBreak();
