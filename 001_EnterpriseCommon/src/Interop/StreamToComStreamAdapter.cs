@@ -64,7 +64,9 @@ namespace Enterprise.Common.Interop
         {
             AdvancedGuard.CheckValuesNotNull(stream);
 
-            var buffer = new byte[count];
+            // The unsigned maximum that asks for everything arrives here as a negative count.
+            long remaining = count < 0 ? long.MaxValue : count;
+            var buffer = new byte[Math.Min(remaining, 81920L)];
             int count2;
 
             long intVal = 0;
@@ -72,7 +74,8 @@ namespace Enterprise.Common.Interop
 
             do
             {
-                count2 = this._stream.Read(buffer, 0, (int)count);
+                count2 = this._stream.Read(buffer, 0, (int)Math.Min(remaining, buffer.Length));
+                remaining -= count2;
 
                 if (bytesReadPtr != System.IntPtr.Zero)
                 {
@@ -93,7 +96,7 @@ namespace Enterprise.Common.Interop
                     Marshal.WriteInt64(bytesWrittenPtr, intVal2);
                 }
             }
-            while (count2 > 0);
+            while (count2 > 0 && remaining > 0);
         }
 
         void IStream.SetSize(long value)
