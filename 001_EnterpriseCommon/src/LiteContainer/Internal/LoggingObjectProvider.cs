@@ -41,7 +41,9 @@ namespace Enterprise.Common.LiteContainer.Internal
 				var result = _wrappedObjectProvider.GetObject();
 				// Not popped on failure; the entries stay so outer frames see the full chain until
 				// the log clears them.
-				_namesStack.Pop();
+				if (_namesStack.Count > 0) {
+					_namesStack.Pop();
+				}
 				_used = true;
 				return result;
 			}
