@@ -61,6 +61,10 @@ namespace Enterprise.Common.LiteContainer
 			if (registerNew && _objectsProviders.ContainsKey(descriptor)) {
 				throw new ArgumentException("Object provider for that object is already registered: " + descriptor);
 			}
+			FirstAccessTimeSavingObjectProvider replacedObjectProvider;
+			if (_objectsProviders.TryGetValue(descriptor, out replacedObjectProvider)) {
+				replacedObjectProvider.Dispose();
+			}
 			_objectsProviders[descriptor] = savingObjectProvider;
 		}
 
