@@ -64,7 +64,7 @@ namespace Enterprise.Common.Logging.Reactive
 						? "{" + EventDescriptor.Attributes.JoinToString("; ", attribute => attribute.Name + "=" + attribute.Value) + "}"
 						: string.Empty)
 					+ (string.IsNullOrEmpty(ParameterDescription) ? string.Empty : "(" + ParameterDescription + ")")
-					+ " " + (EventMessage.Equals(EventDescriptor.EventName) ? String.Empty : EventMessage);
+					+ " " + (string.Equals(EventMessage, EventDescriptor.EventName) ? String.Empty : EventMessage);
 		}
 	}
 }
