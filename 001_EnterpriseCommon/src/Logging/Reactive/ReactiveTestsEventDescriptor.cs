@@ -73,7 +73,7 @@ namespace Enterprise.Common.Logging.Reactive
 			return Equals((ReactiveTestsEventDescriptor)obj);
 		}
 
-		public override int GetHashCode() => ((ComponentName != null ? ComponentName.GetHashCode() : 0)*397) ^ (EventName != null ? EventName.GetHashCode() : 0);
+		public override int GetHashCode() => 0;
 
 		private bool EventNameEquals(ReactiveTestsEventDescriptor other)
 		{
