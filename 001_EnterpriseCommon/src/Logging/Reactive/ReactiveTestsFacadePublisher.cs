@@ -29,19 +29,28 @@ namespace Enterprise.Common.Logging.Reactive
 			int port = GetAnyFreePort();
 			string hostname = GetHostName();
 			var servicesArray = publishedServices.ToArray();
-			_wcfServicesWithReliableSessionPublisher = new WcfServicesPublisher(
-				servicesArray.Where(service => service.UseReliableSession),
-				new ReactiveTestsEndpointDescriber("localhost", componentName, port, true));
-			_wcfServicesWithoutReliableSessionPublisher = new WcfServicesPublisher(
-				servicesArray.Where(service => !service.UseReliableSession),
-				new ReactiveTestsEndpointDescriber("localhost", componentName, port, false));
-			var reactiveTestsFacadeRegistry = _serviceProvider.GetService<IReactiveTestsFacadeRegistry>();
-			foreach (PublishedService service in servicesArray)
+			try
 			{
-				var environmentName = ReactiveTestsIntegrationHelper.GetEnvironmentName();
-				var reactiveTestsCommonEntityDescriptor = new ReactiveTestsCommonEntityDescriptor(hostname, environmentName, componentName);
-				reactiveTestsFacadeRegistry.RegisterTestFacade(new TestFacadeDescriptor(service.ServiceInterfaceType, port, reactiveTestsCommonEntityDescriptor,
-					service.UseReliableSession, attributes));
+				_wcfServicesWithReliableSessionPublisher = new WcfServicesPublisher(
+					servicesArray.Where(service => service.UseReliableSession),
+					new ReactiveTestsEndpointDescriber("localhost", componentName, port, true));
+				_wcfServicesWithoutReliableSessionPublisher = new WcfServicesPublisher(
+					servicesArray.Where(service => !service.UseReliableSession),
+					new ReactiveTestsEndpointDescriber("localhost", componentName, port, false));
+				var reactiveTestsFacadeRegistry = _serviceProvider.GetService<IReactiveTestsFacadeRegistry>();
+				foreach (PublishedService service in servicesArray)
+				{
+					var environmentName = ReactiveTestsIntegrationHelper.GetEnvironmentName();
+					var reactiveTestsCommonEntityDescriptor = new ReactiveTestsCommonEntityDescriptor(hostname, environmentName, componentName);
+					reactiveTestsFacadeRegistry.RegisterTestFacade(new TestFacadeDescriptor(service.ServiceInterfaceType, port, reactiveTestsCommonEntityDescriptor,
+						service.UseReliableSession, attributes));
+				}
+			}
+			catch
+			{
+				_wcfServicesWithReliableSessionPublisher?.Dispose();
+				_wcfServicesWithoutReliableSessionPublisher?.Dispose();
+				throw;
 			}
 		}
 
