@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Enterprise.Common.Threading;
 
 namespace Enterprise.Common.Patterns.ObjectsPooling
@@ -38,8 +39,7 @@ namespace Enterprise.Common.Patterns.ObjectsPooling
                 newPool.Dispose();
                 throw;
             }
-            var oldPool = _pool;
-            _pool = newPool;
+            var oldPool = Interlocked.Exchange(ref _pool, newPool);
             // If Dispose ran during the swap, it may have disposed the old pool only, so the new
             // pool is disposed here as well.
             oldPool?.Dispose();
