@@ -61,10 +61,18 @@ namespace Enterprise.Common.ProcessUtils
                 configureProcess(process);
                 var processTimedOut = WaitForExit(process, timeout, dumpCreator);
 
+                string allOutput, errorOutput, standardOutput;
+                lock (output)
+                {
+                    allOutput = output.AllOutput.ToString();
+                    errorOutput = output.ErrorOutput.ToString();
+                    standardOutput = output.StandardOutput.ToString();
+                }
+
                 return new ConsoleProcessExecutionResult(
-                    output.AllOutput.ToString(),
-                    output.ErrorOutput.ToString(),
-                    output.StandardOutput.ToString(),
+                    allOutput,
+                    errorOutput,
+                    standardOutput,
                     processTimedOut ? -1 : process.ExitCode,
                     processTimedOut);
             }
@@ -73,7 +81,7 @@ namespace Enterprise.Common.ProcessUtils
         public static ProcessOutput StartWithOutputRedirection(Process process, int outputLengthLimit = OutputLengthLimit)
         {
             var processOutput = new ProcessOutput();
-            var syncRoot = new object();
+            object syncRoot = processOutput;
             // The stdout and stderr events arrive on different threads. The lock keeps each line
             // appended to both AllOutput and its own stream as one step.
             Action<StringBuilder, DataReceivedEventArgs> log = (result, arguments) =>
