@@ -17,13 +17,13 @@ namespace Enterprise.Common.Scheduling
 
         public DayOfWeekSchedule(TimeSpan timeOfDay)
         {
-            // With no days given, all seven days are used, stored from Monday through Sunday.
+            // With no days given, all seven days are used, stored from Sunday through Saturday.
             _days =
                 new List<DayOfWeek>(
                     new[]
                     {
-                        DayOfWeek.Monday, DayOfWeek.Tuesday, DayOfWeek.Wednesday, DayOfWeek.Thursday, DayOfWeek.Friday, DayOfWeek.Saturday,
-                        DayOfWeek.Sunday
+                        DayOfWeek.Sunday, DayOfWeek.Monday, DayOfWeek.Tuesday, DayOfWeek.Wednesday, DayOfWeek.Thursday, DayOfWeek.Friday,
+                        DayOfWeek.Saturday
                     }).AsReadOnly();
             _timeOfDay = timeOfDay;
         }
