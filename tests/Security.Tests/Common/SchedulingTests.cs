@@ -142,6 +142,9 @@ namespace Security.Tests.Common
 			// 02:30 does not exist on the day the clocks go forward: the run moves to 03:00.
 			var sundayNight = LocalTimedNextTimeCalculatorFactory.CreateNextTimeCalculator(new DayOfWeekSchedule(new TimeSpan(2, 30, 0), DayOfWeek.Sunday), clock);
 			Assert.Equal(Local(3, 29, 3), sundayNight.GetNextTime(Local(3, 28, 12)));
+			// A day of the gap that is passed on the way does not move a later day's run.
+			var mondayNight = new DaysOfWeekScheduleNextTimeCalculator(new DayOfWeekSchedule(new TimeSpan(2, 30, 0), DayOfWeek.Monday), clock);
+			Assert.Equal(Local(3, 30, 2, 30), mondayNight.GetNextTime(Local(3, 28, 12)));
 			Assert.Equal(DateTimeExtensions.Never, new DaysOfWeekScheduleNextTimeCalculator(new DayOfWeekSchedule(TimeSpan.Zero, null), clock).GetNextTime(Local(3, 28, 12)));
 
 			var lastDay = new DayOfMonthNextTimeCalculator(31, TimeSpan.FromHours(9), clock);

@@ -31,15 +31,17 @@ namespace Enterprise.Common.Scheduling.NextTimeCalculators
             }
 
             var lowerBoundExclusiveUtc = _currentTimeProvider.ConvertToUtc(lowerBoundExclusive);
-            var result = _currentTimeProvider.GetNearestCorrectLocalTime(CreateProbeDateTime(lowerBoundExclusive));
+            var probe = CreateProbeDateTime(lowerBoundExclusive);
+            var result = _currentTimeProvider.GetNearestCorrectLocalTime(probe);
             // For example, with Monday and Thursday at 08:00 and a bound on Tuesday at 12:00,
             // Tuesday 08:00 has passed and Wednesday is not allowed, so Thursday 08:00 is
             // returned.
             while (!((_currentTimeProvider.ConvertToUtc(result) > lowerBoundExclusiveUtc) && _schedule.Days.Contains(result.DayOfWeek)))
             {
-                // Each step adds one day to the corrected candidate rather than rebuilding it from
-                // the schedule's time.
-                result = _currentTimeProvider.GetNearestCorrectLocalTime(result.AddDays(1));
+                // Each step adds one day to the uncorrected probe at the schedule's time, then
+                // corrects it.
+                probe = probe.AddDays(1);
+                result = _currentTimeProvider.GetNearestCorrectLocalTime(probe);
             }
             return result;
         }
