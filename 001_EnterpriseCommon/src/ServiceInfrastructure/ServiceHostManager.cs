@@ -27,7 +27,15 @@ namespace Enterprise.Common.ServiceInfrastructure
       {
          _serviceHost = CreateServiceHost(publishedService, wcfServiceEndpointDescriber, additionalServiceBehaviorConfigurator, serviceTimeout, serviceAuthorizationManager, useSynchronizationContext);
 
-         _serviceHost.Open();
+         try
+         {
+            _serviceHost.Open();
+         }
+         catch
+         {
+            _serviceHost.Abort();
+            throw;
+         }
 
          logger.Write(wcfPublishedEventSeverity, $"WCF service {publishedService.ServiceInterfaceType} was published.");
       }
