@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Enterprise.Common.Collections;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Services;
 using Enterprise.Common.Threading;
@@ -28,18 +29,24 @@ namespace Enterprise.Common.ServiceInfrastructure
          ThreadPoolConfigurer.IncreaseMinimumThreads(minimumThreadPoolSize);
          logger?.WriteVerbose($"Minimum thread pool size has been increased to {minimumThreadPoolSize}");
 
+         var openedPublishers = new List<ServiceHostManager>();
          try
          {
-            // ToList opens every host now; if one fails, hosts opened earlier are neither kept nor
-            // disposed.
-            _servicePublishers = publishedServices
+            // Every host opens now; if one fails, hosts opened earlier are disposed.
+            publishedServices
                .Select(service => new ServiceHostManager(service, wcfServiceResolution, serviceAuthorizationManager,
                   service.UseSynchronizationContext, additionalServiceBehaviorConfigurator, serviceTimeout, logger ?? new EmptyComponentLogger(), wcfPublishedEventSeverity))
-               .ToList();
+               .ForEach(openedPublishers.Add);
+            _servicePublishers = openedPublishers;
          }
          catch (Exception exception)
          {
             logger?.WriteException(exception);
+
+            foreach (var publisher in openedPublishers)
+            {
+               publisher.Dispose();
+            }
 
             throw;
          }
