@@ -67,8 +67,12 @@ namespace Enterprise.Common
                 // user may call Dispose of current object and because of this process (and his standard output)
                 // will not be written correctly
                 process.Start();
-                // The sc exit code is not checked, so a failed change goes unreported.
+                // A non-zero sc exit code is reported as an error.
                 process.WaitForExit();
+                if (process.ExitCode != 0)
+                {
+                    throw new System.ComponentModel.Win32Exception(process.ExitCode);
+                }
             }
         }
 
