@@ -44,9 +44,8 @@ namespace Enterprise.Common.Services.Grpc.ChannelPooling
         {
             var channel = await GetChannelAsync(Parameters.ChannelPoolConfiguration.MaxChannelPoolWaitTimeout);
             Interlocked.Increment(ref _acquiredGrpcChannelsPoolCount);
-            // Unlike the sync path this calls Increment rather than Set, so the gauge is updated
-            // by delta here and by absolute value elsewhere.
-            Parameters.AcquiredGrpcChannelsCounter.Increment();
+            // As in the sync path, the gauge is set to the absolute shared count.
+            Parameters.AcquiredGrpcChannelsCounter.Set(_acquiredGrpcChannelsPoolCount);
             Parameters.Logger.WriteVerbose($"{_poolName} Incremented. Channels pool count: {_acquiredGrpcChannelsPoolCount}");
             return channel;
         }
