@@ -81,10 +81,10 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 
 		private static WaitHandle ToWaitHandle(Process process)
 		{
-			return new ManualResetEvent(false)
-			{
-				SafeWaitHandle = new SafeWaitHandle(process.Handle, false)
-			};
+			var waitHandle = new ManualResetEvent(false);
+			waitHandle.SafeWaitHandle.Dispose();
+			waitHandle.SafeWaitHandle = new SafeWaitHandle(process.Handle, false);
+			return waitHandle;
 		}
 
 		private const string InitEventNamePrefix = "{9FDC868C-2F37-4223-BA58-962658083C63};PID=";
