@@ -143,7 +143,15 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 
 			// The provider is attached only after Start; the holder is not handed to the pool
 			// until it has a provider.
-			serviceHolder.ServiceProvider = _serviceProviderFromProcess.GetProviderFromProcess(process);
+			try
+			{
+				serviceHolder.ServiceProvider = _serviceProviderFromProcess.GetProviderFromProcess(process);
+			}
+			catch
+			{
+				serviceHolder.Dispose();
+				throw;
+			}
 			return serviceHolder;
 		}
 
@@ -182,7 +190,17 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 
 			private void DisposeImplementation()
 			{
-				_processKiller.KillProcess(_serviceProcess);
+				try
+				{
+					if (ServiceProvider != null)
+					{
+						ServiceProvider.Dispose();
+					}
+				}
+				finally
+				{
+					_processKiller.KillProcess(_serviceProcess);
+				}
 			}
 
 			private readonly Process _serviceProcess;
