@@ -23,9 +23,8 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 
 		public void Reload(bool stopProcessRudely)
 		{
-			// Always a graceful reload: the requested rudeness is not passed on to the wrapped
-			// controller.
-			_wrappedProcessServiceInstanceController.Reload(false);
+			// The requested rudeness is passed on to the wrapped controller.
+			_wrappedProcessServiceInstanceController.Reload(stopProcessRudely);
 		}
 
 		private readonly IProcessServiceInstanceController _wrappedProcessServiceInstanceController;
