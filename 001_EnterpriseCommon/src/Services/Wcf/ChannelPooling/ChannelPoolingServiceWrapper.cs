@@ -59,11 +59,13 @@ namespace Enterprise.Common.Services.Wcf.ChannelPooling
 			}
 			catch (TimeoutException)
 			{
+				_channelFactory.Abort();
 			}
 			catch (CommunicationException)
 			{
 				// CommunicationException == CommunicationObjectFaultException == FaultException 
 				// или дочерние от них
+				_channelFactory.Abort();
 			}
 		}
 
