@@ -69,14 +69,22 @@ namespace Enterprise.Common.Services.Wcf
             _channelFactory.Endpoint.Contract.SetMaxItemsInObjectGraphToMaxValue();
 			_channelFactory.Endpoint.Behaviors.Add(new PropagadeExecutionContextBehavior());
 
-            _channelFactory.Open();
+            try
+            {
+                _channelFactory.Open();
 
-            // The channel object also implements ICommunicationObject, which is how it is opened
-            // and later closed.
-            _remoteWcfServiceImplementation = CreateChannel(_channelFactory);
+                // The channel object also implements ICommunicationObject, which is how it is opened
+                // and later closed.
+                _remoteWcfServiceImplementation = CreateChannel(_channelFactory);
 
-			_communicationObject = (ICommunicationObject)_remoteWcfServiceImplementation;
-			_communicationObject.Open();
+				_communicationObject = (ICommunicationObject)_remoteWcfServiceImplementation;
+				_communicationObject.Open();
+            }
+            catch
+            {
+                _channelFactory.Abort();
+                throw;
+            }
         }
 
         protected abstract TChannelFactory CreateChannelFactory(Type serviceType, System.ServiceModel.Channels.Binding binding, EndpointAddress address);
