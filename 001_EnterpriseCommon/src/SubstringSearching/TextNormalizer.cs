@@ -48,7 +48,7 @@ namespace Enterprise.Common.SubstringSearching
                 yield return new CharRecord(normalizedChar, charsCounter, wordCounter);
             }
 
-            if (wordStarted)
+            if (charsCounter >= 0)
             {
                 yield return new CharRecord(' ', charsCounter, wordCounter);
             }

@@ -30,6 +30,9 @@ namespace Security.Tests.Common
 			Assert.Equal(25, codeMatch.Index);
 			Assert.Equal(6, codeMatch.FirstWordNumber);
 			Assert.Empty(result.GetKeywordMatchResult(new Substring("absent", false)));
+			// A whole word is closed by the end of the text as by a space.
+			var wholeWord = new Substring(" secret ", false, new TextNormalizer(), false);
+			Assert.Single(Create(wholeWord).SearchSubstrings(new StringReader("top secret")).GetKeywordMatchResult(wholeWord));
 		}
 
 		[Fact]
