@@ -58,7 +58,7 @@ namespace Enterprise.Common.Threading
                     var remainingTime = GetCappedRemainingTime(countdownTimer);
                     // Waits are capped at one second, so a loop rechecks disposal and the timeout
                     // even if no pulse arrives.
-                    if (Monitor.Wait(_lock, remainingTime))
+                    if (Monitor.Wait(_lock, remainingTime) || !countdownTimer.IsElapsed)
                     {
                         if (!ignoreDisposed)
                             _disposedObjectGuard.CheckDisposedObjectAccess();
