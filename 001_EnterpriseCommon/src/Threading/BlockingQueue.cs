@@ -104,9 +104,12 @@ namespace Enterprise.Common.Threading
 		public IEnumerable<T> DropQueueContent()
 		{
 			List<T> result = new List<T>();
-			while (_queue.Count > 0)
+			lock (_queue)
 			{
-				result.Add(_queue.Dequeue());
+				while (_queue.Count > 0)
+				{
+					result.Add(_queue.Dequeue());
+				}
 			}
 			return result;
 		}
