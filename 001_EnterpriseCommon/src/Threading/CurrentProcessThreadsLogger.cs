@@ -27,8 +27,16 @@ namespace Enterprise.Common.Threading
             {
                 LogAllThreadsCallStack(currentProcess);
                 var childProcesses = GetChildProcesses(currentProcess);
-                foreach (var childProcess in childProcesses)
-                    LogAllThreadsCallStack(childProcess);
+                try
+                {
+                    foreach (var childProcess in childProcesses)
+                        LogAllThreadsCallStack(childProcess);
+                }
+                finally
+                {
+                    foreach (var childProcess in childProcesses)
+                        childProcess.Dispose();
+                }
             }
         }
 
