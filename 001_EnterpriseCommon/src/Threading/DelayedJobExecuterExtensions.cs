@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Enterprise.Common.Logging;
 
 namespace Enterprise.Common.Threading
@@ -120,7 +121,7 @@ namespace Enterprise.Common.Threading
                 _jobToDo = jobToDo;
 
                 Action scheduleFirst = () => 
-                _wrappedCancelableJob = executer.AddDelayedJob(startDelay, _periodicJob);
+                Interlocked.CompareExchange(ref _wrappedCancelableJob, executer.AddDelayedJob(startDelay, _periodicJob), null);
 
                 Action scheduleNext = () => 
                     _wrappedCancelableJob = executer.AddDelayedJob(period, _periodicJob);
