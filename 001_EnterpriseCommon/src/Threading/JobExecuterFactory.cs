@@ -45,7 +45,7 @@ namespace Enterprise.Common.Threading
             var errorLoggingJobExecuter = new ErrorLoggingJobExecuter(exceptionHandlingJobExecuter, logger);
 
             // Disposing the result disposes the logging layer and then the core executer it owns.
-            return new DisposingJobExecuter(errorLoggingJobExecuter, errorLoggingJobExecuter, coreExecuter);
+            return new DisposingJobExecuter(errorLoggingJobExecuter, coreExecuter);
         }
     }
 }
