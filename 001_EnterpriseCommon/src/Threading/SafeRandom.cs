@@ -26,7 +26,7 @@ namespace Enterprise.Common.Threading
 		{
 			// The field is thread-static: the first call on a thread finds null and creates that
 			// thread's instance.
-			Random random = _random ?? new Random();
+			Random random = _random ?? new Random(Guid.NewGuid().GetHashCode());
 			_random = random;
 			return random;
 		}
