@@ -44,8 +44,8 @@ namespace Enterprise.Common.Threading
 
 		/// <summary>
 		/// Cancellation only ends the wait with OperationCanceledException; the original task keeps
-		/// running. When the original task finishes first it is not awaited, so its exception is
-		/// not rethrown here. A token that is already cancelled completes cancelTask during
+		/// running. When the original task finishes first it is awaited, so its exception is
+		/// rethrown here. A token that is already cancelled completes cancelTask during
 		/// Register.
 		/// </summary>
 		public static async Task WithCancellation(this Task originalTask, CancellationToken cancellationToken)
@@ -65,6 +65,9 @@ namespace Enterprise.Common.Threading
 				// If the completed task is our cancellation task then throw an OperationCanceledException
 				if (completedTask == cancelTask)
 					cancellationToken.ThrowIfCancellationRequested();
+
+				// Propagate the original task's exception or cancellation, if any
+				await completedTask;
 			}
 		}
 	}
