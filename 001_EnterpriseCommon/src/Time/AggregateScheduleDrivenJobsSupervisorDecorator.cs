@@ -31,6 +31,7 @@ namespace Enterprise.Common.Time
             }
             catch (CommunicationException)
             {
+                RecreateScheduleDrivenJobsSupervisor();
             }
         }
 
