@@ -18,6 +18,6 @@ namespace Enterprise.Common.Localizing
         /// <summary>
         /// Gets the name of Traditional Chinese culture.
         /// </summary>
-        public const string TraditionalChineseCultureName = "zh-cn";
+        public const string TraditionalChineseCultureName = "zh-tw";
     }
 }
