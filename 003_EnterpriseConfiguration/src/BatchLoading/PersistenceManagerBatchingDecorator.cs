@@ -40,9 +40,8 @@ namespace Enterprise.Configuration.BatchLoading
 		{
 			get
 			{
-				// Always empty. Duplicate validation data from the decorated manager is not passed
-				// through.
-				return Enumerable.Empty<SubsetDuplicateValidationDataWrapper>();
+				// Duplicate validation data from the decorated manager is passed through.
+				return _decorated.SubsetsDataForDuplicateValidation;
 			}
 		}
 
