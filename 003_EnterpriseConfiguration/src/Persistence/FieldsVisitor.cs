@@ -17,7 +17,7 @@ namespace Enterprise.Configuration.Persistence
 		protected virtual bool InternalVisitFields(object instance, Func<IFieldVisitorFuncContext, bool> visitFieldFunc)
 		{
 			if (instance == null)
-				return false;
+				return true;
 
 			var fieldsHolders = GetFields(instance)
 				.Select(field => new FieldVisitorFuncContext(instance, field));
@@ -35,7 +35,7 @@ namespace Enterprise.Configuration.Persistence
 						return false;
 
 					// visit subfields of elements of referenced collection.
-					if (fieldsHolder.IsInterfacesCollectionField)
+					if (fieldsHolder.IsInterfacesCollectionField && fieldsHolder.FieldValue != null)
 					{
 						if (((IEnumerable<object>)fieldsHolder.FieldValue).ToArray().Any(element => !InternalVisitFields(element, visitFieldFunc)))
 							return false;
