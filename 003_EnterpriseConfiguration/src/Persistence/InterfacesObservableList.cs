@@ -25,7 +25,7 @@ namespace Enterprise.Configuration.Persistence
 
 		public InterfacesObservableList(IEnumerable<TClass> values, System.Action action) : base(values, action)
 		{
-			foreach (var value in values)
+			foreach (var value in this)
 			{
 				// Runs after the base constructor has stored the action, so each item is hooked to
 				// the same action as the list.
