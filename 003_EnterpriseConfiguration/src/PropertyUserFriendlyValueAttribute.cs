@@ -28,7 +28,7 @@ namespace Enterprise.Configuration
 
         public bool TryGetUserFriendlyValue(object value, out string userFriendlyValue)
         {
-            if (!Value.Equals(value))
+            if (!Equals(Value, value))
             {
                 userFriendlyValue = null!;
                 return false;
