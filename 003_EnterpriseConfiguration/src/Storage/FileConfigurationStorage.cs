@@ -67,7 +67,19 @@ namespace Enterprise.Configuration.Storage
                         _configurationFileName.MoveFile(configurationTempFileName2);
                     }
                     
-                    configurationTempFileName.MoveFile(_configurationFileName);
+                    try
+                    {
+                        configurationTempFileName.MoveFile(_configurationFileName);
+                    }
+                    catch
+                    {
+                        if (File.Exists(configurationTempFileName2) && !File.Exists(_configurationFileName))
+                        {
+                            configurationTempFileName2.MoveFile(_configurationFileName);
+                        }
+
+                        throw;
+                    }
                 }
                 finally
                 {
