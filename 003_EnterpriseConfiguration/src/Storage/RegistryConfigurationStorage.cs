@@ -66,9 +66,9 @@ namespace Enterprise.Configuration.Storage
         {
             var properties = new Dictionary<PropertyInfo, object>();
 
-            // Saves only properties declared on the runtime type, while Load also reads inherited
-            // ones. Inherited properties are therefore never written.
-            foreach (var propertyInfo in subset.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+            // Saves the same public instance properties that Load reads, including inherited
+            // ones.
+            foreach (var propertyInfo in subset.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
             {
                 properties[propertyInfo] = propertyInfo.GetValue(subset, null);
             }
