@@ -50,12 +50,12 @@ namespace Enterprise.Configuration.Storage
         }
 
         /// <summary>
-        /// Calls Subset, so ToString throws on an unavailable result.
+        /// Reads the stored subset directly, so ToString does not throw on an unavailable result.
         /// </summary>
         public override string ToString()
         {
             return string.Format("{0}: {1}, {2}: {3}", nameof(IsSubsetAvailable), IsSubsetAvailable, nameof(Subset),
-                Subset);
+                _subset);
         }
     }
 }
