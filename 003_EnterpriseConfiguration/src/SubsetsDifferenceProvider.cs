@@ -59,9 +59,10 @@ namespace Enterprise.Configuration
 		}
 
 		/// <summary>
-		/// Dispatches on shape: primitives are compared by text, generic collections by item
-		/// identity, and anything else property by property. Null on either side throws, so a
-		/// property that is null in one version stops the whole comparison.
+		/// Dispatches on shape: primitives are compared by text, other sensitive values by serialized
+		/// text, generic collections by item identity, and anything else property by property.
+		/// Null on either side throws, so a property that is null in one version stops the whole
+		/// comparison.
 		/// </summary>
 		private void Compare(object left, object right, Type interfaceType, CompareResultBuilder resultBuilder, bool isSensitive, Func<object, string> formatPropertyValue, Func<object, ValueDescriber> formatItem)
 		{
@@ -71,6 +72,10 @@ namespace Enterprise.Configuration
 			if (left.GetType().IsPrimitiveType())
 			{
 				ComparePrimitives(left, right, resultBuilder, isSensitive, formatPropertyValue);
+			}
+			else if (isSensitive)
+			{
+				ComparePrimitives(SerializeSensitive(left, interfaceType), SerializeSensitive(right, interfaceType), resultBuilder, true, formatPropertyValue);
 			}
 			else if (interfaceType.IsGenericCollection())
 			{
@@ -99,6 +104,16 @@ namespace Enterprise.Configuration
 					resultBuilder.PrimitiveDifferenceDetected(left, right, formatPropertyValue);
 				}
 			}
+		}
+
+		private string SerializeSensitive(object value, Type interfaceType)
+		{
+			if (interfaceType.IsGenericCollection())
+			{
+				return string.Join("\n", ((IObjectList)value).Cast<object>().Select(Serialize));
+			}
+
+			return Serialize(value);
 		}
 
 		private static string Normalize(string value)
