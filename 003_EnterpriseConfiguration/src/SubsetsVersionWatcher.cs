@@ -177,7 +177,7 @@ namespace Enterprise.Configuration
         {
             public bool Compare(ISubsetBase subset)
             {
-                return true;
+                return subset is SubsetStub;
             }
 
             public ISubsetBase Clone()

@@ -296,6 +296,17 @@ namespace Security.Tests.Configuration
 			}
 
 			Assert.Equal(1, updates);
+
+			// A subset that could not be read when watching began is reported once it is read.
+			var file = Directory.GetFiles(_folder).Single();
+			File.WriteAllText(file, File.ReadAllText(file).Replace(">25<", ">not a port<"));
+			using (new SubsetsVersionWatcher(new SubsetsVersionWatcherParams(local, remote, jobs, logger, manager, TimeSpan.FromMinutes(1)), new[] { typeof(IMailSettings) }))
+			{
+				CreateManager().Save(Mail("mended"));
+				jobs.RunDue();
+			}
+
+			Assert.Equal(2, updates);
 		}
 
 		[Fact]
