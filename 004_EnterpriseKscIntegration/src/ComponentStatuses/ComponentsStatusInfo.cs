@@ -16,7 +16,7 @@ namespace Enterprise.Ksc.Integration.ComponentStatuses
 
 		public bool Equals(ComponentsStatusInfo statusInfo)
 		{
-			return AvComponentStatus == statusInfo?.AvComponentStatus;
+			return AvComponentStatus == statusInfo?.AvComponentStatus && DlpComponentStatus == statusInfo?.DlpComponentStatus;
 		}
 	}
 }
