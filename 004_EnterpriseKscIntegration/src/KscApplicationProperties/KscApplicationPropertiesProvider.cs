@@ -52,7 +52,7 @@ namespace Enterprise.Ksc.Integration.KscApplicationProperties
 		{
 			var productKeyPath = $@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{productId}";
 			using (RegistryKey registryHive = RegistryHelper.LocalMachine32)
-			using (RegistryKey productKey = registryHive.OpenSubKey(productKeyPath, true))
+			using (RegistryKey productKey = registryHive.OpenSubKey(productKeyPath, false))
 			{
 				DateTime currentTime = _currentTimeProvider.GetCurrentUtcTime();
 				if (productKey == null)
