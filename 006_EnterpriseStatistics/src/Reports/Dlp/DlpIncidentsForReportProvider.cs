@@ -12,7 +12,7 @@ namespace Enterprise.Statistics.Reports.Dlp
         {
             _metadataProvider = metadataProvider;
             _maxIncidentsCount = maxIncidentsCount;
-            _maxIncidentsPagesCount = maxIncidentsCount / IncidentsPageSize;
+            _maxIncidentsPagesCount = maxIncidentsCount / IncidentsPageSize + (maxIncidentsCount % IncidentsPageSize > 0 ? 1 : 0);
         }
 
 
@@ -40,7 +40,7 @@ namespace Enterprise.Statistics.Reports.Dlp
                 if (queryResult.FoundMetadata.Length < IncidentsPageSize) break;
             }
 
-            return incidents.ToArray();
+            return incidents.Take(_maxIncidentsCount).ToArray();
         }
 
 
