@@ -144,6 +144,8 @@ namespace Security.Tests.Statistics
 			Assert.Contains("<tr class=\"highlighted\"><td>Errors</td><td>1</td><td>10.0 %</td></tr>", html);
 			Assert.Contains("<tr><td>Timeouts</td><td>0</td><td>0.0 %</td></tr>", html);
 			Assert.Contains("<tr><td>Objects with no applicable policy</td><td>2</td><td>20.0 %</td></tr>", html);
+			// Where no object had an applicable policy, all of them are counted as such.
+			Assert.Equal(1m, new DlpProcessingStatisticsForDlpKpiReport(0, 0, 0, 0, 5, 0, 5).NoPolicyApplicablePercent);
 			// Every mark is filled: a percent sign is left only where a figure ends with it.
 			Assert.DoesNotContain("%", html.Replace("%<", "<"));
 			Assert.Equal(DlpReportType.Kpi, storage.Ready.Single().ReportType);

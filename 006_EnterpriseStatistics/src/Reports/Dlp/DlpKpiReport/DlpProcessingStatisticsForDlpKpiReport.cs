@@ -21,7 +21,7 @@ namespace Enterprise.Statistics.Reports.Dlp.DlpKpiReport
             DetectsPercent = GetPercentage(Detects);
             CleanObjectsPercent = GetPercentage(PolicyApplicableObjects - Detects - Errors - Timeouts);
             PolicyApplicablePercent = ErrorsPercent + TimeoutsPercent + DetectsPercent + CleanObjectsPercent;
-            NoPolicyApplicablePercent = PolicyApplicablePercent == decimal.Zero ? decimal.Zero : 1 - PolicyApplicablePercent;
+            NoPolicyApplicablePercent = TotalObjectsCount == 0 ? decimal.Zero : 1 - PolicyApplicablePercent;
         }
 
         public int CleanObjects { [Log(AttributeExclude = true)] get; [Log(AttributeExclude = true)] private set; }
