@@ -54,13 +54,16 @@ namespace Enterprise.Statistics.Reports.Dlp
 
         private void SendReport(Report report, IDlpReportNotificationSettings settings, DateTimeOffset localCreationDate)
         {
+            string recipients = null;
             ExceptionHandling.CriticalExceptionSafeHandle(
                 () =>
                 {
-                    _emailSender.SendEmail(BuildEmailMessage(report, settings, localCreationDate));
-                    WriteSuccessLogMessage(report.Name, settings.AdditionalEmailAddresses);
+                    var message = BuildEmailMessage(report, settings, localCreationDate);
+                    recipients = message.ToRecipients.JoinToString(", ");
+                    _emailSender.SendEmail(message);
+                    WriteSuccessLogMessage(report.Name, recipients);
                 },
-                exception => WriteErrorLogMessage(report.Name, settings.AdditionalEmailAddresses, exception));
+                exception => WriteErrorLogMessage(report.Name, recipients, exception));
         }
 
         private IEmailMessage BuildEmailMessage(Report report, IDlpReportNotificationSettings settings, DateTimeOffset localCreationDate)
