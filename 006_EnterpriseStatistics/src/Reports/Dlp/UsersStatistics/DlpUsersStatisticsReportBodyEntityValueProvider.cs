@@ -90,6 +90,7 @@ namespace Enterprise.Statistics.Reports.Dlp.UsersStatistics
                 return new Dictionary<string, string>
                 {
                     {"CategoriesColumnsHeaders", reportModel.IncidentsForCategories
+                        .OrderBy(model => model.CategoryName).ThenBy(model => model.CategoryId)
                         .Select(incidentsByCategory => incidentsByCategory.CategoryName)
                         .Select(category => providerParams.TemplateTransformer.Transform(GetHeaderTemplate(providerParams), 
                                             new ColumnsHeadersTextEntityValueProvider(category))).JoinToString()
