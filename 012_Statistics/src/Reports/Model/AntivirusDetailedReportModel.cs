@@ -208,10 +208,10 @@ namespace Statistics.Reports.Model
                     .ToArray();
 
             // The total sums each column across all rows and leaves the period text empty.
-            // Aggregate with no seed throws on an empty sequence, so Rows must hold at least one
-            // period.
+            // Aggregate starts from a zero row, so an empty Rows gives a zero total.
             this.Total =
                 this.Rows.Aggregate(
+                    new AntivirusDetailedReportRow(string.Empty, 0, 0, 0, 0, 0, 0, 0, 0, 0),
                     (item1, item2) =>
                     new AntivirusDetailedReportRow(
                         string.Empty,
