@@ -38,7 +38,7 @@ namespace Statistics.Reports.Model
                 if (this.Name == other.Name)
                 {
                     var childCategories = this.ChildCategories;
-                    if ((childCategories ?? Enumerable.Empty<StandardReportEntry>()).SequenceEqual(other.ChildCategories))
+                    if ((childCategories ?? Enumerable.Empty<StandardReportEntry>()).SequenceEqual(other.ChildCategories ?? Enumerable.Empty<StandardReportEntry>()))
                     {
                         return true;
                     }
@@ -50,7 +50,7 @@ namespace Statistics.Reports.Model
 
         public override string ToString()
         {
-            return string.Format("{0}(Count={1}, Size={2}))", this.Name ?? "(null)", this.GetTotalCount(), this.GetTotalSize());
+            return string.Format("{0}(Count={1}, Size={2})", this.Name ?? "(null)", this.GetTotalCount(), this.GetTotalSize());
         }
     }
 }
