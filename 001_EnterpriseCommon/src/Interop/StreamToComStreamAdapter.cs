@@ -67,20 +67,20 @@ namespace Enterprise.Common.Interop
             // The unsigned maximum that asks for everything arrives here as a negative count.
             long remaining = count < 0 ? long.MaxValue : count;
             var buffer = new byte[Math.Min(remaining, 81920L)];
-            int count2;
+            int bytesRead;
 
-            long intVal = 0;
-            long intVal2 = 0;
+            long totalBytesRead = 0;
+            long totalBytesWritten = 0;
 
             do
             {
-                count2 = this._stream.Read(buffer, 0, (int)Math.Min(remaining, buffer.Length));
-                remaining -= count2;
+                bytesRead = this._stream.Read(buffer, 0, (int)Math.Min(remaining, buffer.Length));
+                remaining -= bytesRead;
 
                 if (bytesReadPtr != System.IntPtr.Zero)
                 {
-                    intVal += count2;
-                    Marshal.WriteInt64(bytesReadPtr, intVal);
+                    totalBytesRead += bytesRead;
+                    Marshal.WriteInt64(bytesReadPtr, totalBytesRead);
                 }
 
                 if (bytesWrittenPtr != System.IntPtr.Zero)
@@ -88,15 +88,15 @@ namespace Enterprise.Common.Interop
                     Marshal.WriteInt64(bytesWrittenPtr,0);
                 }
 
-                stream.Write(buffer, count2, bytesWrittenPtr);
+                stream.Write(buffer, bytesRead, bytesWrittenPtr);
 
                 if (bytesWrittenPtr != System.IntPtr.Zero)
                 {
-                    intVal2 += Marshal.ReadInt64(bytesWrittenPtr);
-                    Marshal.WriteInt64(bytesWrittenPtr, intVal2);
+                    totalBytesWritten += Marshal.ReadInt64(bytesWrittenPtr);
+                    Marshal.WriteInt64(bytesWrittenPtr, totalBytesWritten);
                 }
             }
-            while (count2 > 0 && remaining > 0);
+            while (bytesRead > 0 && remaining > 0);
         }
 
         void IStream.SetSize(long value)
