@@ -65,14 +65,14 @@ namespace Security.Tests.Common
 			var manager = new ExecutionContextManager();
 			string seen = null, seenOnChildFlow = null;
 
-			manager.ExecuteInContext("EXCT-B10", () =>
+			manager.ExecuteInContext("EXCT-LOGGING", () =>
 			{
 				seen = ReadContext();
 				seenOnChildFlow = Task.Run(() => ReadContext()).Result;
 			});
 
-			Assert.Equal("EXCT-B10", seen);
-			Assert.Equal("EXCT-B10", seenOnChildFlow);
+			Assert.Equal("EXCT-LOGGING", seen);
+			Assert.Equal("EXCT-LOGGING", seenOnChildFlow);
 			Assert.False(manager.IsCurrentExecutionContextDefined);
 		}
 

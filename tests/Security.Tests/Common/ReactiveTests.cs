@@ -43,9 +43,9 @@ namespace Security.Tests.Common
 						new EnvironmentAwareEventRiserDecorator(new ExecutionContextAwareEventRiserDecorator(riser, new ExecutionContextManager()))))
 					.Create<HarnessEvent>("Harnessed", new ReactiveEventsProductLoggerStub());
 
-				new ExecutionContextManager().ExecuteInContext("EXCT-B12", () => publisher.Publish(HarnessEvent.Done, 42));
+				new ExecutionContextManager().ExecuteInContext("EXCT-HARNESS", () => publisher.Publish(HarnessEvent.Done, 42));
 
-				Assert.Equal(42, harness.WaitEvent(HarnessEvent.Done, TimeSpan.FromSeconds(20), "Harnessed", executionContext: "EXCT-B12"));
+				Assert.Equal(42, harness.WaitEvent(HarnessEvent.Done, TimeSpan.FromSeconds(20), "Harnessed", executionContext: "EXCT-HARNESS"));
 			}
 		}
 

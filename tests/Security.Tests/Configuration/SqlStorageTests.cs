@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Security.Tests.Configuration
 {
-	// G3 on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run).
+	// SQL storage of subsets on the SQL Server stand-in (PostgreSQL on localhost, made by .ci/run).
 	[Collection("Database")]
 	public sealed class SqlStorageTests
 	{
