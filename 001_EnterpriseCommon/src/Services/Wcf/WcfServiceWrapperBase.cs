@@ -77,8 +77,8 @@ namespace Enterprise.Common.Services.Wcf
                 // and later closed.
                 _remoteWcfServiceImplementation = CreateChannel(_channelFactory);
 
-				_communicationObject = (ICommunicationObject)_remoteWcfServiceImplementation;
-				_communicationObject.Open();
+                _communicationObject = (ICommunicationObject)_remoteWcfServiceImplementation;
+                _communicationObject.Open();
             }
             catch
             {
