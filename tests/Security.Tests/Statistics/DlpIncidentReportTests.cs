@@ -145,16 +145,16 @@ namespace Security.Tests.Statistics
 		public void UsersStatisticsReportCountsTheIncidentsOfTheSelectedStatusesByViolatorAndCategory()
 		{
 			var store = Incidents((1, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.New, 1, "ann"), (2, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.FalsePositive, 2, "ann"),
-				(3, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 3, "bob"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 4, "bob"));
+				(3, DlpSettings.Passports, PassportPolicy, "Passport policy", DlpIncidentStatus.New, 3, "bob & co"), (4, DlpSettings.Cards, CardPolicy, "Card policy", DlpIncidentStatus.ResolvedIssue, 4, "bob & co"));
 			var storage = new Storage();
 
 			var report = UsersStatistics(store, storage).CreateReport("users", IncidentReportSettings(storage, new[] { DlpIncidentStatus.New, DlpIncidentStatus.FalsePositive }),
 				new ReportPeriod(StatisticsTests.Day, StatisticsTests.Day.AddDays(7)), TimeZoneInfo.Utc);
 
-			// The resolved incident is left out: one row a violator, one column a category (by name), empty where none.
+			// The resolved incident is left out: one row a violator (HTML-encoded), one column a category (by name), empty where none.
 			Assert.Contains("<h1>Users statistics</h1>", report.Body);
 			Assert.Contains("<tr><th>User</th><th>Department</th><th>Incidents</th><th>Card numbers</th><th>Passports</th></tr>" +
-				"<tr><td>ann</td><td></td><td>2</td><td>1</td><td>1</td></tr><tr><td>bob</td><td></td><td>1</td><td></td><td>1</td></tr>" +
+				"<tr><td>ann</td><td></td><td>2</td><td>1</td><td>1</td></tr><tr><td>bob &amp; co</td><td></td><td>1</td><td></td><td>1</td></tr>" +
 				"<tr><td>Total</td><td></td><td>3</td><td>1</td><td>2</td></tr>", report.Body);
 			Assert.Equal(DlpReportType.UsersStatistics, storage.Ready.Single().ReportType);
 		}

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Enterprise.Common;
 using Enterprise.Common.Collections;
 using Enterprise.Common.ExtensionAlgorithms;
 using Enterprise.Common.Localizing;
@@ -136,8 +137,8 @@ namespace Enterprise.Statistics.Reports.Dlp.UsersStatistics
             {
                 return new Dictionary<string, string>
                 {
-                    {"Name", userStatistics.UserName},
-                    {"Department", userStatistics.Department},
+                    {"Name", userStatistics.UserName.HtmlEncode()},
+                    {"Department", userStatistics.Department.HtmlEncode()},
                     {"TotalIncidentsCount", userStatistics.TotalIncidentsCount.ToString(providerParams.FormatProvider)},
                     {"CategoriesDataForUser", FillIncidentsCountByCategoriesTemplate(userStatistics.IncidentsForCategories, categoryModelsForColumnHeader, providerParams)}
                 };
