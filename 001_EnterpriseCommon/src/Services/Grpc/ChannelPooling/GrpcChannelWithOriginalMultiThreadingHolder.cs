@@ -96,11 +96,11 @@ namespace Enterprise.Common.Services.Grpc.ChannelPooling
                     // the holder starts closing.
                     IsClosing = currentAge > _maxChannelLifeTime();
                 }
-            }
 
-            // Shutdown waits up to the close timeout, so it runs on the thread pool instead of
-            // blocking the releasing caller.
-            if (IsClosing && _openSessionsCount == 0) Task.Run(() => CloseGrpcChannelSafely());
+                // Shutdown waits up to the close timeout, so it runs on the thread pool instead of
+                // blocking the releasing caller.
+                if (IsClosing && _openSessionsCount == 0) Task.Run(() => CloseGrpcChannelSafely());
+            }
         }
 
         /// <summary>
