@@ -101,7 +101,8 @@ namespace Enterprise.Common.Services.Grpc.ChannelPooling
             // timeout throws "Free channels are not available".
             Guard.CheckTrue(await SpinWaiter.WaitUntilAsync(() =>
                                                             {
-                                                                var i = _randomChannelIndexGenerator.Next(_channels.Length);
+                                                                int i;
+                                                                lock (_randomChannelIndexGenerator) i = _randomChannelIndexGenerator.Next(_channels.Length);
                                                                 channel = _channels[i];
                                                                 var acquireResult = channel.TryAcquire();
                                                                 _parameters.Logger.WriteVerbose($"Channel number: {i}. AcquireResult: {acquireResult}.");
