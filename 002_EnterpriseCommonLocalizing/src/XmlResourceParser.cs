@@ -47,7 +47,7 @@ namespace Enterprise.Common.Localizing
                 .Select(element => new
                 {
                     Name = element.Attribute("name")?.Value,
-                    Content = element.Value.Trim(' ', '\n', '\t')
+                    Content = (element.Element("value")?.Value ?? string.Empty).Trim(' ', '\n', '\t')
                 })
                 .Distinct()
                 .Select(resource => new ResourceString(

@@ -67,7 +67,7 @@ namespace Security.Tests.Localizing
         public void ResxAndTextResourcesAreRead()
         {
             var path = Path.GetTempFileName();
-            File.WriteAllText(path, "<root><data name=\"Known\"><value>x</value></data><data name=\"New\"><value> Dear ##user##, ##count## items </value></data>" +
+            File.WriteAllText(path, "<root><data name=\"Known\"><value>x</value></data><data name=\"New\"><value> Dear ##user##, ##count## items </value><comment>##admin## only</comment></data>" +
                                     "<data name=\"Pic\" type=\"System.Drawing.Bitmap, System.Drawing\"><value>AA==</value></data></root>");
             var loaded = new ResxStringResourcesLoader(new XmlResourceParser(new ResourceProviderAggregator(new[] { new TestProvider("Known") })))
                 .LoadResources(path).Single();
