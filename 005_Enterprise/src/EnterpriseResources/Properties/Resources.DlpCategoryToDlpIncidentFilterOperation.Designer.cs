@@ -980,7 +980,7 @@ namespace EnterpriseResources.Properties {
         }
         
         /// <summary>
-        ///   Ищет локализованную строку, похожую на Неделя.
+        ///   Ищет локализованную строку, похожую на Месяца.
         /// </summary>
         public static string DlpDashboard_StatisticsPeriodMonth {
             get {
@@ -989,7 +989,7 @@ namespace EnterpriseResources.Properties {
         }
         
         /// <summary>
-        ///   Ищет локализованную строку, похожую на Месяца.
+        ///   Ищет локализованную строку, похожую на Неделя.
         /// </summary>
         public static string DlpDashboard_StatisticsPeriodWeek {
             get {
