@@ -72,7 +72,7 @@ namespace Enterprise.Common.DatabaseAccess
         {
             get
             {
-                var canRead = _position < _length;
+                const bool canRead = true;
                 return canRead;
             }
         }

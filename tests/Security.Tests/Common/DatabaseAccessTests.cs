@@ -43,6 +43,7 @@ namespace Security.Tests.Common
 					"DROP TABLE IF EXISTS [dbo].[StoredFiles]\nGO\nCREATE TABLE [dbo].[StoredFiles] (Id int NOT NULL, Data bytea NOT NULL)");
 				executer.ExecuteNonQuery(insert, new SqlParameterData("@id", 1), new SqlParameterData("@name", "it's"));
 				executer.ExecuteNonQuery("INSERT INTO [dbo].[StoredFiles] (Id, Data) VALUES (@id, @data)", new SqlParameterData("@id", 7), new SqlParameterData("@data", new byte[] { 1, 2, 3 }));
+				executer.ExecuteNonQuery("INSERT INTO [dbo].[StoredFiles] (Id, Data) VALUES (@id, @data)", new SqlParameterData("@id", 8), new SqlParameterData("@data", new byte[0]));
 			}
 
 			// Disposed without Complete: the insert is rolled back.
@@ -63,7 +64,11 @@ namespace Security.Tests.Common
 				Assert.Equal(3, stream.Length);
 				stream.CopyTo(copy);
 				Assert.Equal(new byte[] { 1, 2, 3 }, copy.ToArray());
+				Assert.True(stream.CanRead);
 			}
+			// An empty stored file copies as nothing.
+			using (var stream = new StoredFile(factory, 8))
+				stream.CopyTo(Stream.Null);
 		});
 
 		[Fact]
